@@ -7,13 +7,9 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing;
 
-using DbUtil;
-using SqlUtil;
-using SqlQueryFactory;
+using static CompanyInfoEditor.SqlQueryFactory;
 
-using DbJoho2;
 
-using ToiawaseSync;
 
 
 namespace CompanyInfoEditor

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using DandoriNote.Utils;
-using DandoriNote.Utility;
 
 namespace CompanyInfoEditor
 {

@@ -5,7 +5,6 @@ using System.Data.Linq;
 using System.Linq;
 using System.Reflection;
 using CompanyInfoEditor.Properties;
-using TorsaTecLibrary;
 
 namespace CompanyInfoEditor
 {

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data.Linq;
-using ClassLib;
 
 namespace CompanyInfoEditor
 {

@@ -102,7 +102,7 @@ namespace CompanyInfoEditor
                     listView一覧.Columns.Clear();
                     listView一覧.FullRowSelect = true;			//ListViewの行全体を選択する
                     listView一覧.GridLines = true;				//グリッド線を表示
-                    listView一覧.Sorting = SortOrder.Ascending;	//昇順に並び替え	
+                    listView一覧.Sorting = System.Windows.Forms.SortOrder.Ascending;	//昇順に並び替え	
                     listView一覧.Columns.Add(new ColumnHeader() { Text = "企業名", Width = 200 });
                     listView一覧.Columns.Add(new ColumnHeader() { Text = "ヨミガナ", Width = 200 });
                     listView一覧.Columns.Add(new ColumnHeader() { Text = "支店／工場名", Width = 200 });
@@ -113,7 +113,7 @@ namespace CompanyInfoEditor
                     listView一覧.Columns.Add(new ColumnHeader() { Text = "FAX番号", Width = 60 });
                     listView一覧.Columns.Add(new ColumnHeader() { Text = "企業ID", Width = 60 });
 
-                    SqlQueryFactory.SqlQueryFactory qf = new SqlQueryFactory.SqlQueryFactory(dc);
+                    SqlQueryFactory qf = new SqlQueryFactory(dc);
                     IQueryable<ST企業基本> dataSource = qf.MakeQueryByFiltering(this.filter, null);
                     
                     if (dataSource != null)
@@ -309,7 +309,7 @@ namespace CompanyInfoEditor
 
         private void button企業登録_Click(object sender, EventArgs e)
         {
-            Form顧客基本情報１ form = new Form顧客基本情報１();
+            Form顧客基本情報２ form = new Form顧客基本情報２();
             if
                 (
                     UserData.ExecuteAuthDialog(

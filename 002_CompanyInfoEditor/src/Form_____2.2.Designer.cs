@@ -350,7 +350,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx内容
             // 
-            this.textBoxEx内容.CheckList.Add(resources.GetObject("textBoxEx内容.CheckList"));
+            this.textBoxEx内容.CheckList.Add(((CustomControlLib.TextBoxEx.CheckInfo)(resources.GetObject("textBoxEx内容.CheckList"))));
             this.textBoxEx内容.ImeMode = System.Windows.Forms.ImeMode.Hiragana;
             this.textBoxEx内容.Location = new System.Drawing.Point(41, 388);
             this.textBoxEx内容.MaxLength = 1000;
@@ -382,9 +382,9 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx表示順
             // 
-            this.textBoxEx表示順.CheckList.Add(resources.GetObject("textBoxEx表示順.CheckList"));
-            this.textBoxEx表示順.CheckList.Add(resources.GetObject("textBoxEx表示順.CheckList1"));
-            this.textBoxEx表示順.CheckList.Add(resources.GetObject("textBoxEx表示順.CheckList2"));
+            this.textBoxEx表示順.CheckList.Add(((CustomControlLib.TextBoxEx.CheckInfo)(resources.GetObject("textBoxEx表示順.CheckList"))));
+            this.textBoxEx表示順.CheckList.Add(((CustomControlLib.TextBoxEx.CheckInfo)(resources.GetObject("textBoxEx表示順.CheckList1"))));
+            this.textBoxEx表示順.CheckList.Add(((CustomControlLib.TextBoxEx.CheckInfo)(resources.GetObject("textBoxEx表示順.CheckList2"))));
             this.textBoxEx表示順.ImeMode = System.Windows.Forms.ImeMode.Alpha;
             this.textBoxEx表示順.Location = new System.Drawing.Point(95, 112);
             this.textBoxEx表示順.MaxLength = 9;
@@ -394,7 +394,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx事業名小
             // 
-            this.textBoxEx事業名小.CheckList.Add(resources.GetObject("textBoxEx事業名小.CheckList"));
+            this.textBoxEx事業名小.CheckList.Add(((CustomControlLib.TextBoxEx.CheckInfo)(resources.GetObject("textBoxEx事業名小.CheckList"))));
             this.textBoxEx事業名小.ImeMode = System.Windows.Forms.ImeMode.Hiragana;
             this.textBoxEx事業名小.Location = new System.Drawing.Point(218, 77);
             this.textBoxEx事業名小.MaxLength = 100;
@@ -405,8 +405,8 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx事業名小No
             // 
-            this.textBoxEx事業名小No.CheckList.Add(resources.GetObject("textBoxEx事業名小No.CheckList"));
-            this.textBoxEx事業名小No.CheckList.Add(resources.GetObject("textBoxEx事業名小No.CheckList1"));
+            this.textBoxEx事業名小No.CheckList.Add(((CustomControlLib.TextBoxEx.CheckInfo)(resources.GetObject("textBoxEx事業名小No.CheckList"))));
+            this.textBoxEx事業名小No.CheckList.Add(((CustomControlLib.TextBoxEx.CheckInfo)(resources.GetObject("textBoxEx事業名小No.CheckList1"))));
             this.textBoxEx事業名小No.ImeMode = System.Windows.Forms.ImeMode.Alpha;
             this.textBoxEx事業名小No.Location = new System.Drawing.Point(95, 77);
             this.textBoxEx事業名小No.MaxLength = 5;

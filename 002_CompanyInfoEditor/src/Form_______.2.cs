@@ -126,7 +126,7 @@ namespace CompanyInfoEditor
             {
                 using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
                 {
-                    var data = from info in db.SS企業情報業種
+                    IQueryable<SS企業情報業種> data = from info in db.SS企業情報業種
                                orderby info.業種コード
                                select info;
 

@@ -13,6 +13,71 @@ namespace CompanyInfoEditor
     // 顧客基本情報ファイル取込クラス
     public partial class FormCSVImport : Form
     {
+        #region 取り込み項目
+        /// <summary>
+        /// 取り込み先項目（outLabel の選択肢）
+        /// </summary>
+        private static class DATA
+        {
+            public const string 企業ID = "[企業ID]";
+            public const string 法人組織名前 = "[法人組織名前]";
+            public const string 企業名 = "[企業名]";
+            public const string 法人組織名後 = "[法人組織名後]";
+            public const string 支店名工場名 = "[支店名工場名]";
+            public const string 企業名ヨミガナ = "[企業名ヨミガナ]";
+            public const string 住所1項目見出し = "[住所1項目見出し]";
+            public const string 郵便番号1 = "[郵便番号1]";
+            public const string 住所1 = "[住所1]";
+            public const string 電話番号1 = "[電話番号1]";
+            public const string FAX番号1 = "[FAX番号1]";
+            public const string 住所2項目見出し = "[住所2項目見出し]";
+            public const string 郵便番号2 = "[郵便番号2]";
+            public const string 住所2 = "[住所2]";
+            public const string 電話番号2 = "[電話番号2]";
+            public const string FAX番号2 = "[FAX番号2]";
+            public const string Ｅメール = "[Ｅメール]";
+            public const string ホームページ = "[ホームページ]";
+            public const string 代表者職氏名 = "[代表者職氏名]";
+            public const string 従業員数男 = "[従業員数男]";
+            public const string 従業員数女 = "[従業員数女]";
+            public const string 従業員数合計 = "[従業員数合計]";
+            public const string 創業年月日 = "[創業年月日]";
+            public const string 敷地面積 = "[敷地面積]";
+            public const string 建物面積 = "[建物面積]";
+            public const string 業種CD = "[業種CD]";
+            public const string 資本金 = "[資本金]";
+            public const string 年商 = "[年商]";
+            public const string 取引銀行 = "[取引銀行]";
+            public const string 主要取引先 = "[主要取引先]";
+            public const string 生産品目 = "[生産品目]";
+            public const string 特色 = "[特色]";
+            public const string 備考 = "[備考]";
+            public const string 経営状況No = "[経営状況No]";
+            public const string 経営状況 = "[経営状況]";
+            public const string 下請登録日 = "[下請登録日]";
+            public const string 受発注登録 = "[受発注登録]";
+            public const string 受発注区分No = "[受発注区分No]";
+            public const string 下請担当者 = "[下請担当者]";
+            public const string 賛助会入会日 = "[賛助会入会日]";
+            public const string その他会員 = "[その他会員]";
+            public const string 認証登録 = "[認証登録]";
+            public const string 生産能力 = "[生産能力]";
+            public const string 加工内容 = "[加工内容]";
+            public const string 設計者 = "[設計者]";
+            public const string 実績 = "[実績]";
+            public const string 賛助会員 = "[賛助会員]";
+            public const string 登録日 = "[登録日]";
+            public const string 更新日 = "[更新日]";
+            public const string 地域1No = "[地域1No]";
+            public const string 地域2No = "[地域2No]";
+            public const string 地域3No = "[地域3No]";
+            public const string 担当グループID = "[担当グループID]";
+            public const string 担当職員ID = "[担当職員ID]";
+            public const string 更新職員ID = "[更新職員ID]";
+            public const string 更新日時 = "[更新日時]";
+        }
+        #endregion
+
         public FormCSVImport()
         {
             InitializeComponent();

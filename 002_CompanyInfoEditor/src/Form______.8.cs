@@ -381,6 +381,25 @@ public string strParam1
             }
         }
 
+        // グループが選択されたら、所属職員を設定する。
+        private void comboBoxEx入力グループ_SelectedValueChanged(object sender, EventArgs e)
+        {
+            if (this.comboBoxEx入力グループ.SelectedIndex != -1)
+            {
+                try
+                {
+                    Int16 c入力グループ = (Int16)(this.comboBoxEx入力グループ.SelectedValue);
+                    this.sM職員TableAdapter.Fill(this.dataSet担当職員.SM職員, c入力グループ);
+                    this.comboBoxEx入力職員.SelectedValue = UserData.GetLoginID();
+                    UserData.InputGroupID = c入力グループ;
+                }
+                catch (Exception excep)
+                {
+                    MessageBox.Show(excep.Message, "DBエラー(SM職員)");
+                }
+            }
+        }
+
         // 職員が選択されたら、入力職員IDを保存する。
         private void comboBoxEx入力職員_SelectedValueChanged(object sender, EventArgs e)
         {

@@ -3,9 +3,9 @@ using System.Globalization;
 
 namespace CompanyInfoEditor
 {
-    public class Utility
+    public static class Utility
     {
-        public static int? ToInt(object _obj)
+        public static int? ToInt(this object _obj)
         {
             int? retVal = null;
             if ( _obj != null )
@@ -18,7 +18,7 @@ namespace CompanyInfoEditor
             return retVal;
         }
 
-        public static short? ToShort(object _obj)
+        public static short? ToShort(this object _obj)
         {
             short? retVal = null;
             if ( _obj != null )
@@ -85,7 +85,7 @@ namespace CompanyInfoEditor
             return _time.AddMonths( 0 );
         }
 
-        public static string ToEraAsString(DateTime _time)
+        public static string ToEraAsString(this DateTime _time)
         {
             // The array must list the eras in order and include every era the calendar can return,
             // or the lookup throws.

@@ -4,6 +4,8 @@ using NPOI.SS.UserModel;
 using NPOI.HSSF.UserModel;
 using System.Windows.Forms;
 using System.Data.Linq;
+using System.IO;
+using System.Linq;
 
 
 namespace CompanyInfoEditor.Output
@@ -81,6 +83,89 @@ namespace CompanyInfoEditor.Output
 
         // 使用するシート名
         private static readonly string SHEET_NAME = "報告書";
+
+        /// <summary>
+        /// 企業等打合せ記録(企業ID, 行No)を読み込み、各項目をその位置に書いた復命書を新しい.xlsブックとして保存する
+        /// </summary>
+        /// <param name="_fileName">保存先のファイル名</param>
+        public void 出力(String _fileName)
+        {
+            Func<DateTime?, String> 日付 = _d => _d.HasValue ? _d.Value.ToString("yyyy/MM/dd") : null;
+            OutputRecord rec = new OutputRecord();
+            SC基礎情報 baseInfo;
+
+            using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
+            {
+                ST企業等打合せ info = joho2.ST企業等打合せ.First(i1 => i1.企業ID == id && i1.行No == line);
+                short 接触区分No = info.打合区分No;
+                short 相談区分No = info.相談区分No;
+                short? 稼働率No = info.稼働率No;
+                int 事業名中No = info.事業名中No;
+                int 事業名小No = info.事業名小No;
+                short? グループID = info.担当グループID;
+                short? 職員ID = info.担当職員ID;
+
+                rec.企業等打合せ = info;
+                rec.企業基本 = joho2.ST企業基本.First(i1 => i1.企業ID == id);
+                rec.打合せ情報接触区分 = joho2.SS打合せ情報接触区分.FirstOrDefault(i1 => i1.接触区分No == 接触区分No);
+                rec.打合せ情報相談区分 = joho2.SS打合せ情報相談区分.FirstOrDefault(i1 => i1.相談区分No == 相談区分No);
+                rec.企業等打合せ稼働率 = joho2.SS企業等打合せ稼働率.FirstOrDefault(i1 => i1.稼働率No == 稼働率No);
+                rec.事業名中M = joho2.SS事業名中.FirstOrDefault(i1 => i1.事業名中No == 事業名中No);
+                rec.事業名小M = joho2.SS事業名小.FirstOrDefault(i1 => i1.事業名中No == 事業名中No && i1.事業名小No == 事業名小No);
+                rec.業況 = joho2.SS業況x.FirstOrDefault(i1 => i1.業況 == info.業況);
+                rec.業況見通 = joho2.SS業況見通x.FirstOrDefault(i1 => i1.業況見通 == info.業況見通);
+                rec.採算性 = joho2.SS採算性x.FirstOrDefault(i1 => i1.採算性 == info.採算性);
+                rec.グループ = joho2.SMグループ.Where(i1 => i1.グループID == グループID).OrderByDescending(i1 => i1.年度).FirstOrDefault();
+                rec.職員 = joho2.SM職員.FirstOrDefault(i1 => i1.職員ID == 職員ID);
+                baseInfo = joho2.SC基礎情報.FirstOrDefault(i1 => i1.主キー == 1);
+            }
+
+            HSSFWorkbook book = new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet(SHEET_NAME);
+            ST企業等打合せ r = rec.企業等打合せ;
+            ST企業基本 k = rec.企業基本;
+
+            if (baseInfo != null)
+            {
+                OutputHelper.SetValueToCell(sheet, baseInfo.復命書宛名, 宛名);
+                OutputHelper.SetValueToCell(sheet, baseInfo.復命書回議, 回魏);
+            }
+            // 事業名小No 999999 は手入力の事業名
+            String 事業名 = (r.事業名小No == 999999 || rec.事業名小M == null) ? r.事業名 : rec.事業名小M.事業名小;
+            OutputHelper.SetValueToCell(sheet, 日付(r.復命年月日), 復命概要[(int)復命概要ID.復命年月日]);
+            OutputHelper.SetValueToCell(sheet, r.打合日時から.ToString("yyyy/MM/dd HH:mm") + "～" + r.打合日時まで.ToString("HH:mm"), 復命概要[(int)復命概要ID.接触年月日]);
+            OutputHelper.SetValueToCell(sheet, rec.打合せ情報接触区分値 ?? r.打合区分, 復命概要[(int)復命概要ID.接触区分]);
+            OutputHelper.SetValueToCell(sheet, 事業名, 復命概要[(int)復命概要ID.事業名]);
+            OutputHelper.SetValueToCell(sheet, rec.打合せ情報相談区分値 ?? r.相談区分, 復命概要[(int)復命概要ID.相談区分]);
+
+            OutputHelper.SetValueToCell(sheet, rec.グループ値, 復命者[(int)復命者ID.担当部門01]);
+            OutputHelper.SetValueToCell(sheet, rec.職員 == null ? null : rec.職員.職員名, 復命者[(int)復命者ID.担当者名01]);
+
+            OutputHelper.SetValueToCell(sheet, k.法人組織名前 + k.企業名 + k.法人組織名後, 事業所概要[(int)事業所概要ID.事業所名]);
+            OutputHelper.SetValueToCell(sheet, k.住所1, 事業所概要[(int)事業所概要ID.住所]);
+            OutputHelper.SetValueToCell(sheet, k.電話番号1, 事業所概要[(int)事業所概要ID.TEL]);
+            OutputHelper.SetValueToCell(sheet, r.応対者氏名, 事業所概要[(int)事業所概要ID.応対者氏名]);
+            OutputHelper.SetValueToCell(sheet, k.業種CD, 事業所概要[(int)事業所概要ID.業種]);
+
+            OutputHelper.SetValueToCell(sheet, rec.企業等打合せ稼働率値, 状況[(int)状況ID.稼働状況]);
+            OutputHelper.SetValueToCell(sheet, rec.業況値 ?? r.業況, 状況[(int)状況ID.業況]);
+            OutputHelper.SetValueToCell(sheet, rec.業況見通値 ?? r.業況見通, 状況[(int)状況ID.業況見通]);
+            OutputHelper.SetValueToCell(sheet, rec.採算性値 ?? r.採算性, 状況[(int)状況ID.採算性]);
+            OutputHelper.SetValueToCell(sheet, r.再訪の要否, 状況[(int)状況ID.再訪の要否]);
+
+            OutputHelper.SetValueToCell(sheet, r.相談内容, 相談内容);
+            OutputHelper.SetValueToCell(sheet, r.対応内容, 対応内容);
+            OutputHelper.SetValueToCell(sheet, r.センター同行者ID, センター同行者);
+            OutputHelper.SetValueToCell(sheet, r.同行企業名担当者名, 同行企業);
+            OutputHelper.SetValueToCell(sheet, r.企業ID.ToString(), 会社ID);
+            OutputHelper.SetValueToCell(sheet, r.行No.ToString(), 行No);
+            OutputHelper.SetValueToCell(sheet, r.詳細資料, 保存先);
+
+            using (FileStream fs = new FileStream(_fileName, FileMode.Create, FileAccess.Write))
+            {
+                book.Write(fs);
+            }
+        }
 
         /// <summary>
         /// Holds one meeting record with its looked-up code rows. Each text property returns null

@@ -4,6 +4,8 @@ using NPOI.SS.UserModel;
 using NPOI.HSSF.UserModel;
 using System.Windows.Forms;
 using System.Data.Linq;
+using System.IO;
+using System.Linq;
 
 
 namespace CompanyInfoEditor.Output
@@ -87,6 +89,99 @@ namespace CompanyInfoEditor.Output
 
         // 使用するシート名
         private static readonly string SHEET_NAME = "報告書";
+
+        /// <summary>
+        /// 窓口相談記録(企業ID, 行No)を読み込み、各項目をその位置に書いた復命書を新しい.xlsブックとして保存する
+        /// </summary>
+        /// <param name="_fileName">保存先のファイル名</param>
+        public void 出力(String _fileName)
+        {
+            Func<DateTime?, String> 日付 = _d => _d.HasValue ? _d.Value.ToString("yyyy/MM/dd") : null;
+            OutputRecord rec = new OutputRecord();
+            SC基礎情報 baseInfo;
+            String 相談概要値 = null;
+
+            using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
+            {
+                ST窓口相談 info = joho2.ST窓口相談.First(i1 => i1.企業ID == id && i1.行No == line);
+                short 相談形態No = info.相談形態No;
+                short 相談経緯No = info.相談経緯No;
+                short 相談区分No = info.相談区分No;
+                int 事業名中No = info.事業名中No;
+                int 事業名小No = info.事業名小No;
+                short? グループID = info.担当グループID;
+                short? 職員ID = info.担当職員ID;
+
+                rec.窓口相談 = info;
+                rec.企業基本 = joho2.ST企業基本.First(i1 => i1.企業ID == id);
+                rec.打合せ情報接触区分M = joho2.SS打合せ情報接触区分.FirstOrDefault(i1 => i1.接触区分No == 相談形態No);
+                rec.打合せ情報相談区分 = joho2.SS打合せ情報相談区分.FirstOrDefault(i1 => i1.相談区分No == 相談区分No);
+                rec.窓口相談経緯M = joho2.SS窓口相談経緯.FirstOrDefault(i1 => i1.相談経緯No == 相談経緯No);
+                rec.事業名中M = joho2.SS事業名中.FirstOrDefault(i1 => i1.事業名中No == 事業名中No);
+                rec.事業名小M = joho2.SS事業名小.FirstOrDefault(i1 => i1.事業名中No == 事業名中No && i1.事業名小No == 事業名小No);
+                rec.グループ = joho2.SMグループ.Where(i1 => i1.グループID == グループID).OrderByDescending(i1 => i1.年度).FirstOrDefault();
+                rec.職員 = joho2.SM職員.FirstOrDefault(i1 => i1.職員ID == 職員ID);
+                baseInfo = joho2.SC基礎情報.FirstOrDefault(i1 => i1.主キー == 1);
+
+                // 相談概要は相談概要Noを空白区切りで持つ。99 は「その他」で自由入力の文字を添える
+                if (!String.IsNullOrEmpty(info.相談概要))
+                {
+                    String[] nos = info.相談概要.Split(' ');
+                    foreach (SS窓口相談概要 s in joho2.SS窓口相談概要.ToList().Where(i1 => nos.Contains(i1.相談概要No.ToString())).OrderBy(i1 => i1.表示順))
+                    {
+                        String text = s.相談概要No == 99 ? "その他：" + info.相談概要自由入力 : s.相談概要;
+                        相談概要値 = 相談概要値 == null ? text : 相談概要値 + ", " + text;
+                    }
+                }
+            }
+
+            HSSFWorkbook book = new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet(SHEET_NAME);
+            ST窓口相談 r = rec.窓口相談;
+            ST企業基本 k = rec.企業基本;
+
+            if (baseInfo != null)
+            {
+                OutputHelper.SetValueToCell(sheet, baseInfo.復命書宛名, 宛名);
+                OutputHelper.SetValueToCell(sheet, baseInfo.復命書回議, 回魏);
+            }
+            // 事業名小No 999999 は手入力の事業名
+            String 事業名 = (r.事業名小No == 999999 || rec.事業名小M == null) ? r.事業名 : rec.事業名小M.事業名小;
+            OutputHelper.SetValueToCell(sheet, 日付(r.復命年月日), 復命概要[(int)復命概要ID.復命年月日]);
+            OutputHelper.SetValueToCell(sheet, 事業名, 復命概要[(int)復命概要ID.事業名]);
+            OutputHelper.SetValueToCell(sheet, 日付(r.相談年月日), 復命概要[(int)復命概要ID.訪問日時]);
+            OutputHelper.SetValueToCell(sheet, rec.打合せ情報接触区分, 復命概要[(int)復命概要ID.接触区分]);
+            OutputHelper.SetValueToCell(sheet, rec.打合せ情報相談区分値 ?? r.相談区分, 復命概要[(int)復命概要ID.相談区分]);
+
+            OutputHelper.SetValueToCell(sheet, rec.グループ値, 復命者[(int)復命者ID.担当部門01]);
+            OutputHelper.SetValueToCell(sheet, rec.職員 == null ? null : rec.職員.職員名, 復命者[(int)復命者ID.担当者名01]);
+
+            OutputHelper.SetValueToCell(sheet, k.法人組織名前 + k.企業名 + k.法人組織名後, 事業所概要[(int)事業所概要ID.事業所名]);
+            OutputHelper.SetValueToCell(sheet, k.生産品目, 事業所概要[(int)事業所概要ID.生産品目]);
+            OutputHelper.SetValueToCell(sheet, k.住所1, 事業所概要[(int)事業所概要ID.住所]);
+            OutputHelper.SetValueToCell(sheet, k.電話番号1, 事業所概要[(int)事業所概要ID.TEL]);
+            OutputHelper.SetValueToCell(sheet, r.相談者役職氏名, 事業所概要[(int)事業所概要ID.応対者氏名]);
+            OutputHelper.SetValueToCell(sheet, k.業種CD, 事業所概要[(int)事業所概要ID.業種]);
+
+            OutputHelper.SetValueToCell(sheet, 日付(r.相談年月日), 相談概要[(int)相談概要ID.相談年月日]);
+            OutputHelper.SetValueToCell(sheet, rec.打合せ情報接触区分, 相談概要[(int)相談概要ID.相談形態]);
+            OutputHelper.SetValueToCell(sheet, rec.窓口相談経緯, 相談概要[(int)相談概要ID.相談経緯]);
+            OutputHelper.SetValueToCell(sheet, rec.打合せ情報相談区分値 ?? r.相談区分, 相談内容[(int)相談内容ID.相談区分]);
+            OutputHelper.SetValueToCell(sheet, 相談概要値, 相談内容[(int)相談内容ID.相談概要]);
+
+            OutputHelper.SetValueToCell(sheet, r.相談内容, 相談内容詳細);
+            OutputHelper.SetValueToCell(sheet, r.対応内容, 対応内容);
+            OutputHelper.SetValueToCell(sheet, r.備考, 備考);
+            OutputHelper.SetValueToCell(sheet, r.センター同行者ID, センター同行者);
+            OutputHelper.SetValueToCell(sheet, r.企業ID.ToString(), 会社ID);
+            OutputHelper.SetValueToCell(sheet, r.行No.ToString(), 行No);
+            OutputHelper.SetValueToCell(sheet, r.詳細資料, 保存先);
+
+            using (FileStream fs = new FileStream(_fileName, FileMode.Create, FileAccess.Write))
+            {
+                book.Write(fs);
+            }
+        }
 
         /// <summary>
         /// Holds one consultation record with its looked-up code rows. Each text property returns

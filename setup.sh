@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Installs what this program needs on a Debian machine (run as root) and points the host names
+# written in the code at this machine.
+set -euo pipefail
+pkgs="mono-devel libmono-system-data-linq4.0-cil libmono-system-windows-forms4.0-cil xvfb xauth fonts-noto-cjk python3-aiosmtpd"
+missing=""
+for p in $pkgs; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
+if [ -n "$missing" ]; then
+  apt-get update -q
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -q $missing
+fi
+# Host names that the code names (SQL servers, SMTP servers) -> 127.0.0.1
+for h in sqlserver.example srv.example db-server.example dbserver.example masterdb.vendor.example \
+         smtp.mail.example smtp.vendor.example smtp.mail-sender.example; do
+  grep -qE "^127\.0\.0\.1[[:space:]]+$h\$" /etc/hosts || echo "127.0.0.1 $h" >> /etc/hosts
+done

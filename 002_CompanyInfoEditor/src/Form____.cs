@@ -11,6 +11,42 @@ namespace CompanyInfoEditor
     {
         int id = -1;
         private string metho = "INQUIRY";
+        private Bitmap memoryImage;
+        // 0:編集モード（タブ0～6） 1:履歴モード（タブ7～14）
+        private int iSw_更新履歴 = 0;
+        private Form顧客基本情報２.TabPageManager _tabPageManager;
+
+        [System.Runtime.InteropServices.DllImport("User32.dll")]
+        private static extern bool PrintWindow(IntPtr hwnd, IntPtr hDC, uint nFlags);
+
+        /// <summary>
+        /// 編集モードのタブ（tabControl.SelectedIndex）
+        /// </summary>
+        private enum TabID
+        {
+            設備貸与等 = 0,
+            取引あっせん = 1,
+            研究開発 = 2,
+            各種支援 = 3,
+            センター以外 = 4,
+            イベント = 5,
+            打合せ = 6,
+        }
+
+        /// <summary>
+        /// 履歴モードのタブ（タブ0～6を隠した後の tabControl.SelectedIndex）
+        /// </summary>
+        private enum TabID2
+        {
+            企業情報_履歴 = 0,
+            設備貸与等_履歴 = 1,
+            取引あっせん_履歴 = 2,
+            研究開発_履歴 = 3,
+            各種支援_履歴 = 4,
+            センター以外_履歴 = 5,
+            イベント_履歴 = 6,
+            打合せ_履歴 = 7,
+        }
 
 
         /// <summary>
@@ -129,7 +165,7 @@ namespace CompanyInfoEditor
             // Tabs 7 to 14 are hidden at start, so only the edit-mode tabs show. Hiding must come
             // after the company is loaded or cleared. Selecting tab 0 last makes
             // SelectedIndexChanged load the first tab's rows.
-            _tabPageManager = new TabPageManager(tabControl);
+            _tabPageManager = new Form顧客基本情報２.TabPageManager(tabControl);
 
             _tabPageManager.ChangeTabPageVisible(7, false);
             _tabPageManager.ChangeTabPageVisible(8, false);

@@ -171,6 +171,283 @@ namespace CompanyInfoEditor
         private CustomControlLib.ComboBoxEx comboBoxEx再委託金額;
         private CustomControlLib.TextBoxEx textBoxEx備考１;
         private CustomControlLib.TextBoxEx textBoxEx備考２;
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Button buttonクリア;
+        private System.Windows.Forms.Button button抽出;
+        private System.Windows.Forms.BindingSource sS企業情報経営状況BindingSource;
+        private CompanyInfoEditor.DataSet企業検索_企業情報経営状況 dataSet企業検索_企業情報経営状況;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.ErrorProvider errorProvider;
+        private CompanyInfoEditor.DataSet企業検索_企業情報経営状況TableAdapters.SS企業情報経営状況TableAdapter sS企業情報経営状況TableAdapter;
+        private CompanyInfoEditor.DataSet企業検索_企業情報計測器TableAdapters.SS企業情報計測器TableAdapter sS企業情報計測器TableAdapter;
+        private System.Windows.Forms.BindingSource sS企業情報計測器BindingSource;
+        private CompanyInfoEditor.DataSet企業検索_企業情報計測器 dataSet企業検索_企業情報計測器;
+        private System.Windows.Forms.Button buttonClip;
+        private System.Windows.Forms.BindingSource sS事業名小BindingSource;
+        private CompanyInfoEditor.DataSet事業名TableAdapters.SS事業名小TableAdapter sS事業名小TableAdapter;
+        private System.Windows.Forms.Button button確定;
+        private System.Windows.Forms.BindingSource sS企業情報設備BindingSource1;
+        private System.Windows.Forms.BindingSource dataSet企業検索企業情報設備1BindingSource;
+        private CompanyInfoEditor.DataSet企業検索_企業情報設備 dataSet企業検索_企業情報設備1;
+        private System.Windows.Forms.BindingSource sS企業情報設備BindingSource;
+        private CompanyInfoEditor.DataSet企業検索_企業情報設備 dataSet企業検索_企業情報設備;
+        private CompanyInfoEditor.DataSet企業検索_企業情報設備TableAdapters.SS企業情報設備TableAdapter sS企業情報設備TableAdapter;
+        private System.Windows.Forms.TabPage tabPage企業;
+        private System.Windows.Forms.Button button業種選択;
+        private System.Windows.Forms.ColumnHeader columnHeader1;
+        private System.Windows.Forms.ColumnHeader columnHeader2;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label36;
+        private CustomControlLib.TextBoxEx textBoxExセンター利用;
+        private System.Windows.Forms.Label label13;
+        private CustomControlLib.CheckBoxEx checkBoxEx受発注登録;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.GroupBox groupBox8;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private CustomControlLib.TextBoxEx textBoxEx4;
+        private System.Windows.Forms.Label label2;
+        private CustomControlLib.TextBoxEx textBoxEx5;
+        private System.Windows.Forms.Label label5;
+        private CustomControlLib.TextBoxEx textBoxEx6;
+        private System.Windows.Forms.Label label8;
+        private CustomControlLib.TextBoxEx textBoxEx7;
+        private System.Windows.Forms.Label label9;
+        private CustomControlLib.TextBoxEx textBoxEx8;
+        private System.Windows.Forms.Label label10;
+        private CustomControlLib.TextBoxEx textBoxEx9;
+        private System.Windows.Forms.Label label15;
+        private CustomControlLib.TextBoxEx textBoxEx10;
+        private System.Windows.Forms.Label label16;
+        private CustomControlLib.TextBoxEx textBoxEx11;
+        private System.Windows.Forms.Label label28;
+        private CustomControlLib.TextBoxEx textBoxEx12;
+        private System.Windows.Forms.Label label62;
+        private CustomControlLib.TextBoxEx textBoxEx13;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.BindingSource sS企業情報受発注区分BindingSource;
+        private System.Windows.Forms.BindingSource dataSet企業基本情報企業情報受発注区分BindingSource;
+        private CompanyInfoEditor.DataSet企業基本情報_企業情報受発注区分 dataSet企業基本情報_企業情報受発注区分;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.GroupBox groupBox7;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private CustomControlLib.ComboBoxEx comboBoxEx主要設備;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.BindingSource sS事業名中BindingSource;
+        private CompanyInfoEditor.DataSet事業名親子 dataSet事業名親子;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.BindingSource sS事業名中SS事業名小BindingSource;
+        private System.Windows.Forms.TabPage tabPage6;
+        private System.Windows.Forms.GroupBox groupBox10;
+        private CustomControlLib.CheckBoxEx checkBoxEx受注_満足度調査有り;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.GroupBox groupBox9;
+        private CustomControlLib.CheckBoxEx checkBoxEx発注_満足度調査有り;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label141;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.BindingSource sS事業名中BindingSource2;
+        private System.Windows.Forms.BindingSource dataSet事業名親子BindingSource;
+        private System.Windows.Forms.BindingSource sS取引あっせんきっかけBindingSource;
+        private CompanyInfoEditor.DataSetきっかけ dataSetきっかけ;
+        private System.Windows.Forms.BindingSource sS事業名中SS事業名小BindingSource2;
+        private System.Windows.Forms.TabPage tabPage7;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.BindingSource sS事業名中BindingSource3;
+        private System.Windows.Forms.BindingSource sS事業名中SS事業名小BindingSource3;
+        private System.Windows.Forms.TabPage tabPage8;
+        private System.Windows.Forms.BindingSource sS事業名中BindingSource4;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.BindingSource sS事業名中SS事業名小BindingSource4;
+        private System.Windows.Forms.TabPage tabPage9;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.TabPage tabPage10;
+        private System.Windows.Forms.BindingSource sS事業名中BindingSource5;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.BindingSource sS打合せ情報接触区分BindingSource;
+        private CompanyInfoEditor.DataSet接触区分 dataSet接触区分;
+        private System.Windows.Forms.BindingSource sS打合せ情報相談区分BindingSource;
+        private CompanyInfoEditor.DataSet企業等打合せ記録_打合せ情報相談区分 dataSet企業等打合せ記録_打合せ情報相談区分;
+        private System.Windows.Forms.BindingSource sS事業名中SS事業名小BindingSource5;
+        private System.Windows.Forms.TabPage tabPage11;
+        private System.Windows.Forms.BindingSource sS事業名中BindingSource6;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.BindingSource sS打合せ情報接触区分BindingSource1;
+        private System.Windows.Forms.BindingSource sS打合せ情報相談区分BindingSource1;
+        private CompanyInfoEditor.DataSet相談区分 dataSet相談区分;
+        private System.Windows.Forms.BindingSource sS事業名中SS事業名小BindingSource6;
+        private System.Windows.Forms.TabPage tabPage12;
+        private System.Windows.Forms.BindingSource sS事業名中BindingSource7;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.Label label135;
+        private System.Windows.Forms.Label label136;
+        private System.Windows.Forms.Label label137;
+        private System.Windows.Forms.Label label138;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.Label label140;
+        private System.Windows.Forms.BindingSource sS窓口相談経緯BindingSource;
+        private System.Windows.Forms.BindingSource dataSet窓口相談記録相談経緯BindingSource;
+        private CompanyInfoEditor.DataSet窓口相談記録_相談経緯 dataSet窓口相談記録_相談経緯;
+        private System.Windows.Forms.BindingSource sS打合せ情報相談区分BindingSource2;
+        private System.Windows.Forms.BindingSource sS事業名中SS事業名小BindingSource7;
+        private System.Windows.Forms.TabPage tabPageイベント催事等;
+        private System.Windows.Forms.BindingSource sS事業名中BindingSource8;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.BindingSource sS事業名中SS事業名小BindingSource8;
+        private System.Windows.Forms.TabPage tabPage基本;
+        private System.Windows.Forms.BindingSource sMグループBindingSource1;
+        private CompanyInfoEditor.DataSet入力年度 dataSet入力年度;
+        private System.Windows.Forms.BindingSource sMグループBindingSource;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.BindingSource sM職員BindingSource;
+        private CompanyInfoEditor.DataSet担当職員 dataSet担当職員;
+        private System.Windows.Forms.BindingSource sS打合せ情報接触区分BindingSource2;
+        private CompanyInfoEditor.DataSet入力年度TableAdapters.SMグループTableAdapter sMグループTableAdapter;
+        private CompanyInfoEditor.DataSet担当職員TableAdapters.SM職員TableAdapter sM職員TableAdapter;
+        private CompanyInfoEditor.DataSet企業基本情報_企業情報受発注区分TableAdapters.SS企業情報受発注区分TableAdapter sS企業情報受発注区分TableAdapter;
+        private CompanyInfoEditor.DataSetきっかけTableAdapters.SS取引あっせんきっかけTableAdapter sS取引あっせんきっかけTableAdapter;
+        private CompanyInfoEditor.DataSet企業等打合せ記録_打合せ情報相談区分TableAdapters.SS打合せ情報相談区分TableAdapter sS打合せ情報相談区分TableAdapter;
+        private CompanyInfoEditor.DataSet接触区分TableAdapters.SS打合せ情報接触区分TableAdapter sS打合せ情報接触区分TableAdapter;
+        private CompanyInfoEditor.DataSet相談区分TableAdapters.SS打合せ情報相談区分TableAdapter sS打合せ情報相談区分TableAdapter1;
+        private CompanyInfoEditor.DataSet窓口相談記録_相談経緯TableAdapters.SS窓口相談経緯TableAdapter sS窓口相談経緯TableAdapter;
+        private CompanyInfoEditor.DataSet事業名親子TableAdapters.SS事業名中TableAdapter sS事業名中TableAdapter;
+        private CompanyInfoEditor.DataSet事業名親子TableAdapters.SS事業名小TableAdapter sS事業名小TableAdapter1;
+        private System.Windows.Forms.BindingSource sS事業名中BindingSource1;
+        private System.Windows.Forms.BindingSource sS事業名中SS事業名小BindingSource1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column企業No;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column企業名;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column住所1項目見出し;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column郵便番号;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column住所;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column電話番号;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColumnFAX番号;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColumnEメール;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column企業名ヨミガナ;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column住所2項目見出し;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column郵便番号2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column住所2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column電話番号2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColumnFAX番号2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column8;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column9;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem ファイルToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dB接続先設定ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 終了ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 編集ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 報告宛先登録ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem メンバー登録ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem グループ登録ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem メモToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 新規ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 開くToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ヘルプToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 操作説明ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem バージョンToolStripMenuItem;
 
         // Data
         private int intcombo設備貸与_中;
@@ -191,6 +468,37 @@ namespace CompanyInfoEditor
         private int intcomboイベント_小;
         private int intcomboイベント_中_Value;
         private int intcomboイベント_小_Value;	// Combo Index using Combo Value
+        private int intcombo設備貸与_中_Value;
+        private int intcombo設備貸与_小_Value;
+        private int intcombo取引あっせん_中_Value;
+        private int intcombo取引あっせん_小_Value;
+        private int intcombo研究開発_中_Value;
+        private int intcombo研究開発_小_Value;
+        private int intcombo各種支援_中_Value;
+        private int intcombo各種支援_小_Value;
+        private int intcombo打合せ_中_Value;
+        private int intcombo打合せ_小_Value;
+        private int intcombo発注開拓_中_Value;
+        private int intcombo発注開拓_小_Value;
+        private int intcombo窓口相談_中_Value;
+        private int intcombo窓口相談_小_Value;
+        private int intcombo打合せ_相談区分;
+        private int intcombo発注開拓_相談区分;
+        private int intcombo窓口相談_相談区分;
+
+        // 検索結果の列位置
+        private int intDataGridViewAddPos;
+
+        // 印刷
+        private System.Drawing.Bitmap memoryImage;
+        [System.Runtime.InteropServices.DllImport("User32.dll")]
+        private static extern bool PrintWindow(IntPtr hwnd, IntPtr hDC, uint nFlags);
+
+        public Form串刺し検索()
+        {
+            InitializeComponent();
+            this.codes = new HashSet<string>();
+        }
 
         #region Event
         /// <summary>
@@ -589,6 +897,118 @@ namespace CompanyInfoEditor
                     }
                 }
             }
+        }
+        /// <summary>
+        /// 選択されている相談区分セット
+        /// </summary>
+        /// <param name="_select"></param>
+        private void setComboSoudanKBNIndex(short _select)
+        {
+            switch ((TabID)tabControl1.SelectedIndex)
+            {
+                case TabID.打合せ:
+                    this.comboBoxEx相談区分.SelectedIndex = intcombo打合せ_相談区分;
+                    break;
+                case TabID.発注開拓:
+                    this.comboBoxEx発注開拓_相談区分.SelectedIndex = intcombo発注開拓_相談区分;
+                    break;
+                case TabID.窓口相談:
+                    this.comboBoxEx窓口相談_相談区分.SelectedIndex = intcombo窓口相談_相談区分;
+                    break;
+            }
+        }
+
+        private void comboBoxEx相談区分_SelectedIndexChanged_1(object sender, EventArgs e)
+        {
+            if (this.shtSetItem == 0)
+            {
+                this.intcombo打合せ_相談区分 = this.comboBoxEx相談区分.SelectedIndex;
+            }
+        }
+
+        private void comboBoxEx発注開拓_相談区分_SelectedIndexChanged_1(object sender, EventArgs e)
+        {
+            if (this.shtSetItem == 0)
+            {
+                this.intcombo発注開拓_相談区分 = this.comboBoxEx発注開拓_相談区分.SelectedIndex;
+            }
+        }
+
+        private void comboBoxEx窓口相談_相談区分_SelectedIndexChanged_1(object sender, EventArgs e)
+        {
+            if (this.shtSetItem == 0)
+            {
+                this.intcombo窓口相談_相談区分 = this.comboBoxEx窓口相談_相談区分.SelectedIndex;
+            }
+        }
+
+        /// <summary>
+        /// タブ見出しの描画（OwnerDrawFixed）
+        /// </summary>
+        private void TabControl1_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            TextRenderer.DrawText(e.Graphics, this.tabControl1.TabPages[e.Index].Text, e.Font, e.Bounds, System.Drawing.SystemColors.ControlText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+        }
+
+        //入力判定
+        private void Event_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            CustomControlLib.TextBoxEx box = sender as CustomControlLib.TextBoxEx;
+            if (box == null)
+            {
+                return;
+            }
+            var ce = box.CheckOfText();
+            errorProvider.SetError(box, ce != null ? ce.Error : null);
+        }
+        #endregion
+
+        #region メニュー
+        private void dB接続先設定ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Formレジストリ編集 f = new Formレジストリ編集();
+            f.ShowDialog();
+            if (f.Success)
+            {
+                UserData.SetConnectionString();
+            }
+        }
+
+        private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void 報告宛先登録ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Form報告宛先登録 f報告宛先登録 = new Form報告宛先登録();
+            f報告宛先登録.ShowDialog();
+        }
+
+        private void メンバー登録ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Form職員メンテナンス f職員メンテナンス = new Form職員メンテナンス();
+            UserData.ExecuteAuthDialog(f職員メンテナンス, UserData.処理ID.メンテナンス_職員メンテナンス, UserData.権限Bit.Read);
+        }
+
+        private void グループ登録ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Formグループ登録 fグループ登録 = new Formグループ登録();
+            UserData.ExecuteAuthDialog(fグループ登録, UserData.処理ID.メンテナンス_グループ登録, UserData.権限Bit.Read);
+        }
+
+        private void 新規ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Formメモ枠 f = new Formメモ枠(false);
+            f.Show(this);
+        }
+
+        private void 開くToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Formメモ枠 f = new Formメモ枠(true);
+            f.Show(this);
         }
         #endregion
     }

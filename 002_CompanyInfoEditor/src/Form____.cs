@@ -140,6 +140,104 @@ namespace CompanyInfoEditor
             button新規作成_発注開拓.Enabled = false;
         }
 
+        /// <summary>
+        /// 企業IDの顧客情報を画面に表示する。企業が無ければ false を返す。
+        /// </summary>
+        public bool SetValuesOfCompanyInfo(int _id)
+        {
+            using (DataClassesJoho2DataContext dc = UserData.GetJoho2Context())
+            {
+                ST企業基本 k = dc.ST企業基本.SingleOrDefault(x => x.企業ID == _id);
+                if (k == null)
+                {
+                    return false;
+                }
+                id = _id;
+                label企業No.Text = k.企業ID.ToString();
+                label企業名.Text = k.法人組織名前 + k.企業名 + k.法人組織名後;
+                labelヨミガナ.Text = k.企業名ヨミガナ;
+                label支店名工場名.Text = k.支店名工場名;
+                label代表者氏名.Text = k.代表者職氏名;
+
+                label見出し1.Text = k.住所1項目見出し;
+                label住所1.Text = k.住所1;
+                label電話番号1.Text = k.電話番号1;
+                label郵便番号1.Text = k.郵便番号1;
+                labelFAX番号1.Text = k.FAX番号1;
+                label見出し2.Text = k.住所2項目見出し;
+                label住所2.Text = k.住所2;
+                label電話番号2.Text = k.電話番号2;
+                label郵便番号2.Text = k.郵便番号2;
+                labelFAX番号2.Text = k.FAX番号2;
+                labelEメール.Text = k.Ｅメール;
+                linkLabelホームページ.Text = k.ホームページ;
+
+                textBoxその他会員.Text = k.その他会員;
+                textBox備考.Text = k.備考;
+
+                label男.Text = string.Format("{0:#,##0}", k.従業員数男);
+                label女.Text = string.Format("{0:#,##0}", k.従業員数女);
+                label合計.Text = string.Format("{0:#,##0}", k.従業員数合計);
+
+                label創業.Text = string.Format("{0:yyyy/MM/dd}", k.創業年月日);
+
+                label敷地面積.Text = string.Format("{0:#,##0}", k.敷地面積);
+                label建物面積.Text = string.Format("{0:#,##0}", k.建物面積);
+                label資本金.Text = string.Format("{0:#,##0}", k.資本金);
+                label年商.Text = string.Format("{0:#,##0}", k.年商);
+                label経営状況.Text = dc.SS企業情報経営状況.Where(x => x.経営状況No == k.経営状況No).Select(x => x.経営状況).FirstOrDefault();
+                label受発注区分.Text = dc.SS企業情報受発注区分.Where(x => x.受発注区分No == k.受発注区分No).Select(x => x.受発注区分).FirstOrDefault();
+                label下請登録日付.Text = string.Format("{0:yyyy/MM/dd}", k.下請登録日);
+                label下請担当者.Text = k.下請担当者;
+                label賛助会入会日.Text = string.Format("{0:yyyy/MM/dd}", k.賛助会入会日);
+
+                readOnlyCheckBox賛助会員.Checked = k.賛助会員 == 1;
+                readOnlyCheckBox受発注登録.Checked = k.受発注登録 == 1;
+
+                // 業種CD は業種コードの並び
+                listViewEx業種.Items.Clear();
+                string[] codes = (k.業種CD ?? string.Empty).Split(new char[] { ',', '、', ' ', '　', ';' }, StringSplitOptions.RemoveEmptyEntries);
+                foreach (SS企業情報業種 g in dc.SS企業情報業種.Where(x => codes.Contains(x.業種コード)))
+                {
+                    ListViewItem item = new ListViewItem(g.業種コード);
+                    item.SubItems.Add(g.中分類);
+                    listViewEx業種.Items.Add(item);
+                }
+
+                // 段取り利用回数（設備貸与等・取引あっせん・研究開発・各種支援・イベント）
+                int 設 = dc.ST設備貸与等.Count(x => x.企業ID == _id);
+                int 取 = dc.ST取引あっせん.Count(x => x.発注側企業ID == _id || x.受注側企業ID == _id);
+                int 研 = dc.ST研究開発参画企業.Count(x => x.企業ID == _id);
+                int 各 = dc.ST各種支援.Count(x => x.企業ID == _id);
+                int イ = dc.STイベント参画企業.Count(x => x.企業ID == _id);
+                label設備貸与回数.Text = 設.ToString("#,##0");
+                label取引あっせん回数.Text = 取.ToString("#,##0");
+                label研究回数.Text = 研.ToString("#,##0");
+                label各種回数.Text = 各.ToString("#,##0");
+                labelイベント回数.Text = イ.ToString("#,##0");
+                labelセンター利用状況.Text = (設 + 取 + 研 + 各 + イ).ToString("#,##0");
+
+                label最終打合せ日.Text = string.Format("{0:yyyy/MM/dd}", dc.ST企業等打合せ.Where(x => x.企業ID == _id).Max(x => (DateTime?)x.打合日時から));
+            }
+
+            button企業基本情報.Enabled = true;
+            button更新履歴.Enabled = true;
+            button編集.Enabled = true;
+
+            button新規作成_設備貸与等.Enabled = true;
+            button新規作成_取引あっせん.Enabled = true;
+            button新規作成_研究開発.Enabled = true;
+            button新規作成_各種支援.Enabled = true;
+
+            button新規作成_センター以外.Enabled = true;
+            button新規作成_イベント催事等.Enabled = true;
+
+            button新規作成_企業等接触.Enabled = true;
+            button新規作成_窓口相談.Enabled = true;
+            button新規作成_発注開拓.Enabled = true;
+            return true;
+        }
+
         private void Form企業情報_Load(object sender, EventArgs e)
         {
             // With a company id, the form fills its fields. If that fails, the form reports the

@@ -190,6 +190,80 @@ namespace CompanyInfoEditor
 
 
         /// <summary>
+        /// 企業IDの企業基本情報と主要設備・主要計測器を画面に表示し、閲覧モードにする。
+        /// 企業が見つからなければ false を返す。
+        /// </summary>
+        private bool SetValuesOfCompanyInfo(int _id)
+        {
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                ST企業基本 info = db.ST企業基本.Where(item => item.企業ID == _id).FirstOrDefault();
+                if (info == null)
+                {
+                    return false;
+                }
+                id = _id;
+                textBoxEx企業ID.Text = info.企業ID.ToString();
+                textBoxEx登録日.Text = info.登録日.HasValue ? info.登録日.Value.ToString("yyyy/MM/dd") : string.Empty;
+                textBoxEx取引銀行.Text = info.取引銀行;
+                textBoxEx主要取引先.Text = info.主要取引先;
+                textBoxEx生産品目.Text = info.生産品目;
+                textBoxEx特色.Text = info.特色;
+                textBoxEx認証登録.Text = info.認証登録;
+                textBoxEx生産能力.Text = info.生産能力;
+                textBoxEx加工内容.Text = info.加工内容;
+                textBoxEx実績.Text = info.実績;
+                textBoxEx設計者.Text = info.設計者;
+                labelテストログ.Text = UserData.GetTestLog(info.企業ID, info.更新職員ID, info.更新日時);
+
+                // 主要設備（行No順）
+                dataGridViewEx主要設備_リスト.Rows.Clear();
+                var 設備 = from body in db.ST企業主要設備
+                           join master in db.SS企業情報設備 on body.設備コード equals master.設備コード
+                           where body.企業ID == _id
+                           orderby body.行No
+                           select new { body, master };
+                foreach (var item in 設備)
+                {
+                    DataGridViewRow row = dataGridViewEx主要設備_リスト.Rows[dataGridViewEx主要設備_リスト.Rows.Add()];
+                    row.Cells[(int)セル設備ID.中分類名].Value = item.master.中分類名;
+                    row.Cells[(int)セル設備ID.設備名称].Value = item.master.設備名称;
+                    row.Cells[(int)セル設備ID.規格型式].Value = item.body.規格型式;
+                    row.Cells[(int)セル設備ID.台数].Value = item.body.台数;
+                    row.Cells[(int)セル設備ID.メーカー名].Value = item.body.メーカー名;
+                    row.Cells[(int)セル設備ID.設備コード].Value = item.master.設備コード;
+                    row.Cells[(int)セル設備ID.中分類].Value = item.master.中分類;
+                }
+
+                // 主要計測器（行No順）
+                dataGridViewEx主要計測器_リスト.Rows.Clear();
+                var 計測器 = from body in db.ST企業主要計測器
+                            join master in db.SS企業情報計測器 on body.計測器コード equals master.計測器コード
+                            where body.企業ID == _id
+                            orderby body.行No
+                            select new { body, master };
+                foreach (var item in 計測器)
+                {
+                    DataGridViewRow row = dataGridViewEx主要計測器_リスト.Rows[dataGridViewEx主要計測器_リスト.Rows.Add()];
+                    row.Cells[(int)セル計測器ID.中分類名].Value = item.master.中分類名;
+                    row.Cells[(int)セル計測器ID.計測器名称].Value = item.master.計測器名称;
+                    row.Cells[(int)セル計測器ID.規格型式].Value = item.body.規格型式;
+                    row.Cells[(int)セル計測器ID.台数].Value = item.body.台数;
+                    row.Cells[(int)セル計測器ID.メーカー名].Value = item.body.メーカー名;
+                    row.Cells[(int)セル計測器ID.計測器コード].Value = item.master.計測器コード;
+                    row.Cells[(int)セル計測器ID.中分類].Value = item.master.中分類;
+                }
+            }
+            // 表示した値は書き換えではないので、変更フラグを戻す
+            ControlUtility.ClearMofifyFlagOfControlOnForm(this);
+            dataGridViewEx主要設備_リスト.ClearModifyFlag();
+            dataGridViewEx主要計測器_リスト.ClearModifyFlag();
+            EditMode(editMode, isNew);
+            return true;
+        }
+
+
+        /// <summary>
         /// Sets the menus, list buttons, status label, colour and validation for view mode (_enable
         /// false) or edit mode. Write permission is read on every call, so a user without it never
         /// gets the edit, cancel or update items.

@@ -1,0 +1,609 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControlLib;
+
+namespace CompanyInfoEditor
+{
+    /// <summary>
+    /// 設備貸与等支援事業（ST設備貸与等）の1件を表示・編集する。企業ID -1 で開いたときは企業選択から始める。
+    /// </summary>
+    public partial class Form設備貸与情報 : Form
+    {
+        #region フィールド
+        /// <summary>
+        /// 事業名を手入力したときの事業名小No
+        /// </summary>
+        private const int 手入力事業名小No = 999999;
+        /// <summary>
+        /// ST変更履歴に書く更新処理ID
+        /// </summary>
+        private const short cng_kousin_id = 2020;
+
+        private bool editMode;
+        private bool canWrite;
+        private int id;     //企業ID（-1は未選択）
+        private short no;   //行No（-1は新規）
+        private Form検索ミニ searchForm;
+        #endregion
+
+        #region コンストラクタ
+        // 新規
+        public Form設備貸与情報(int _id)
+        {
+            InitializeComponent();
+
+            id = _id;
+            no = -1;
+            editMode = false;
+            searchForm = null;
+        }
+
+        // 既存
+        public Form設備貸与情報(int _id, short _no)
+        {
+            InitializeComponent();
+
+            id = _id;
+            no = _no;
+            editMode = false;
+            searchForm = null;
+        }
+        #endregion
+
+        #region 企業選択
+        /// <summary>
+        /// 企業検索ミニでダブルクリックされた企業を支援先にする。
+        /// </summary>
+        class Form設備貸与情報Listener : Form検索ミニ.Form検索Listener
+        {
+            public Form設備貸与情報Listener(Form設備貸与情報 _form)
+                : base(_form)
+            {
+            }
+
+            public override void OnLoad(Form検索ミニ _sender)
+            {
+            }
+
+            public override bool OnSelected(Form検索ミニ _sender, Form検索ミニ.Form検索Listener.SelectedEventArgs _event)
+            {
+                if (_event.Selected == Form検索ミニ.Form検索Listener.Selected.DoubleClick
+                    && _event.ID != -1)
+                {
+                    Form設備貸与情報 f = TargetForm as Form設備貸与情報;
+                    using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
+                    {
+                        f.Set企業(joho2, _event.ID);
+                    }
+                    return true;
+                }
+                return false;
+            }
+
+            public override void OnClose(Form検索ミニ _sender)
+            {
+            }
+        }
+
+        private void Set企業(DataClassesJoho2DataContext _context, int _id)
+        {
+            ST企業基本 fI = _context.ST企業基本.Where(i => i.企業ID == _id).First();
+            id = _id;
+            textBox企業名.Text = fI.法人組織名前 + fI.企業名 + fI.法人組織名後;
+            errorProvider.SetError(textBox企業名, null);
+        }
+
+        private void button企業選択_Click(object sender, EventArgs e)
+        {
+            searchForm = new Form検索ミニ(new Form設備貸与情報Listener(this));
+            searchForm.Show(this);
+        }
+        #endregion
+
+        #region 表示
+        private void Form設備貸与情報_Load(object sender, EventArgs e)
+        {
+            KeyPreview = true;
+            using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
+            {
+                try
+                {
+                    canWrite = UserData.CheckAuth(UserData.処理ID.企業情報_設備貸与等支援事業, UserData.権限Bit.Write);
+
+                    sMグループTableAdapter.Fill(dataSet担当グループ.SMグループ, UserData.InputYear);
+                    sS事業名小TableAdapter.FillBy_設備貸与等(dataSet事業名親子.SS事業名小);
+                    sS事業名中TableAdapter.FillBy_設備貸与等(dataSet事業名親子.SS事業名中);
+                    sS設備貸与等償還状況TableAdapter.Fill(dataSet償還状況.SS設備貸与等償還状況);
+
+                    dateTimePickerEx年月日.Value = DateTime.Today;
+                    dateTimePickerEx最終償還日.Value = null;
+                    dateTimePickerEx貸与状況確認年月.Value = null;
+                    comboBoxEx事業名中.SelectedIndex = -1;
+                    comboBoxEx償還状況.SelectedIndex = -1;
+                    comboBoxExグループ.SelectedValue = UserData.InputGroupID;
+                    comboBoxEx担当者.SelectedValue = UserData.InputStaffID;
+
+                    if (SetupValues(joho2) == false)
+                    {
+                        this.Close();
+                        return;
+                    }
+                    if (no == -1)
+                    {
+                        EditMode(true);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "エラー");
+                    this.Close();
+                }
+            }
+        }
+
+        /// <summary>
+        /// 企業と（既存なら）支援の内容を画面に出し、閲覧モードにする。例外のときだけfalse。
+        /// </summary>
+        private bool SetupValues(DataClassesJoho2DataContext _context)
+        {
+            try
+            {
+                if (id != -1)
+                {
+                    Set企業(_context, id);
+                    labelテストログ.Text = UserData.GetTestLog(id, null, null);
+                }
+                if (no != -1)
+                {
+                    ST設備貸与等 info = _context.ST設備貸与等.Where(i => i.企業ID == id && i.行No == no).First();
+
+                    dateTimePickerEx年月日.Value = info.年月日;
+                    textBoxEx支援相手方担当者.Text = info.支援相手方担当者;
+                    comboBoxEx事業名中.SelectedValue = info.事業名中No;
+                    if (info.事業名小No == 手入力事業名小No)
+                    {
+                        comboBoxEx事業名.SelectedIndex = -1;
+                        comboBoxEx事業名.Text = info.事業名;
+                    }
+                    else
+                    {
+                        comboBoxEx事業名.SelectedValue = info.事業名小No;
+                    }
+                    textBoxEx貸与番号.Text = info.貸与番号;
+                    textBoxEx貸与額.Text = info.貸与額.HasValue ? info.貸与額.Value.ToString("#,##0.##") : String.Empty;
+                    dateTimePickerEx最終償還日.Value = info.最終償還日;
+                    dateTimePickerEx貸与状況確認年月.Value = info.貸与状況確認年月;
+                    comboBoxEx償還状況.SelectedValue = info.償還状況No;
+                    textBoxEx主な貸与設備名.Text = info.主な貸与設備名;
+                    textBoxEx備考.Text = info.備考;
+                    comboBoxExグループ.SelectedValue = info.担当グループID ?? UserData.InputGroupID;
+                    comboBoxEx担当者.SelectedValue = info.担当職員ID ?? UserData.InputStaffID;
+
+                    labelテストログ.Text = UserData.GetTestLog(info.企業ID, info.更新職員ID, info.更新日時);
+                }
+                ControlUtility.ClearMofifyFlagOfControlOnForm(this);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "エラー");
+                return false;
+            }
+            EditMode(false);
+            return true;
+        }
+
+        /// <summary>
+        /// 閲覧（false）と編集（true）を切り替える。企業選択は新規のときだけ。
+        /// </summary>
+        private void EditMode(bool _enable)
+        {
+            編集ToolStripMenuItem.Enabled = !_enable && canWrite;
+            キャンセルToolStripMenuItem.Enabled = _enable;
+            更新ToolStripMenuItem.Enabled = _enable && canWrite;
+            削除ToolStripMenuItem.Enabled = no != -1 && canWrite;
+            button企業選択.Enabled = _enable && no == -1;
+
+            errorProvider.Clear();
+            if (!_enable)
+            {
+                labelStatus.Text = "閲覧";
+                this.BackColor = System.Drawing.Color.LightBlue;
+            }
+            else
+            {
+                labelStatus.Text = (no == -1) ? "新規" : "編集";
+                this.BackColor = System.Drawing.Color.Tan;
+            }
+
+            if (searchForm != null)
+            {
+                searchForm.Close();
+                searchForm = null;
+            }
+
+            ControlUtility.EnableControlOnForm(this, _enable);
+
+            editMode = _enable;
+        }
+
+        private void comboBoxExグループ_SelectedValueChanged(object sender, EventArgs e)
+        {
+            comboBoxEx担当者.SelectedIndex = -1;
+            dataSet担当職員.Clear();
+            if (comboBoxExグループ.SelectedIndex != -1)
+            {
+                sM職員TableAdapter.Fill(dataSet担当職員.SM職員, (short)comboBoxExグループ.SelectedValue);
+                comboBoxEx担当者.SelectedValue = UserData.InputStaffID;
+            }
+        }
+
+        /// <summary>
+        /// Enterで次、Shift+Enterで前のコントロールへ。複数行の入力欄ではEnterは改行。
+        /// </summary>
+        private void Form設備貸与情報_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                TextBox t1 = this.ActiveControl as TextBox;
+                if (!e.Control && t1 != null && t1.Multiline && t1.AcceptsReturn)
+                {
+                    return;
+                }
+                this.ProcessTabKey(!e.Shift);
+                e.Handled = true;
+            }
+        }
+        #endregion
+
+        #region 入力チェック
+        private bool CheckText(TextBoxEx _text)
+        {
+            var result = _text.CheckOfText();
+            errorProvider.SetError(_text, result != null ? result.Error : null);
+            return result == null;
+        }
+
+        private bool Check企業()
+        {
+            if (id == -1)
+            {
+                errorProvider.SetError(textBox企業名, "企業が選択されていません。");
+                return false;
+            }
+            errorProvider.SetError(textBox企業名, null);
+            return true;
+        }
+
+        /// <summary>
+        /// 事業名中は一覧から、事業名は一覧か手入力で。
+        /// </summary>
+        private bool Check事業名()
+        {
+            if (comboBoxEx事業名中.SelectedIndex == -1)
+            {
+                errorProvider.SetError(comboBoxEx事業名, "事業名（目的）が選択されていません。");
+                return false;
+            }
+            if (comboBoxEx事業名.SelectedIndex == -1 && comboBoxEx事業名.Text.Length == 0)
+            {
+                errorProvider.SetError(comboBoxEx事業名, "事業名が空白です。");
+                return false;
+            }
+            errorProvider.SetError(comboBoxEx事業名, null);
+            return true;
+        }
+
+        private bool Check年月日()
+        {
+            if (dateTimePickerEx年月日.Value == null)
+            {
+                errorProvider.SetError(dateTimePickerEx年月日, "年月日が入力されていません。");
+                return false;
+            }
+            errorProvider.SetError(dateTimePickerEx年月日, null);
+            return true;
+        }
+
+        private bool Check償還状況()
+        {
+            if (comboBoxEx償還状況.SelectedIndex == -1)
+            {
+                errorProvider.SetError(comboBoxEx償還状況, "償還状況が選択されていません。");
+                return false;
+            }
+            errorProvider.SetError(comboBoxEx償還状況, null);
+            return true;
+        }
+
+        /// <summary>
+        /// フラグをORするので、全項目のエラー表示が一度に出る。
+        /// </summary>
+        private bool CheckInput()
+        {
+            int errorFlag = 0;
+            errorFlag |= Check企業() ? 0 : 1;
+            errorFlag |= Check年月日() ? 0 : 1;
+            errorFlag |= Check事業名() ? 0 : 1;
+            errorFlag |= CheckText(textBoxEx貸与額) ? 0 : 1;
+            errorFlag |= Check償還状況() ? 0 : 1;
+            errorFlag |= CheckText(textBoxEx主な貸与設備名) ? 0 : 1;
+            return errorFlag == 0;
+        }
+
+        private void Event_Validating(object sender, CancelEventArgs e)
+        {
+            if (editMode == false)
+            {
+                return;
+            }
+            if (sender is TextBoxEx)
+            {
+                CheckText((TextBoxEx)sender);
+            }
+            else if (sender == comboBoxEx事業名)
+            {
+                Check事業名();
+            }
+        }
+        #endregion
+
+        #region メニュー
+        private void 編集ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            EditMode(true);
+            textBoxEx支援相手方担当者.Select();
+        }
+
+        /// <summary>
+        /// 新規はキャンセルで閉じ、既存はDBの値に戻して閲覧にする。
+        /// </summary>
+        private void キャンセルToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("キャンセルしてよろしいですか", "確認",
+                    MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                return;
+            }
+            if (no == -1)
+            {
+                labelStatus.Text = "キャンセル";
+                this.Close();
+                return;
+            }
+            using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
+            {
+                SetupValues(joho2);
+            }
+        }
+
+        private void 更新ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (CheckInput())
+            {
+                更新();
+            }
+        }
+
+        private void 削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (DialogResult.Yes != MessageBox.Show("削除しますか", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
+            {
+                return;
+            }
+            int cng_jigyouno = 0;
+            using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
+            {
+                try
+                {
+                    ST設備貸与等 fI = joho2.ST設備貸与等.Where(i => i.企業ID == id && i.行No == no).First();
+                    cng_jigyouno = fI.事業名中No;
+                    joho2.ST設備貸与等.DeleteOnSubmit(fI);
+                    joho2.SubmitChanges();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "設備貸与等削除エラー");
+                    return;
+                }
+            }
+            変更履歴_issu("削除", cng_jigyouno, String.Empty);
+            labelStatus.Text = "削除";
+            this.Close();
+        }
+
+        /// <summary>
+        /// 新規・編集中に閉じるときは保存するかを聞く。保存できなければ閉じない。
+        /// </summary>
+        private void Form設備貸与情報_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (labelStatus.Text == "新規" || labelStatus.Text == "編集")
+            {
+                if (MessageBox.Show("データ更新をしてよろしいですか", "確認",
+                        MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                {
+                    if (MessageBox.Show("閉じてよろしいですか", "確認",
+                            MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                    {
+                        e.Cancel = true;
+                    }
+                    return;
+                }
+                if (!CheckInput() || !更新())
+                {
+                    e.Cancel = true;
+                }
+            }
+        }
+        #endregion
+
+        #region 更新
+        /// <summary>
+        /// 新規は行Noを採番して追加、既存は変更された項目だけを書く。成功すると閲覧モードにする。
+        /// </summary>
+        private bool 更新()
+        {
+            String cng_text = String.Empty;
+            String cng_kind;
+            int cng_jigyouno;
+            bool isNew = (no == -1);
+            short newNo = no;
+            using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
+            {
+                try
+                {
+                    short loginID = UserData.GetLoginID(joho2);
+                    ST設備貸与等 info;
+                    if (isNew)
+                    {
+                        int n = UserData.MakeNo(joho2, id, UserData.行ID.設備貸与);
+                        if (n == -1)
+                        {
+                            labelStatus.Text = "エラー";
+                            MessageBox.Show("行No", "DBエラー");
+                            return false;
+                        }
+                        newNo = (short)n;
+                        info = new ST設備貸与等();
+                        info.企業ID = id;
+                        info.行No = newNo;
+                        cng_kind = "新規";
+                    }
+                    else
+                    {
+                        info = joho2.ST設備貸与等.Where(i => i.企業ID == id && i.行No == no).First();
+                        cng_kind = "更新";
+                    }
+
+                    if (isNew || dateTimePickerEx年月日.ModifyFlag)
+                    {
+                        info.年月日 = ((DateTime)dateTimePickerEx年月日.Value).Date;
+                        cng_text += ",年月日";
+                    }
+                    if (isNew || textBoxEx支援相手方担当者.ModifyFlag)
+                    {
+                        info.支援相手方担当者 = textBoxEx支援相手方担当者.Text;
+                        cng_text += ",支援相手方担当者";
+                    }
+                    if (isNew || comboBoxEx事業名中.ModifyFlag || comboBoxEx事業名.ModifyFlag)
+                    {
+                        info.事業名中No = (int)comboBoxEx事業名中.SelectedValue;
+                        info.事業名大No = joho2.SS事業名中.Where(i => i.事業名中No == info.事業名中No).Select(i => i.事業名大No).First();
+                        if (comboBoxEx事業名.SelectedIndex == -1)
+                        {
+                            info.事業名小No = 手入力事業名小No;
+                            info.事業名 = comboBoxEx事業名.Text;
+                        }
+                        else
+                        {
+                            info.事業名小No = (int)comboBoxEx事業名.SelectedValue;
+                            info.事業名 = String.Empty;
+                        }
+                        cng_text += ",事業名No";
+                    }
+                    if (isNew || textBoxEx貸与番号.ModifyFlag)
+                    {
+                        info.貸与番号 = textBoxEx貸与番号.Text;
+                        cng_text += ",貸与番号";
+                    }
+                    if (isNew || textBoxEx貸与額.ModifyFlag)
+                    {
+                        info.貸与額 = Utility.ToDecimal(textBoxEx貸与額.Text);
+                        cng_text += ",貸与額";
+                    }
+                    if (isNew || dateTimePickerEx最終償還日.ModifyFlag)
+                    {
+                        info.最終償還日 = (dateTimePickerEx最終償還日.Value as DateTime?)?.Date;
+                        cng_text += ",最終償還日";
+                    }
+                    if (isNew || dateTimePickerEx貸与状況確認年月.ModifyFlag)
+                    {
+                        info.貸与状況確認年月 = (dateTimePickerEx貸与状況確認年月.Value as DateTime?)?.Date;
+                        cng_text += ",貸与状況確認年月";
+                    }
+                    if (isNew || comboBoxEx償還状況.ModifyFlag)
+                    {
+                        info.償還状況No = (short)comboBoxEx償還状況.SelectedValue;
+                        cng_text += ",償還状況No";
+                    }
+                    if (isNew || textBoxEx主な貸与設備名.ModifyFlag)
+                    {
+                        info.主な貸与設備名 = textBoxEx主な貸与設備名.Text;
+                        cng_text += ",主な貸与設備名";
+                    }
+                    if (isNew || textBoxEx備考.ModifyFlag)
+                    {
+                        info.備考 = textBoxEx備考.Text;
+                        cng_text += ",備考";
+                    }
+                    if (isNew || comboBoxExグループ.ModifyFlag)
+                    {
+                        info.担当グループID = comboBoxExグループ.SelectedValue as short?;
+                        cng_text += ",担当グループID";
+                    }
+                    if (isNew || comboBoxEx担当者.ModifyFlag)
+                    {
+                        info.担当職員ID = comboBoxEx担当者.SelectedValue as short?;
+                        cng_text += ",担当職員ID";
+                    }
+                    info.更新職員ID = loginID;
+                    info.更新日時 = DateTime.Now;
+                    cng_jigyouno = info.事業名中No;
+
+                    if (isNew)
+                    {
+                        joho2.ST設備貸与等.InsertOnSubmit(info);
+                        cng_text = String.Empty;
+                    }
+                    joho2.SubmitChanges();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "設備貸与等更新エラー");
+                    return false;
+                }
+            }
+            no = newNo;
+            変更履歴_issu(cng_kind, cng_jigyouno, cng_text);
+
+            using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
+            {
+                SetupValues(joho2);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// ST変更履歴に1行書く（自分のコンテキストで即時コミット）。
+        /// </summary>
+        private void 変更履歴_issu(String _cng_kind, int _jigyouno, String _cng_text)
+        {
+            using (DataClassesJoho2DataContext joho3 = UserData.GetJoho2Context())
+            {
+                try
+                {
+                    ST変更履歴 newHI = new ST変更履歴();
+                    newHI.更新日時 = DateTime.Now;
+                    newHI.更新職員ID = UserData.GetLoginID(joho3);
+                    newHI.更新区分 = _cng_kind;
+                    newHI.更新処理ID = cng_kousin_id;
+                    newHI.企業ID = id;
+                    newHI.行No = no;
+                    newHI.職員ID = newHI.更新職員ID;
+                    newHI.グループID = 0;
+                    newHI.処理ID = 0;
+                    newHI.事業名No = _jigyouno;
+                    newHI.変更内容 = _cng_text;
+                    joho3.ST変更履歴.InsertOnSubmit(newHI);
+                    joho3.SubmitChanges();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "変更履歴更新エラー");
+                }
+            }
+        }
+        #endregion
+    }
+}

@@ -1014,6 +1014,108 @@ namespace CompanyInfoEditor
         }
 
         /// <summary>
+        /// 企業検索条件指定クエリ生成
+        /// 設定された条件を IsAnd に従って AND／OR で結ぶ。文字列の条件は LIKE のパターン（% を含む）、
+        /// 複数指定（HashSet）はそのいずれかに当てはまるもの。
+        /// </summary>
+        /// <param name="_filter">条件</param>
+        /// <param name="_query">初期クエリ</param>
+        /// <returns>生成クエリ</returns>
+        public IQueryable<ST企業基本> MakeQueryByFiltering(企業検索Filter _filter, IQueryable<ST企業基本> _query = null)
+        {
+            ParameterExpression p = _filter.Parameter;
+            SqlExprBuilder eb = new SqlExprBuilder(_filter.IsAnd ? SqlExprBuilder.Condition.AND : SqlExprBuilder.Condition.OR);
+
+            // 文字列（LIKE）
+            var likes = new Dictionary<string, string>
+            {
+                { "企業名", _filter.企業名 }, { "企業名ヨミガナ", _filter.企業名ヨミガナ }, { "郵便番号1", _filter.郵便番号1 },
+                { "電話番号1", _filter.電話番号1 }, { "Ｅメール", _filter.Ｅメール }, { "代表者職氏名", _filter.代表者職氏名 },
+                { "取引銀行", _filter.取引銀行 }, { "主要取引先", _filter.主要取引先 }, { "特色", _filter.特色 },
+                { "備考", _filter.備考 }, { "その他会員", _filter.その他会員 }, { "経営状況", _filter.経営状況その他 },
+                { "加工内容", _filter.加工内容 }, { "設計者", _filter.設計者 }, { "実績", _filter.実績 },
+            };
+            foreach (var like in likes)
+            {
+                if (like.Value != null)
+                    eb.BuildLikeMethod(p, like.Key, like.Value);
+            }
+            if (_filter.キーワード != null)
+                eb.BuildLikeMethods(p, new string[] { "企業名", "企業名ヨミガナ", "特色", "備考", "生産品目", "加工内容" }, _filter.キーワード);
+
+            // 複数指定（いずれかに一致）
+            var sets = new Dictionary<string, HashSet<string>>
+            {
+                { "住所1", _filter.住所1 }, { "生産品目", _filter.生産品目 }, { "認証登録", _filter.認証登録 }, { "生産能力", _filter.生産能力 },
+            };
+            foreach (var set in sets)
+            {
+                if (set.Value != null && set.Value.Count != 0)
+                    eb.BuildExpr(AnyLike(p, set.Key, set.Value));
+            }
+            if (_filter.業種コード != null && _filter.業種コード.Count != 0)
+                eb.BuildExpr(AnyLike(p, "業種CD", _filter.業種コード.Select(code => "%" + code + "%")));
+
+            // 一致
+            if (_filter.企業No != null) eb.BuildEqual(p, "企業ID", _filter.企業No.Value);
+            if (_filter.経営状況No != null) eb.BuildEqual(p, "経営状況No", _filter.経営状況No.Value, true);
+            if (_filter.受発注区分No != null) eb.BuildEqual(p, "受発注区分No", _filter.受発注区分No.Value, true);
+            if (_filter.受発注登録 != null) eb.BuildEqual(p, "受発注登録", _filter.受発注登録.Value, true);
+            if (_filter.賛助会員 != null) eb.BuildEqual(p, "賛助会員", _filter.賛助会員.Value, true);
+
+            // 範囲（null の側は制限しない）
+            eb.BuildRange(p, "従業員数男", _filter.従業員数男S, _filter.従業員数男E, true);
+            eb.BuildRange(p, "従業員数女", _filter.従業員数女S, _filter.従業員数女E, true);
+            eb.BuildRange(p, "従業員数合計", _filter.従業員数合計S, _filter.従業員数合計E, true);
+            eb.BuildRange(p, "下請登録日", _filter.下請登録日付S, _filter.下請登録日付E, true);
+            eb.BuildRange(p, "資本金", _filter.資本金S, _filter.資本金E, true);
+            eb.BuildRange(p, "年商", _filter.年商S, _filter.年商E, true);
+
+            // 主要設備・主要計測器（そのコードの行を持つ企業）
+            if (_filter.設備コード != null)
+            {
+                int code = _filter.設備コード.Value;
+                eb.BuildExpr(Rebind(info => context.ST企業主要設備.Any(s => s.企業ID == info.企業ID && s.設備コード == code), p));
+            }
+            if (_filter.計測器コード != null)
+            {
+                int code = _filter.計測器コード.Value;
+                eb.BuildExpr(Rebind(info => context.ST企業主要計測器.Any(s => s.企業ID == info.企業ID && s.計測器コード == code), p));
+            }
+
+            IQueryable<ST企業基本> query = _query ?? context.ST企業基本.OrderBy(info => info.企業名ヨミガナ);
+            if (eb.Expr != null)
+                query = query.Where(Expression.Lambda<Func<ST企業基本, bool>>(eb.Expr, p));
+            return query;
+        }
+
+        /// <summary>
+        /// 列がパターンのいずれかに当てはまる（LIKE を OR で結ぶ）
+        /// </summary>
+        private static Expression AnyLike(ParameterExpression _parameter, string _property, IEnumerable<string> _patterns)
+        {
+            SqlExprBuilder any = new SqlExprBuilder(SqlExprBuilder.Condition.OR);
+            foreach (string pattern in _patterns)
+                any.BuildLikeMethod(_parameter, _property, pattern);
+            return any.Expr;
+        }
+
+        /// <summary>
+        /// 条件式のパラメータを共通のパラメータに置き換える
+        /// </summary>
+        private static Expression Rebind(Expression<Func<ST企業基本, bool>> _lambda, ParameterExpression _parameter)
+        {
+            return new ParameterRebinder(_lambda.Parameters[0], _parameter).Visit(_lambda.Body);
+        }
+
+        private sealed class ParameterRebinder : ExpressionVisitor
+        {
+            private readonly ParameterExpression from, to;
+            public ParameterRebinder(ParameterExpression _from, ParameterExpression _to) { from = _from; to = _to; }
+            protected override Expression VisitParameter(ParameterExpression node) { return node == from ? to : node; }
+        }
+
+        /// <summary>
         /// プロパティ指定クエリ生成
         /// </summary>
         /// <param name="_filter">条件</param>

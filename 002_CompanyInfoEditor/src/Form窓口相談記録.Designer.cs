@@ -1,0 +1,726 @@
+namespace CompanyInfoEditor
+{
+    partial class Form窓口相談記録
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows フォーム デザイナーで生成されたコード
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.dataSet担当グループ = new CompanyInfoEditor.DataSet担当グループ();
+            this.sMグループBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sMグループTableAdapter = new CompanyInfoEditor.DataSet担当グループTableAdapters.SMグループTableAdapter();
+            this.dataSet担当職員 = new CompanyInfoEditor.DataSet担当職員();
+            this.sM職員BindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sM職員TableAdapter = new CompanyInfoEditor.DataSet担当職員TableAdapters.SM職員TableAdapter();
+            this.dataSet事業名親子 = new CompanyInfoEditor.DataSet事業名親子();
+            this.sS事業名中BindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sS事業名中SS事業名小BindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sS事業名中TableAdapter = new CompanyInfoEditor.DataSet事業名親子TableAdapters.SS事業名中TableAdapter();
+            this.sS事業名小TableAdapter = new CompanyInfoEditor.DataSet事業名親子TableAdapters.SS事業名小TableAdapter();
+            this.dataSet接触区分 = new CompanyInfoEditor.DataSet接触区分();
+            this.sS打合せ情報接触区分BindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sS打合せ情報接触区分TableAdapter = new CompanyInfoEditor.DataSet接触区分TableAdapters.SS打合せ情報接触区分TableAdapter();
+            this.dataSet相談区分 = new CompanyInfoEditor.DataSet相談区分();
+            this.sS打合せ情報相談区分BindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sS打合せ情報相談区分TableAdapter = new CompanyInfoEditor.DataSet相談区分TableAdapters.SS打合せ情報相談区分TableAdapter();
+            this.dataSet窓口相談記録_相談経緯 = new CompanyInfoEditor.DataSet窓口相談記録_相談経緯();
+            this.sS窓口相談経緯BindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sS窓口相談経緯TableAdapter = new CompanyInfoEditor.DataSet窓口相談記録_相談経緯TableAdapters.SS窓口相談経緯TableAdapter();
+            this.dataSet窓口相談記録_相談概要 = new CompanyInfoEditor.DataSet窓口相談記録_相談概要();
+            this.sS窓口相談概要BindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sS窓口相談概要TableAdapter = new CompanyInfoEditor.DataSet窓口相談記録_相談概要TableAdapters.SS窓口相談概要TableAdapter();
+            this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            this.labelStatus = new System.Windows.Forms.Label();
+            this.label企業名 = new System.Windows.Forms.Label();
+            this.labelテストログ = new System.Windows.Forms.Label();
+            this.button企業選択 = new System.Windows.Forms.Button();
+            this.button編集 = new System.Windows.Forms.Button();
+            this.buttonキャンセル = new System.Windows.Forms.Button();
+            this.button更新 = new System.Windows.Forms.Button();
+            this.button復命書 = new System.Windows.Forms.Button();
+            this.label1 = new System.Windows.Forms.Label();
+            this.dateTimePickerEx復命年月日 = new CustomControlLib.DateTimePickerEx();
+            this.label2 = new System.Windows.Forms.Label();
+            this.dateTimePickerEx相談年月日 = new CustomControlLib.DateTimePickerEx();
+            this.label3 = new System.Windows.Forms.Label();
+            this.comboBoxEx相談形態 = new CustomControlLib.ComboBoxEx();
+            this.label4 = new System.Windows.Forms.Label();
+            this.comboBoxEx相談経緯 = new CustomControlLib.ComboBoxEx();
+            this.label5 = new System.Windows.Forms.Label();
+            this.textBoxEx相談者役職氏名 = new CustomControlLib.TextBoxEx();
+            this.label6 = new System.Windows.Forms.Label();
+            this.comboBoxExグループ = new CustomControlLib.ComboBoxEx();
+            this.label7 = new System.Windows.Forms.Label();
+            this.comboBoxEx担当職員 = new CustomControlLib.ComboBoxEx();
+            this.label8 = new System.Windows.Forms.Label();
+            this.textBoxExセンター同行者 = new CustomControlLib.TextBoxEx();
+            this.label9 = new System.Windows.Forms.Label();
+            this.comboBoxEx事業名中 = new CustomControlLib.ComboBoxEx();
+            this.label10 = new System.Windows.Forms.Label();
+            this.comboBoxEx事業名 = new CustomControlLib.ComboBoxEx();
+            this.label11 = new System.Windows.Forms.Label();
+            this.comboBoxEx相談区分 = new CustomControlLib.ComboBoxEx();
+            this.label12 = new System.Windows.Forms.Label();
+            this.textBoxEx備考 = new CustomControlLib.TextBoxEx();
+            this.label13 = new System.Windows.Forms.Label();
+            this.checkedListBox相談概要 = new System.Windows.Forms.CheckedListBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.textBoxEx相談概要自由入力 = new CustomControlLib.TextBoxEx();
+            this.label15 = new System.Windows.Forms.Label();
+            this.textBoxEx相談内容 = new CustomControlLib.TextBoxEx();
+            this.label16 = new System.Windows.Forms.Label();
+            this.textBoxEx対応内容 = new CustomControlLib.TextBoxEx();
+            this.label17 = new System.Windows.Forms.Label();
+            this.textBoxEx詳細資料 = new CustomControlLib.TextBoxEx();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet担当グループ)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sMグループBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet担当職員)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sM職員BindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet事業名親子)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS事業名中BindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS事業名中SS事業名小BindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet接触区分)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS打合せ情報接触区分BindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet相談区分)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS打合せ情報相談区分BindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet窓口相談記録_相談経緯)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS窓口相談経緯BindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet窓口相談記録_相談概要)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS窓口相談概要BindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dataSet担当グループ
+            // 
+            this.dataSet担当グループ.DataSetName = "DataSet担当グループ";
+            this.dataSet担当グループ.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // sMグループBindingSource
+            // 
+            this.sMグループBindingSource.DataMember = "SMグループ";
+            this.sMグループBindingSource.DataSource = this.dataSet担当グループ;
+            // 
+            // sMグループTableAdapter
+            // 
+            this.sMグループTableAdapter.ClearBeforeFill = true;
+            // 
+            // dataSet担当職員
+            // 
+            this.dataSet担当職員.DataSetName = "DataSet担当職員";
+            this.dataSet担当職員.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // sM職員BindingSource
+            // 
+            this.sM職員BindingSource.DataMember = "SM職員";
+            this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            // 
+            // sM職員TableAdapter
+            // 
+            this.sM職員TableAdapter.ClearBeforeFill = true;
+            // 
+            // dataSet事業名親子
+            // 
+            this.dataSet事業名親子.DataSetName = "DataSet事業名親子";
+            this.dataSet事業名親子.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // sS事業名中BindingSource
+            // 
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
+            this.sS事業名中BindingSource.DataSource = this.dataSet事業名親子;
+            // 
+            // sS事業名中SS事業名小BindingSource
+            // 
+            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
+            this.sS事業名中SS事業名小BindingSource.DataSource = this.sS事業名中BindingSource;
+            // 
+            // sS事業名中TableAdapter
+            // 
+            this.sS事業名中TableAdapter.ClearBeforeFill = true;
+            // 
+            // sS事業名小TableAdapter
+            // 
+            this.sS事業名小TableAdapter.ClearBeforeFill = true;
+            // 
+            // dataSet接触区分
+            // 
+            this.dataSet接触区分.DataSetName = "DataSet接触区分";
+            this.dataSet接触区分.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // sS打合せ情報接触区分BindingSource
+            // 
+            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
+            this.sS打合せ情報接触区分BindingSource.DataSource = this.dataSet接触区分;
+            // 
+            // sS打合せ情報接触区分TableAdapter
+            // 
+            this.sS打合せ情報接触区分TableAdapter.ClearBeforeFill = true;
+            // 
+            // dataSet相談区分
+            // 
+            this.dataSet相談区分.DataSetName = "DataSet相談区分";
+            this.dataSet相談区分.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // sS打合せ情報相談区分BindingSource
+            // 
+            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
+            this.sS打合せ情報相談区分BindingSource.DataSource = this.dataSet相談区分;
+            // 
+            // sS打合せ情報相談区分TableAdapter
+            // 
+            this.sS打合せ情報相談区分TableAdapter.ClearBeforeFill = true;
+            // 
+            // dataSet窓口相談記録_相談経緯
+            // 
+            this.dataSet窓口相談記録_相談経緯.DataSetName = "DataSet窓口相談記録_相談経緯";
+            this.dataSet窓口相談記録_相談経緯.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // sS窓口相談経緯BindingSource
+            // 
+            this.sS窓口相談経緯BindingSource.DataMember = "SS窓口相談経緯";
+            this.sS窓口相談経緯BindingSource.DataSource = this.dataSet窓口相談記録_相談経緯;
+            // 
+            // sS窓口相談経緯TableAdapter
+            // 
+            this.sS窓口相談経緯TableAdapter.ClearBeforeFill = true;
+            // 
+            // dataSet窓口相談記録_相談概要
+            // 
+            this.dataSet窓口相談記録_相談概要.DataSetName = "DataSet窓口相談記録_相談概要";
+            this.dataSet窓口相談記録_相談概要.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // sS窓口相談概要BindingSource
+            // 
+            this.sS窓口相談概要BindingSource.DataMember = "SS窓口相談概要";
+            this.sS窓口相談概要BindingSource.DataSource = this.dataSet窓口相談記録_相談概要;
+            // 
+            // sS窓口相談概要TableAdapter
+            // 
+            this.sS窓口相談概要TableAdapter.ClearBeforeFill = true;
+            // 
+            // errorProvider
+            // 
+            this.errorProvider.ContainerControl = this;
+            // 
+            // labelStatus
+            // 
+            this.labelStatus.Location = new System.Drawing.Point(12, 12);
+            this.labelStatus.Name = "labelStatus";
+            this.labelStatus.Size = new System.Drawing.Size(60, 12);
+            this.labelStatus.Text = "閲覧";
+            // 
+            // label企業名
+            // 
+            this.label企業名.Location = new System.Drawing.Point(80, 12);
+            this.label企業名.Name = "label企業名";
+            this.label企業名.Size = new System.Drawing.Size(420, 12);
+            this.label企業名.Text = "";
+            // 
+            // labelテストログ
+            // 
+            this.labelテストログ.Location = new System.Drawing.Point(80, 30);
+            this.labelテストログ.Name = "labelテストログ";
+            this.labelテストログ.Size = new System.Drawing.Size(420, 12);
+            this.labelテストログ.Text = "";
+            // 
+            // button企業選択
+            // 
+            this.button企業選択.Location = new System.Drawing.Point(520, 8);
+            this.button企業選択.Name = "button企業選択";
+            this.button企業選択.Size = new System.Drawing.Size(70, 23);
+            this.button企業選択.TabIndex = 900;
+            this.button企業選択.Text = "企業選択";
+            this.button企業選択.UseVisualStyleBackColor = true;
+            this.button企業選択.Click += new System.EventHandler(this.button企業選択_Click);
+            // 
+            // button編集
+            // 
+            this.button編集.Location = new System.Drawing.Point(594, 8);
+            this.button編集.Name = "button編集";
+            this.button編集.Size = new System.Drawing.Size(70, 23);
+            this.button編集.TabIndex = 901;
+            this.button編集.Text = "編集";
+            this.button編集.UseVisualStyleBackColor = true;
+            this.button編集.Click += new System.EventHandler(this.button編集_Click);
+            // 
+            // buttonキャンセル
+            // 
+            this.buttonキャンセル.Location = new System.Drawing.Point(668, 8);
+            this.buttonキャンセル.Name = "buttonキャンセル";
+            this.buttonキャンセル.Size = new System.Drawing.Size(70, 23);
+            this.buttonキャンセル.TabIndex = 902;
+            this.buttonキャンセル.Text = "キャンセル";
+            this.buttonキャンセル.UseVisualStyleBackColor = true;
+            this.buttonキャンセル.Click += new System.EventHandler(this.buttonキャンセル_Click);
+            // 
+            // button更新
+            // 
+            this.button更新.Location = new System.Drawing.Point(742, 8);
+            this.button更新.Name = "button更新";
+            this.button更新.Size = new System.Drawing.Size(70, 23);
+            this.button更新.TabIndex = 903;
+            this.button更新.Text = "更新";
+            this.button更新.UseVisualStyleBackColor = true;
+            this.button更新.Click += new System.EventHandler(this.button更新_Click);
+            // 
+            // button復命書
+            // 
+            this.button復命書.Location = new System.Drawing.Point(816, 8);
+            this.button復命書.Name = "button復命書";
+            this.button復命書.Size = new System.Drawing.Size(70, 23);
+            this.button復命書.TabIndex = 904;
+            this.button復命書.Text = "復命書";
+            this.button復命書.UseVisualStyleBackColor = true;
+            this.button復命書.Click += new System.EventHandler(this.button復命書_Click);
+            // 
+            // label1
+            // 
+            this.label1.Location = new System.Drawing.Point(12, 59);
+            this.label1.Name = "label1";
+            this.label1.AutoSize = true;
+            this.label1.Text = "復命年月日";
+            // 
+            // dateTimePickerEx復命年月日
+            // 
+            this.dateTimePickerEx復命年月日.Location = new System.Drawing.Point(122, 56);
+            this.dateTimePickerEx復命年月日.Name = "dateTimePickerEx復命年月日";
+            this.dateTimePickerEx復命年月日.TabIndex = 5;
+            this.dateTimePickerEx復命年月日.CustomFormat = "yyyy/MM/dd";
+            this.dateTimePickerEx復命年月日.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateTimePickerEx復命年月日.Size = new System.Drawing.Size(160, 19);
+            // 
+            // label2
+            // 
+            this.label2.Location = new System.Drawing.Point(12, 85);
+            this.label2.Name = "label2";
+            this.label2.AutoSize = true;
+            this.label2.Text = "相談年月日";
+            // 
+            // dateTimePickerEx相談年月日
+            // 
+            this.dateTimePickerEx相談年月日.Location = new System.Drawing.Point(122, 82);
+            this.dateTimePickerEx相談年月日.Name = "dateTimePickerEx相談年月日";
+            this.dateTimePickerEx相談年月日.TabIndex = 6;
+            this.dateTimePickerEx相談年月日.CustomFormat = "yyyy/MM/dd";
+            this.dateTimePickerEx相談年月日.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateTimePickerEx相談年月日.Size = new System.Drawing.Size(160, 19);
+            // 
+            // label3
+            // 
+            this.label3.Location = new System.Drawing.Point(12, 111);
+            this.label3.Name = "label3";
+            this.label3.AutoSize = true;
+            this.label3.Text = "相談形態";
+            // 
+            // comboBoxEx相談形態
+            // 
+            this.comboBoxEx相談形態.Location = new System.Drawing.Point(122, 108);
+            this.comboBoxEx相談形態.Name = "comboBoxEx相談形態";
+            this.comboBoxEx相談形態.TabIndex = 7;
+            this.comboBoxEx相談形態.DataSource = this.sS打合せ情報接触区分BindingSource;
+            this.comboBoxEx相談形態.DisplayMember = "接触区分";
+            this.comboBoxEx相談形態.ValueMember = "接触区分No";
+            this.comboBoxEx相談形態.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxEx相談形態.FormattingEnabled = true;
+            this.comboBoxEx相談形態.Size = new System.Drawing.Size(330, 20);
+            // 
+            // label4
+            // 
+            this.label4.Location = new System.Drawing.Point(12, 138);
+            this.label4.Name = "label4";
+            this.label4.AutoSize = true;
+            this.label4.Text = "相談経緯";
+            // 
+            // comboBoxEx相談経緯
+            // 
+            this.comboBoxEx相談経緯.Location = new System.Drawing.Point(122, 135);
+            this.comboBoxEx相談経緯.Name = "comboBoxEx相談経緯";
+            this.comboBoxEx相談経緯.TabIndex = 8;
+            this.comboBoxEx相談経緯.DataSource = this.sS窓口相談経緯BindingSource;
+            this.comboBoxEx相談経緯.DisplayMember = "相談経緯";
+            this.comboBoxEx相談経緯.ValueMember = "相談経緯No";
+            this.comboBoxEx相談経緯.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxEx相談経緯.FormattingEnabled = true;
+            this.comboBoxEx相談経緯.Size = new System.Drawing.Size(330, 20);
+            // 
+            // label5
+            // 
+            this.label5.Location = new System.Drawing.Point(12, 165);
+            this.label5.Name = "label5";
+            this.label5.AutoSize = true;
+            this.label5.Text = "相談者役職氏名";
+            // 
+            // textBoxEx相談者役職氏名
+            // 
+            this.textBoxEx相談者役職氏名.Location = new System.Drawing.Point(122, 162);
+            this.textBoxEx相談者役職氏名.Name = "textBoxEx相談者役職氏名";
+            this.textBoxEx相談者役職氏名.TabIndex = 9;
+            this.textBoxEx相談者役職氏名.MaxLength = 100;
+            this.textBoxEx相談者役職氏名.Size = new System.Drawing.Size(330, 19);
+            // 
+            // label6
+            // 
+            this.label6.Location = new System.Drawing.Point(12, 191);
+            this.label6.Name = "label6";
+            this.label6.AutoSize = true;
+            this.label6.Text = "担当グループ";
+            // 
+            // comboBoxExグループ
+            // 
+            this.comboBoxExグループ.Location = new System.Drawing.Point(122, 188);
+            this.comboBoxExグループ.Name = "comboBoxExグループ";
+            this.comboBoxExグループ.TabIndex = 10;
+            this.comboBoxExグループ.DataSource = this.sMグループBindingSource;
+            this.comboBoxExグループ.DisplayMember = "グループ名";
+            this.comboBoxExグループ.ValueMember = "グループID";
+            this.comboBoxExグループ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxExグループ.FormattingEnabled = true;
+            this.comboBoxExグループ.SelectedValueChanged += new System.EventHandler(this.comboBoxExグループ_SelectedValueChanged);
+            this.comboBoxExグループ.Size = new System.Drawing.Size(330, 20);
+            // 
+            // label7
+            // 
+            this.label7.Location = new System.Drawing.Point(12, 218);
+            this.label7.Name = "label7";
+            this.label7.AutoSize = true;
+            this.label7.Text = "センター担当者";
+            // 
+            // comboBoxEx担当職員
+            // 
+            this.comboBoxEx担当職員.Location = new System.Drawing.Point(122, 215);
+            this.comboBoxEx担当職員.Name = "comboBoxEx担当職員";
+            this.comboBoxEx担当職員.TabIndex = 11;
+            this.comboBoxEx担当職員.DataSource = this.sM職員BindingSource;
+            this.comboBoxEx担当職員.DisplayMember = "職員名";
+            this.comboBoxEx担当職員.ValueMember = "職員ID";
+            this.comboBoxEx担当職員.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxEx担当職員.FormattingEnabled = true;
+            this.comboBoxEx担当職員.Size = new System.Drawing.Size(330, 20);
+            // 
+            // label8
+            // 
+            this.label8.Location = new System.Drawing.Point(12, 245);
+            this.label8.Name = "label8";
+            this.label8.AutoSize = true;
+            this.label8.Text = "センター同行者";
+            // 
+            // textBoxExセンター同行者
+            // 
+            this.textBoxExセンター同行者.Location = new System.Drawing.Point(122, 242);
+            this.textBoxExセンター同行者.Name = "textBoxExセンター同行者";
+            this.textBoxExセンター同行者.TabIndex = 12;
+            this.textBoxExセンター同行者.MaxLength = 100;
+            this.textBoxExセンター同行者.Size = new System.Drawing.Size(330, 19);
+            // 
+            // label9
+            // 
+            this.label9.Location = new System.Drawing.Point(12, 271);
+            this.label9.Name = "label9";
+            this.label9.AutoSize = true;
+            this.label9.Text = "事業名（中）";
+            // 
+            // comboBoxEx事業名中
+            // 
+            this.comboBoxEx事業名中.Location = new System.Drawing.Point(122, 268);
+            this.comboBoxEx事業名中.Name = "comboBoxEx事業名中";
+            this.comboBoxEx事業名中.TabIndex = 13;
+            this.comboBoxEx事業名中.DataSource = this.sS事業名中BindingSource;
+            this.comboBoxEx事業名中.DisplayMember = "事業名中";
+            this.comboBoxEx事業名中.ValueMember = "事業名中No";
+            this.comboBoxEx事業名中.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxEx事業名中.FormattingEnabled = true;
+            this.comboBoxEx事業名中.Size = new System.Drawing.Size(330, 20);
+            // 
+            // label10
+            // 
+            this.label10.Location = new System.Drawing.Point(12, 298);
+            this.label10.Name = "label10";
+            this.label10.AutoSize = true;
+            this.label10.Text = "事業名";
+            // 
+            // comboBoxEx事業名
+            // 
+            this.comboBoxEx事業名.Location = new System.Drawing.Point(122, 295);
+            this.comboBoxEx事業名.Name = "comboBoxEx事業名";
+            this.comboBoxEx事業名.TabIndex = 14;
+            this.comboBoxEx事業名.DataSource = this.sS事業名中SS事業名小BindingSource;
+            this.comboBoxEx事業名.DisplayMember = "事業名小";
+            this.comboBoxEx事業名.ValueMember = "事業名小No";
+            this.comboBoxEx事業名.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.comboBoxEx事業名.FormattingEnabled = true;
+            this.comboBoxEx事業名.MaxLength = 100;
+            this.comboBoxEx事業名.Size = new System.Drawing.Size(330, 20);
+            // 
+            // label11
+            // 
+            this.label11.Location = new System.Drawing.Point(12, 325);
+            this.label11.Name = "label11";
+            this.label11.AutoSize = true;
+            this.label11.Text = "相談区分";
+            // 
+            // comboBoxEx相談区分
+            // 
+            this.comboBoxEx相談区分.Location = new System.Drawing.Point(122, 322);
+            this.comboBoxEx相談区分.Name = "comboBoxEx相談区分";
+            this.comboBoxEx相談区分.TabIndex = 15;
+            this.comboBoxEx相談区分.DataSource = this.sS打合せ情報相談区分BindingSource;
+            this.comboBoxEx相談区分.DisplayMember = "相談区分";
+            this.comboBoxEx相談区分.ValueMember = "相談区分No";
+            this.comboBoxEx相談区分.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxEx相談区分.FormattingEnabled = true;
+            this.comboBoxEx相談区分.Size = new System.Drawing.Size(330, 20);
+            // 
+            // label12
+            // 
+            this.label12.Location = new System.Drawing.Point(12, 352);
+            this.label12.Name = "label12";
+            this.label12.AutoSize = true;
+            this.label12.Text = "備考";
+            // 
+            // textBoxEx備考
+            // 
+            this.textBoxEx備考.Location = new System.Drawing.Point(122, 349);
+            this.textBoxEx備考.Name = "textBoxEx備考";
+            this.textBoxEx備考.TabIndex = 16;
+            this.textBoxEx備考.Multiline = true;
+            this.textBoxEx備考.AcceptsReturn = true;
+            this.textBoxEx備考.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBoxEx備考.MaxLength = 4000;
+            this.textBoxEx備考.Size = new System.Drawing.Size(330, 67);
+            // 
+            // label13
+            // 
+            this.label13.Location = new System.Drawing.Point(482, 59);
+            this.label13.Name = "label13";
+            this.label13.AutoSize = true;
+            this.label13.Text = "相談概要";
+            // 
+            // checkedListBox相談概要
+            // 
+            this.checkedListBox相談概要.Location = new System.Drawing.Point(592, 56);
+            this.checkedListBox相談概要.Name = "checkedListBox相談概要";
+            this.checkedListBox相談概要.TabIndex = 17;
+            this.checkedListBox相談概要.CheckOnClick = true;
+            this.checkedListBox相談概要.FormattingEnabled = true;
+            this.checkedListBox相談概要.Size = new System.Drawing.Size(330, 80);
+            // 
+            // label14
+            // 
+            this.label14.Location = new System.Drawing.Point(482, 146);
+            this.label14.Name = "label14";
+            this.label14.AutoSize = true;
+            this.label14.Text = "その他（自由入力）";
+            // 
+            // textBoxEx相談概要自由入力
+            // 
+            this.textBoxEx相談概要自由入力.Location = new System.Drawing.Point(592, 143);
+            this.textBoxEx相談概要自由入力.Name = "textBoxEx相談概要自由入力";
+            this.textBoxEx相談概要自由入力.TabIndex = 18;
+            this.textBoxEx相談概要自由入力.MaxLength = 30;
+            this.textBoxEx相談概要自由入力.Size = new System.Drawing.Size(330, 19);
+            // 
+            // label15
+            // 
+            this.label15.Location = new System.Drawing.Point(482, 172);
+            this.label15.Name = "label15";
+            this.label15.AutoSize = true;
+            this.label15.Text = "相談内容";
+            // 
+            // textBoxEx相談内容
+            // 
+            this.textBoxEx相談内容.Location = new System.Drawing.Point(592, 169);
+            this.textBoxEx相談内容.Name = "textBoxEx相談内容";
+            this.textBoxEx相談内容.TabIndex = 19;
+            this.textBoxEx相談内容.Multiline = true;
+            this.textBoxEx相談内容.AcceptsReturn = true;
+            this.textBoxEx相談内容.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBoxEx相談内容.MaxLength = 4000;
+            this.textBoxEx相談内容.Size = new System.Drawing.Size(330, 79);
+            // 
+            // label16
+            // 
+            this.label16.Location = new System.Drawing.Point(482, 258);
+            this.label16.Name = "label16";
+            this.label16.AutoSize = true;
+            this.label16.Text = "対応内容";
+            // 
+            // textBoxEx対応内容
+            // 
+            this.textBoxEx対応内容.Location = new System.Drawing.Point(592, 255);
+            this.textBoxEx対応内容.Name = "textBoxEx対応内容";
+            this.textBoxEx対応内容.TabIndex = 20;
+            this.textBoxEx対応内容.Multiline = true;
+            this.textBoxEx対応内容.AcceptsReturn = true;
+            this.textBoxEx対応内容.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBoxEx対応内容.MaxLength = 4000;
+            this.textBoxEx対応内容.Size = new System.Drawing.Size(330, 79);
+            // 
+            // label17
+            // 
+            this.label17.Location = new System.Drawing.Point(482, 344);
+            this.label17.Name = "label17";
+            this.label17.AutoSize = true;
+            this.label17.Text = "詳細資料";
+            // 
+            // textBoxEx詳細資料
+            // 
+            this.textBoxEx詳細資料.Location = new System.Drawing.Point(592, 341);
+            this.textBoxEx詳細資料.Name = "textBoxEx詳細資料";
+            this.textBoxEx詳細資料.TabIndex = 21;
+            this.textBoxEx詳細資料.Multiline = true;
+            this.textBoxEx詳細資料.AcceptsReturn = true;
+            this.textBoxEx詳細資料.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBoxEx詳細資料.MaxLength = 4000;
+            this.textBoxEx詳細資料.Size = new System.Drawing.Size(330, 31);
+            // 
+            // Form窓口相談記録
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(962, 443);
+            this.Controls.Add(this.labelStatus);
+            this.Controls.Add(this.label企業名);
+            this.Controls.Add(this.labelテストログ);
+            this.Controls.Add(this.button企業選択);
+            this.Controls.Add(this.button編集);
+            this.Controls.Add(this.buttonキャンセル);
+            this.Controls.Add(this.button更新);
+            this.Controls.Add(this.button復命書);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.dateTimePickerEx復命年月日);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.dateTimePickerEx相談年月日);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.comboBoxEx相談形態);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.comboBoxEx相談経緯);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.textBoxEx相談者役職氏名);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.comboBoxExグループ);
+            this.Controls.Add(this.label7);
+            this.Controls.Add(this.comboBoxEx担当職員);
+            this.Controls.Add(this.label8);
+            this.Controls.Add(this.textBoxExセンター同行者);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.comboBoxEx事業名中);
+            this.Controls.Add(this.label10);
+            this.Controls.Add(this.comboBoxEx事業名);
+            this.Controls.Add(this.label11);
+            this.Controls.Add(this.comboBoxEx相談区分);
+            this.Controls.Add(this.label12);
+            this.Controls.Add(this.textBoxEx備考);
+            this.Controls.Add(this.label13);
+            this.Controls.Add(this.checkedListBox相談概要);
+            this.Controls.Add(this.label14);
+            this.Controls.Add(this.textBoxEx相談概要自由入力);
+            this.Controls.Add(this.label15);
+            this.Controls.Add(this.textBoxEx相談内容);
+            this.Controls.Add(this.label16);
+            this.Controls.Add(this.textBoxEx対応内容);
+            this.Controls.Add(this.label17);
+            this.Controls.Add(this.textBoxEx詳細資料);
+            this.Name = "Form窓口相談記録";
+            this.Text = "[1110]打合せ-窓口相談記録";
+            this.Load += new System.EventHandler(this.Form窓口相談記録_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet担当グループ)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sMグループBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet担当職員)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sM職員BindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet事業名親子)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS事業名中BindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS事業名中SS事業名小BindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet接触区分)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS打合せ情報接触区分BindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet相談区分)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS打合せ情報相談区分BindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet窓口相談記録_相談経緯)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS窓口相談経緯BindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataSet窓口相談記録_相談概要)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS窓口相談概要BindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private CompanyInfoEditor.DataSet担当グループ dataSet担当グループ;
+        private System.Windows.Forms.BindingSource sMグループBindingSource;
+        private CompanyInfoEditor.DataSet担当グループTableAdapters.SMグループTableAdapter sMグループTableAdapter;
+        private CompanyInfoEditor.DataSet担当職員 dataSet担当職員;
+        private System.Windows.Forms.BindingSource sM職員BindingSource;
+        private CompanyInfoEditor.DataSet担当職員TableAdapters.SM職員TableAdapter sM職員TableAdapter;
+        private CompanyInfoEditor.DataSet事業名親子 dataSet事業名親子;
+        private System.Windows.Forms.BindingSource sS事業名中BindingSource;
+        private System.Windows.Forms.BindingSource sS事業名中SS事業名小BindingSource;
+        private CompanyInfoEditor.DataSet事業名親子TableAdapters.SS事業名中TableAdapter sS事業名中TableAdapter;
+        private CompanyInfoEditor.DataSet事業名親子TableAdapters.SS事業名小TableAdapter sS事業名小TableAdapter;
+        private CompanyInfoEditor.DataSet接触区分 dataSet接触区分;
+        private System.Windows.Forms.BindingSource sS打合せ情報接触区分BindingSource;
+        private CompanyInfoEditor.DataSet接触区分TableAdapters.SS打合せ情報接触区分TableAdapter sS打合せ情報接触区分TableAdapter;
+        private CompanyInfoEditor.DataSet相談区分 dataSet相談区分;
+        private System.Windows.Forms.BindingSource sS打合せ情報相談区分BindingSource;
+        private CompanyInfoEditor.DataSet相談区分TableAdapters.SS打合せ情報相談区分TableAdapter sS打合せ情報相談区分TableAdapter;
+        private CompanyInfoEditor.DataSet窓口相談記録_相談経緯 dataSet窓口相談記録_相談経緯;
+        private System.Windows.Forms.BindingSource sS窓口相談経緯BindingSource;
+        private CompanyInfoEditor.DataSet窓口相談記録_相談経緯TableAdapters.SS窓口相談経緯TableAdapter sS窓口相談経緯TableAdapter;
+        private CompanyInfoEditor.DataSet窓口相談記録_相談概要 dataSet窓口相談記録_相談概要;
+        private System.Windows.Forms.BindingSource sS窓口相談概要BindingSource;
+        private CompanyInfoEditor.DataSet窓口相談記録_相談概要TableAdapters.SS窓口相談概要TableAdapter sS窓口相談概要TableAdapter;
+        private System.Windows.Forms.ErrorProvider errorProvider;
+        private System.Windows.Forms.Label labelStatus;
+        private System.Windows.Forms.Label label企業名;
+        private System.Windows.Forms.Label labelテストログ;
+        private System.Windows.Forms.Button button企業選択;
+        private System.Windows.Forms.Button button編集;
+        private System.Windows.Forms.Button buttonキャンセル;
+        private System.Windows.Forms.Button button更新;
+        private System.Windows.Forms.Button button復命書;
+        private System.Windows.Forms.Label label1;
+        private CustomControlLib.DateTimePickerEx dateTimePickerEx復命年月日;
+        private System.Windows.Forms.Label label2;
+        private CustomControlLib.DateTimePickerEx dateTimePickerEx相談年月日;
+        private System.Windows.Forms.Label label3;
+        private CustomControlLib.ComboBoxEx comboBoxEx相談形態;
+        private System.Windows.Forms.Label label4;
+        private CustomControlLib.ComboBoxEx comboBoxEx相談経緯;
+        private System.Windows.Forms.Label label5;
+        private CustomControlLib.TextBoxEx textBoxEx相談者役職氏名;
+        private System.Windows.Forms.Label label6;
+        private CustomControlLib.ComboBoxEx comboBoxExグループ;
+        private System.Windows.Forms.Label label7;
+        private CustomControlLib.ComboBoxEx comboBoxEx担当職員;
+        private System.Windows.Forms.Label label8;
+        private CustomControlLib.TextBoxEx textBoxExセンター同行者;
+        private System.Windows.Forms.Label label9;
+        private CustomControlLib.ComboBoxEx comboBoxEx事業名中;
+        private System.Windows.Forms.Label label10;
+        private CustomControlLib.ComboBoxEx comboBoxEx事業名;
+        private System.Windows.Forms.Label label11;
+        private CustomControlLib.ComboBoxEx comboBoxEx相談区分;
+        private System.Windows.Forms.Label label12;
+        private CustomControlLib.TextBoxEx textBoxEx備考;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.CheckedListBox checkedListBox相談概要;
+        private System.Windows.Forms.Label label14;
+        private CustomControlLib.TextBoxEx textBoxEx相談概要自由入力;
+        private System.Windows.Forms.Label label15;
+        private CustomControlLib.TextBoxEx textBoxEx相談内容;
+        private System.Windows.Forms.Label label16;
+        private CustomControlLib.TextBoxEx textBoxEx対応内容;
+        private System.Windows.Forms.Label label17;
+        private CustomControlLib.TextBoxEx textBoxEx詳細資料;
+    }
+}

@@ -1,0 +1,452 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CustomControlLib;
+
+namespace CompanyInfoEditor
+{
+    /// <summary>
+    /// 窓口相談記録（ST窓口相談）の表示・新規・編集と復命書出力
+    /// </summary>
+    public partial class Form窓口相談記録 : Form
+    {
+        /// <summary>変更履歴の更新処理ID（Form顧客情報の打合せ履歴タブが 2081～2083 で読む）</summary>
+        private const short cng_kousin_id = 2083;
+
+        private int id;     //企業ID（-1:未選択）
+        private short no;   //行No（-1:新規）
+        private Form検索ミニ searchForm;
+
+        #region コンストラクタ
+        // 新規
+        public Form窓口相談記録(int _id)
+            : this(_id, -1)
+        {
+        }
+
+        // 既存の記録
+        public Form窓口相談記録(int _id, short _no)
+        {
+            InitializeComponent();
+
+            id = _id;
+            no = _no;
+            searchForm = null;
+        }
+        #endregion
+
+        #region 企業選択
+        /// <summary>
+        /// 企業選択で開いた検索画面からの通知を受ける。ダブルクリックした企業をこの記録の企業にする
+        /// </summary>
+        class Form窓口相談記録Listener : Form検索ミニ.Form検索Listener
+        {
+            public Form窓口相談記録Listener(Form窓口相談記録 _form)
+                : base(_form)
+            {
+            }
+
+            public override void OnLoad(Form検索ミニ _sender)
+            {
+            }
+
+            public override bool OnSelected(Form検索ミニ _sender, Form検索ミニ.Form検索Listener.SelectedEventArgs _event)
+            {
+                if (_event.Selected == Form検索ミニ.Form検索Listener.Selected.DoubleClick && _event.ID != -1)
+                {
+                    Form窓口相談記録 f = TargetForm as Form窓口相談記録;
+                    f.id = _event.ID;
+                    using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
+                    {
+                        f.Setup企業(joho2);
+                    }
+                    return true;
+                }
+                return false;
+            }
+
+            public override void OnClose(Form検索ミニ _sender)
+            {
+                Form窓口相談記録 f = TargetForm as Form窓口相談記録;
+                f.searchForm = null;
+            }
+        }
+
+        private void button企業選択_Click(object sender, EventArgs e)
+        {
+            searchForm = new Form検索ミニ(new Form窓口相談記録Listener(this));
+            searchForm.Show(this);
+        }
+        #endregion
+
+        #region 表示
+        private void Form窓口相談記録_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                sMグループTableAdapter.Fill(dataSet担当グループ.SMグループ, UserData.InputYear);
+                sS事業名小TableAdapter.FillBy_窓口相談(dataSet事業名親子.SS事業名小);
+                sS事業名中TableAdapter.FillBy_窓口相談(dataSet事業名親子.SS事業名中);
+                sS打合せ情報接触区分TableAdapter.Fill_窓口相談(dataSet接触区分.SS打合せ情報接触区分);
+                sS打合せ情報相談区分TableAdapter.Fill_窓口相談(dataSet相談区分.SS打合せ情報相談区分);
+                sS窓口相談経緯TableAdapter.Fill(dataSet窓口相談記録_相談経緯.SS窓口相談経緯);
+                sS窓口相談概要TableAdapter.Fill(dataSet窓口相談記録_相談概要.SS窓口相談概要);
+                checkedListBox相談概要.DataSource = sS窓口相談概要BindingSource;
+                checkedListBox相談概要.DisplayMember = "相談概要";
+                checkedListBox相談概要.ValueMember = "相談概要No";
+
+                // 新規の初期値
+                dateTimePickerEx復命年月日.Value = DateTime.Today;
+                dateTimePickerEx相談年月日.Value = DateTime.Today;
+                comboBoxEx相談形態.SelectedIndex = -1;
+                comboBoxEx相談経緯.SelectedIndex = -1;
+                comboBoxEx相談区分.SelectedIndex = -1;
+                comboBoxExグループ.SelectedValue = UserData.InputGroupID;
+                comboBoxEx担当職員.SelectedValue = UserData.InputStaffID;
+
+                using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
+                {
+                    SetupValues(joho2);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "エラー");
+                this.Close();
+                return;
+            }
+            EditMode(no == -1);
+        }
+
+        private void Setup企業(DataClassesJoho2DataContext _context)
+        {
+            ST企業基本 info = _context.ST企業基本.FirstOrDefault(i1 => i1.企業ID == id);
+            label企業名.Text = info == null ? String.Empty : info.法人組織名前 + info.企業名 + info.法人組織名後;
+            labelテストログ.Text = UserData.GetTestLog(info == null ? (int?)null : id, null, null);
+        }
+
+        /// <summary>
+        /// 企業と（既存なら）記録を画面に読み込む
+        /// </summary>
+        private void SetupValues(DataClassesJoho2DataContext _context)
+        {
+            Setup企業(_context);
+            if (no != -1)
+            {
+                ST窓口相談 r = _context.ST窓口相談.First(i1 => i1.企業ID == id && i1.行No == no);
+
+                dateTimePickerEx復命年月日.Value = r.復命年月日;
+                dateTimePickerEx相談年月日.Value = r.相談年月日;
+                comboBoxEx相談形態.SelectedValue = r.相談形態No;
+                comboBoxEx相談経緯.SelectedValue = r.相談経緯No;
+                textBoxEx相談者役職氏名.Text = r.相談者役職氏名;
+                comboBoxExグループ.SelectedValue = r.担当グループID ?? UserData.InputGroupID;
+                comboBoxEx担当職員.SelectedValue = r.担当職員ID ?? UserData.InputStaffID;
+                textBoxExセンター同行者.Text = r.センター同行者ID;
+                // 事業名小No 999999 は手入力の事業名（Formイベント催事等詳細と同じ）
+                comboBoxEx事業名中.SelectedValue = r.事業名中No;
+                if (r.事業名小No == 999999)
+                {
+                    comboBoxEx事業名.SelectedIndex = -1;
+                    comboBoxEx事業名.Text = r.事業名;
+                }
+                else
+                {
+                    comboBoxEx事業名.SelectedValue = r.事業名小No;
+                }
+                comboBoxEx相談区分.SelectedValue = r.相談区分No;
+                // 相談概要は相談概要Noの空白区切り
+                String[] nos = (r.相談概要 ?? String.Empty).Split(' ');
+                for (int i = 0; i < checkedListBox相談概要.Items.Count; ++i)
+                {
+                    DataRowView row = (DataRowView)checkedListBox相談概要.Items[i];
+                    checkedListBox相談概要.SetItemChecked(i, nos.Contains(row["相談概要No"].ToString()));
+                }
+                textBoxEx相談概要自由入力.Text = r.相談概要自由入力;
+                textBoxEx相談内容.Text = r.相談内容;
+                textBoxEx対応内容.Text = r.対応内容;
+                textBoxEx備考.Text = r.備考;
+                textBoxEx詳細資料.Text = r.詳細資料;
+
+                labelテストログ.Text = UserData.GetTestLog(id, r.更新職員ID, r.更新日時);
+            }
+            ControlUtility.ClearMofifyFlagOfControlOnForm(this);
+        }
+
+        /// <summary>
+        /// 閲覧（false）と新規・編集（true）を切り替える。復命書は保存済みの記録を閲覧中だけ出せる
+        /// </summary>
+        private void EditMode(bool _enable)
+        {
+            bool write = UserData.CheckAuth(UserData.処理ID.企業情報_窓口相談記録, UserData.権限Bit.Write);
+            button編集.Enabled = !_enable && write;
+            button更新.Enabled = _enable && write;
+            buttonキャンセル.Enabled = _enable;
+            button企業選択.Enabled = _enable && no == -1;
+            button復命書.Enabled = !_enable && no != -1;
+
+            errorProvider.Clear();
+            labelStatus.Text = !_enable ? "閲覧" : (no == -1 ? "新規" : "編集");
+            this.BackColor = _enable ? System.Drawing.Color.Tan : System.Drawing.Color.LightBlue;
+
+            if (searchForm != null)
+            {
+                searchForm.Close();
+                searchForm = null;
+            }
+            ControlUtility.EnableControlOnForm(this, _enable);
+        }
+
+        private void comboBoxExグループ_SelectedValueChanged(object sender, EventArgs e)
+        {
+            comboBoxEx担当職員.SelectedIndex = -1;
+            dataSet担当職員.Clear();
+            if (comboBoxExグループ.SelectedIndex != -1)
+            {
+                sM職員TableAdapter.Fill(dataSet担当職員.SM職員, Utility.ToShort(comboBoxExグループ.SelectedValue).Value);
+                comboBoxEx担当職員.SelectedValue = UserData.InputStaffID;
+            }
+        }
+        #endregion
+
+        #region 復命書
+        /// <summary>
+        /// 保存先を尋ね、この記録の復命書（.xls）を書く
+        /// </summary>
+        private void button復命書_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.FileName = "復命書_" + id + "_" + no + ".xls";
+            dialog.Filter = "EXCELファイル(*.xls)|*.xls|すべてのファイル(*.*)|*.*";
+            dialog.Title = "保存先のファイルを選択してください";
+            dialog.OverwritePrompt = true;
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+            {
+                try
+                {
+                    new Output.Output復命書窓口相談(id, no).出力(dialog.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "復命書出力エラー");
+                }
+            }
+        }
+        #endregion
+
+        #region 入力チェック
+        private bool Check企業()
+        {
+            if (id == -1)
+            {
+                errorProvider.SetError(button企業選択, "企業が選択されていません。");
+                return false;
+            }
+            errorProvider.SetError(button企業選択, null);
+            return true;
+        }
+
+        /// <summary>
+        /// 一覧から選ぶ項目（相談形態、相談経緯、事業名中、相談区分）が選ばれているか
+        /// </summary>
+        private bool Check選択(ComboBox _combo, String _name)
+        {
+            if (_combo.SelectedIndex == -1)
+            {
+                errorProvider.SetError(_combo, _name + "が選択されていません。");
+                return false;
+            }
+            errorProvider.SetError(_combo, null);
+            return true;
+        }
+
+        /// <summary>
+        /// 事業名は一覧から選ぶか手入力する
+        /// </summary>
+        private bool Check事業名()
+        {
+            if (comboBoxEx事業名.SelectedIndex == -1 && comboBoxEx事業名.Text.Length == 0)
+            {
+                errorProvider.SetError(comboBoxEx事業名, "事業名が空白です。");
+                return false;
+            }
+            errorProvider.SetError(comboBoxEx事業名, null);
+            return true;
+        }
+
+        #endregion
+
+        #region 更新
+        private void button編集_Click(object sender, EventArgs e)
+        {
+            EditMode(true);
+        }
+
+        /// <summary>
+        /// 新規はそのまま閉じ、編集は読み直して閲覧に戻る
+        /// </summary>
+        private void buttonキャンセル_Click(object sender, EventArgs e)
+        {
+            if (no == -1)
+            {
+                this.Close();
+                return;
+            }
+            using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
+            {
+                SetupValues(joho2);
+            }
+            EditMode(false);
+        }
+
+        /// <summary>
+        /// 全ての入力チェックを行い、エラーが無ければ保存して閲覧に戻る
+        /// </summary>
+        private void button更新_Click(object sender, EventArgs e)
+        {
+            int errorFlag = 0;
+            errorFlag |= Check企業() ? 0 : 1;
+            errorFlag |= Check選択(comboBoxEx相談形態, "相談形態") ? 0 : 1;
+            errorFlag |= Check選択(comboBoxEx相談経緯, "相談経緯") ? 0 : 1;
+            errorFlag |= Check選択(comboBoxEx事業名中, "事業名（中）") ? 0 : 1;
+            errorFlag |= Check事業名() ? 0 : 1;
+            errorFlag |= Check選択(comboBoxEx相談区分, "相談区分") ? 0 : 1;
+            if (errorFlag == 0 && 更新())
+            {
+                EditMode(false);
+            }
+        }
+
+        /// <summary>
+        /// 新規なら行Noを採番して追加、既存なら読み直して書き換え、SubmitChanges で保存する
+        /// </summary>
+        private bool 更新()
+        {
+            String cng_kind = no == -1 ? "新規" : "更新";
+            String cng_text = String.Empty;
+            int cng_jigyouno = 0;
+            using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
+            {
+                try
+                {
+                    ST窓口相談 r;
+                    if (no == -1)
+                    {
+                        int newNo = UserData.MakeNo(joho2, id, UserData.行ID.窓口相談);
+                        if (newNo == -1)
+                        {
+                            MessageBox.Show("行No", "DBエラー");
+                            return false;
+                        }
+                        r = new ST窓口相談();
+                        r.企業ID = id;
+                        r.行No = (short)newNo;
+                        joho2.ST窓口相談.InsertOnSubmit(r);
+                    }
+                    else
+                    {
+                        r = joho2.ST窓口相談.First(i1 => i1.企業ID == id && i1.行No == no);
+                        cng_text = 変更項目();
+                    }
+
+                    DateTime? 復命年月日 = dateTimePickerEx復命年月日.Value as DateTime?;
+                    r.復命年月日 = 復命年月日.HasValue ? 復命年月日.Value.Date : (DateTime?)null;
+                    r.相談年月日 = ((DateTime)dateTimePickerEx相談年月日.Value).Date;
+                    r.相談形態No = Utility.ToShort(comboBoxEx相談形態.SelectedValue).Value;
+                    r.相談経緯No = Utility.ToShort(comboBoxEx相談経緯.SelectedValue).Value;
+                    r.相談者役職氏名 = textBoxEx相談者役職氏名.Text;
+                    r.担当グループID = Utility.ToShort(comboBoxExグループ.SelectedValue);
+                    r.担当職員ID = Utility.ToShort(comboBoxEx担当職員.SelectedValue);
+                    r.センター同行者ID = textBoxExセンター同行者.Text;
+                    // 一覧に無い事業名は 事業名小No 999999 と入力文字で持つ
+                    int 事業名中No = Utility.ToInt(comboBoxEx事業名中.SelectedValue).Value;
+                    r.事業名大No = joho2.SS事業名中.First(i1 => i1.事業名中No == 事業名中No).事業名大No;
+                    r.事業名中No = 事業名中No;
+                    if (comboBoxEx事業名.SelectedIndex == -1)
+                    {
+                        r.事業名小No = 999999;
+                        r.事業名 = comboBoxEx事業名.Text;
+                    }
+                    else
+                    {
+                        r.事業名小No = Utility.ToInt(comboBoxEx事業名.SelectedValue).Value;
+                        r.事業名 = String.Empty;
+                    }
+                    cng_jigyouno = 事業名中No;
+                    r.相談区分No = Utility.ToShort(comboBoxEx相談区分.SelectedValue).Value;
+                    r.相談区分 = comboBoxEx相談区分.Text;
+                    // 相談概要はチェックした相談概要Noを空白区切りで持つ
+                    r.相談概要 = String.Join(" ", checkedListBox相談概要.CheckedItems.Cast<DataRowView>().Select(i1 => i1["相談概要No"].ToString()));
+                    r.相談概要自由入力 = textBoxEx相談概要自由入力.Text;
+                    r.相談内容 = textBoxEx相談内容.Text;
+                    r.対応内容 = textBoxEx対応内容.Text;
+                    r.備考 = textBoxEx備考.Text;
+                    r.詳細資料 = textBoxEx詳細資料.Text;
+                    r.更新職員ID = UserData.GetLoginID(joho2);
+                    r.更新日時 = DateTime.Now;
+
+                    joho2.SubmitChanges();
+                    no = r.行No;
+                    labelテストログ.Text = UserData.GetTestLog(id, r.更新職員ID, r.更新日時);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "窓口相談記録更新エラー");
+                    return false;
+                }
+            }
+            変更履歴_issu(cng_kind, cng_jigyouno, cng_text);
+            ControlUtility.ClearMofifyFlagOfControlOnForm(this);
+            return true;
+        }
+
+        /// <summary>
+        /// 変更した入力欄の項目名を「,項目」の形で並べる（例: ",内容,金額"）。項目名はコントロール名の Ex より後ろ
+        /// </summary>
+        private String 変更項目()
+        {
+            String text = String.Empty;
+            foreach (Control c in this.Controls)
+            {
+                if ((c is TextBoxEx && ((TextBoxEx)c).ModifyFlag)
+                    || (c is ComboBoxEx && ((ComboBoxEx)c).ModifyFlag)
+                    || (c is DateTimePickerEx && ((DateTimePickerEx)c).ModifyFlag))
+                {
+                    text += "," + c.Name.Substring(c.Name.IndexOf("Ex") + 2);
+                }
+            }
+            return text;
+        }
+
+        //変更履歴
+        private void 変更履歴_issu(String _cng_kind, int _jigyouno, String _cng_text)
+        {
+            using (DataClassesJoho2DataContext joho3 = UserData.GetJoho2Context())
+            {
+                try
+                {
+                    ST変更履歴 newHI = new ST変更履歴();
+                    newHI.更新日時 = DateTime.Now;
+                    newHI.更新職員ID = UserData.GetLoginID(joho3);
+                    newHI.更新区分 = _cng_kind;
+                    newHI.更新処理ID = cng_kousin_id;
+                    newHI.企業ID = id;
+                    newHI.行No = no;
+                    newHI.職員ID = newHI.更新職員ID;
+                    newHI.グループID = 0;
+                    newHI.処理ID = 0;
+                    newHI.事業名No = _jigyouno;
+                    newHI.変更内容 = _cng_text;
+                    joho3.ST変更履歴.InsertOnSubmit(newHI);
+                    joho3.SubmitChanges();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "変更履歴更新エラー");
+                }
+            }
+        }
+        #endregion
+    }
+}

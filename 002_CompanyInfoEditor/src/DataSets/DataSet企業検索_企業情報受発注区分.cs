@@ -1,0 +1,23 @@
+// 型付き DataSet DataSet企業検索_企業情報受発注区分（元の DataSet企業検索_企業情報受発注区分.xsd の代わり）
+using CompanyInfoEditor.DataSets;
+
+namespace CompanyInfoEditor
+{
+    public class DataSet企業検索_企業情報受発注区分 : 型付きDataSet
+    {
+        public SS企業情報受発注区分DataTable SS企業情報受発注区分 { get; }
+
+        public DataSet企業検索_企業情報受発注区分()
+        {
+            SS企業情報受発注区分 = 表(new SS企業情報受発注区分DataTable());
+        }
+    }
+}
+
+namespace CompanyInfoEditor.DataSet企業検索_企業情報受発注区分TableAdapters
+{
+    public class SS企業情報受発注区分TableAdapter : 全行TableAdapter<SS企業情報受発注区分DataTable>
+    {
+        public SS企業情報受発注区分TableAdapter() : base("受発注区分No") { }
+    }
+}

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using CustomControlLib;
@@ -288,6 +289,165 @@ namespace CompanyInfoEditor
 
         #endregion イベント
         #region メソッド
+        #region 一覧表示
+        /// <summary>
+        /// 一覧を作り直す。参画企業ごとに1行（研究開発・企業・担当職員と結合）、条件は入力された項目すべて。
+        /// 実施年度の新しい順。隠し列の実施年度・研究開発No・企業Noはダブルクリックで研究開発情報を開くキー。
+        /// </summary>
+        private void setDetail()
+        {
+            try
+            {
+                using (DataClassesJoho2DataContext context = UserData.GetJoho2Context())
+                {
+                    this.dataGridView.Rows.Clear();
+
+                    // 一覧から選んだ事業名は事業名小Noだけが記録され、手入力の事業名は事業名小にない番号で記録される。
+                    IQueryable<QueryInfo> query =
+                        from i1 in context.ST研究開発参画企業
+                        join i2 in context.ST研究開発 on i1.研究開発ID equals i2.研究開発ID
+                        join i3 in context.ST企業基本 on i1.企業ID equals i3.企業ID
+                        join i4 in context.SS事業名小 on i2.事業名小No equals i4.事業名小No into j4
+                        from i4 in j4.DefaultIfEmpty()
+                        join i5 in context.SM職員 on i1.担当職員ID equals (short?)i5.職員ID into j5
+                        from i5 in j5.DefaultIfEmpty()
+                        select new QueryInfo
+                        {
+                            研究開発 = i2,
+                            研究開発参画企業 = i1,
+                            企業基本 = i3,
+                            事業名 = i4.事業名小 ?? i2.事業名,
+                            職員 = i5,
+                            職員名 = i5.職員名
+                        };
+
+                    // 年度（実施年度）
+                    if (comboBoxEx年度S.SelectedIndex != -1)
+                    {
+                        short? yearS = Utility.ToShort(comboBoxEx年度S.SelectedValue);
+                        query = query.Where(info => info.研究開発参画企業.年度 >= yearS);
+                    }
+                    if (comboBoxEx年度E.SelectedIndex != -1)
+                    {
+                        short? yearE = Utility.ToShort(comboBoxEx年度E.SelectedValue);
+                        query = query.Where(info => info.研究開発参画企業.年度 <= yearE);
+                    }
+                    // 期間から・期間まで（開始側にチェックがあるとき）
+                    if (dateTimePicker期間からS.Checked)
+                    {
+                        DateTime dateS = dateTimePicker期間からS.Value.Date;
+                        DateTime dateE = dateTimePicker期間からE.Value.Date;
+                        query = query.Where(info => dateS <= info.研究開発.期間から && info.研究開発.期間から <= dateE);
+                    }
+                    if (dateTimePicker期間までS.Checked)
+                    {
+                        DateTime dateS = dateTimePicker期間までS.Value.Date;
+                        DateTime dateE = dateTimePicker期間までE.Value.Date;
+                        query = query.Where(info => dateS <= info.研究開発.期間まで && info.研究開発.期間まで <= dateE);
+                    }
+                    // 事業名
+                    if (comboBoxEx事業名中.SelectedIndex != -1)
+                    {
+                        int? chuNo = Utility.ToInt(comboBoxEx事業名中.SelectedValue);
+                        query = query.Where(info => info.研究開発.事業名中No == chuNo);
+                    }
+                    if (comboBoxEx事業名.SelectedIndex != -1)
+                    {
+                        int? shoNo = Utility.ToInt(comboBoxEx事業名.SelectedValue);
+                        query = query.Where(info => info.研究開発.事業名小No == shoNo);
+                    }
+                    else if (comboBoxEx事業名.Text.Length != 0)
+                    {
+                        string name = comboBoxEx事業名.Text;
+                        query = query.Where(info => info.事業名.Contains(name));
+                    }
+                    // 作業内容
+                    if (textBoxEx概要.Text.Length != 0)
+                    {
+                        string outline = textBoxEx概要.Text;
+                        query = query.Where(info => info.研究開発.支援内容.Contains(outline));
+                    }
+                    // 契約額（読めない入力は条件にしない）
+                    decimal? contractS = Utility.ToDecimal(textBoxEx契約額S.Text);
+                    if (contractS.HasValue)
+                    {
+                        query = query.Where(info => info.研究開発.契約額 >= contractS);
+                    }
+                    decimal? contractE = Utility.ToDecimal(textBoxEx契約額E.Text);
+                    if (contractE.HasValue)
+                    {
+                        query = query.Where(info => info.研究開発.契約額 <= contractE);
+                    }
+                    if (textBoxEx備考１.Text.Length != 0)
+                    {
+                        string note = textBoxEx備考１.Text;
+                        query = query.Where(info => info.研究開発.備考.Contains(note));
+                    }
+                    if (textBoxEx企業名.Text.Length != 0)
+                    {
+                        string name = textBoxEx企業名.Text;
+                        query = query.Where(info => info.企業基本.企業名.Contains(name));
+                    }
+                    // 再委託金額：一覧の範囲（両端を含む）、範囲を選ばず手入力したときはその金額
+                    TableData.MoneyRange money = comboBoxEx再委託金額.SelectedItem as TableData.MoneyRange;
+                    if (money != null)
+                    {
+                        decimal? min = money.Min;
+                        decimal? max = money.Max;
+                        if (min.HasValue)
+                            query = query.Where(info => info.研究開発参画企業.再委託金額 >= min);
+                        if (max.HasValue)
+                            query = query.Where(info => info.研究開発参画企業.再委託金額 <= max);
+                    }
+                    else if (comboBoxEx再委託金額.Text.Length != 0)
+                    {
+                        decimal? amount = Utility.ToDecimal(comboBoxEx再委託金額.Text);
+                        if (amount.HasValue)
+                            query = query.Where(info => info.研究開発参画企業.再委託金額 == amount);
+                    }
+                    if (textBoxEx備考２.Text.Length != 0)
+                    {
+                        string note = textBoxEx備考２.Text;
+                        query = query.Where(info => info.研究開発参画企業.備考.Contains(note));
+                    }
+                    if (comboBoxEx担当職員.SelectedIndex != -1)
+                    {
+                        short? staffID = Utility.ToShort(comboBoxEx担当職員.SelectedValue);
+                        query = query.Where(info => info.研究開発参画企業.担当職員ID == staffID);
+                    }
+
+                    query = query.OrderByDescending(info => info.研究開発参画企業.年度)
+                        .ThenBy(info => info.研究開発.研究開発ID)
+                        .ThenBy(info => info.研究開発参画企業.企業ID);
+                    foreach (QueryInfo info in query)
+                    {
+                        int idx = dataGridView.Rows.Add();
+                        DataGridViewRow row = dataGridView.Rows[idx];
+                        short year = info.研究開発参画企業.年度;
+                        // 和暦の年度は4月1日の元号で表す。
+                        row.Cells[(int)セルID.年度].Value = Utility.ToEraAsString(new DateTime(year, 4, 1));
+                        row.Cells[(int)セルID.事業名].Value = info.事業名;
+                        row.Cells[(int)セルID.概要].Value = info.研究開発.支援内容;
+                        row.Cells[(int)セルID.期間].Value = String.Format("{0:yyyy/MM/dd}～{1:yyyy/MM/dd}", info.研究開発.期間から, info.研究開発.期間まで);
+                        row.Cells[(int)セルID.契約額].Value = info.研究開発.契約額;
+                        row.Cells[(int)セルID.備考１].Value = info.研究開発.備考;
+                        row.Cells[(int)セルID.企業名].Value = info.企業基本.法人組織名前 + info.企業基本.企業名 + info.企業基本.法人組織名後;
+                        row.Cells[(int)セルID.委託金額].Value = info.研究開発参画企業.再委託金額;
+                        row.Cells[(int)セルID.備考２].Value = info.研究開発参画企業.備考;
+                        row.Cells[(int)セルID.担当職員].Value = info.職員名;
+                        row.Cells[(int)セルID.実施年度].Value = year;
+                        row.Cells[(int)セルID.研究開発No].Value = info.研究開発.研究開発ID;
+                        row.Cells[(int)セルID.企業No].Value = info.企業基本.企業ID;
+                        row.Cells["実施年度西暦"].Value = year;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Data.ToString(), "検索時エラー");
+            }
+        }
+        #endregion 一覧表示
         #region Validateチェック処理
         /// <summary>
         /// 契約額Start

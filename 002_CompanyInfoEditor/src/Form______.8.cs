@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 using CompanyInfoEditor.Properties;
@@ -436,6 +438,185 @@ public string strParam1
             }
         }
 
+
+        #region 近況表示
+        /// <summary>
+        /// Rebuilds dataGridView近況 from the nine kinds of record its double-click opens, for the
+        /// year UserData.InputYear: with 担当分 the records whose 担当職員ID is UserData.InputStaffID,
+        /// with 全て those whose 担当グループID is UserData.InputGroupID. Rows are newest first. ID, 行No,
+        /// ID2 and ID3 are the keys the double-click passes to each kind's form, and every row gets
+        /// all four (0 where a kind has no such key), because the double-click reads them all.
+        /// After a dialog (isSortContinue) the column the user had sorted by is sorted again.
+        /// </summary>
+        private void setDetail()
+        {
+            DataGridViewColumn sortColumn = this.isSortContinue ? this.dataGridView近況.SortedColumn : null;
+            ListSortDirection sortDirection = (this.dataGridView近況.SortOrder == System.Windows.Forms.SortOrder.Descending)
+                ? ListSortDirection.Descending : ListSortDirection.Ascending;
+            this.isSortContinue = false;
+            try
+            {
+                using (DataClassesJoho2DataContext context = UserData.GetJoho2Context())
+                {
+                    short year = UserData.InputYear;
+                    short groupID = UserData.InputGroupID;
+                    short staffID = UserData.InputStaffID;
+                    bool is担当 = this.radioButtonEx担当.Checked;
+                    List<QueryInfo> list = new List<QueryInfo>();
+
+                    // 設備貸与
+                    var s設備貸与 = context.ST設備貸与等.Where(i => i.年月日.Year == year);
+                    s設備貸与 = is担当 ? s設備貸与.Where(i => i.担当職員ID == staffID) : s設備貸与.Where(i => i.担当グループID == groupID);
+                    list.AddRange(
+                        from i1 in s設備貸与
+                        join i2 in context.ST企業基本 on i1.企業ID equals i2.企業ID
+                        join i3 in context.SS事業名小 on i1.事業名小No equals i3.事業名小No into j3
+                        from i3 in j3.DefaultIfEmpty()
+                        join i4 in context.SM職員 on i1.担当職員ID equals (short?)i4.職員ID into j4
+                        from i4 in j4.DefaultIfEmpty()
+                        select new QueryInfo { 設備貸与等 = i1, 企業基本 = i2, 事業名小 = i3, 職員 = i4,
+                            種類 = "設備貸与", ID = i1.企業ID, 行No = i1.行No, 日付 = i1.年月日, 事業名 = i1.事業名, 更新日 = i1.更新日時 });
+
+                    // 取引あっせん：企業は受注側
+                    var s取引あっせん = context.ST取引あっせん.Where(i => i.紹介日.Year == year);
+                    s取引あっせん = is担当 ? s取引あっせん.Where(i => i.担当職員ID == staffID) : s取引あっせん.Where(i => i.担当グループID == groupID);
+                    list.AddRange(
+                        from i1 in s取引あっせん
+                        join i2 in context.ST企業基本 on i1.受注側企業ID equals i2.企業ID
+                        join i3 in context.SS事業名小 on i1.事業名小No equals i3.事業名小No into j3
+                        from i3 in j3.DefaultIfEmpty()
+                        join i4 in context.SM職員 on i1.担当職員ID equals (short?)i4.職員ID into j4
+                        from i4 in j4.DefaultIfEmpty()
+                        select new QueryInfo { 取引あっせん = i1, 企業基本 = i2, 事業名小 = i3, 職員 = i4,
+                            種類 = "取引あっせん", ID = i1.取引あっせんID, 日付 = i1.紹介日, 事業名 = i1.事業名, 更新日 = i1.更新日時 });
+
+                    // 研究開発：参画企業ごと、年度は実施年度、日付は期間から（なければ年度の4月1日）
+                    DateTime yearStart = new DateTime(year, 4, 1);
+                    var s研究開発 = context.ST研究開発参画企業.Where(i => i.年度 == year);
+                    s研究開発 = is担当 ? s研究開発.Where(i => i.担当職員ID == staffID) : s研究開発.Where(i => i.担当グループID == groupID);
+                    var q研究開発 =
+                        from i1 in s研究開発
+                        join i5 in context.ST研究開発 on i1.研究開発ID equals i5.研究開発ID
+                        join i2 in context.ST企業基本 on i1.企業ID equals i2.企業ID
+                        join i3 in context.SS事業名小 on i5.事業名小No equals i3.事業名小No into j3
+                        from i3 in j3.DefaultIfEmpty()
+                        join i4 in context.SM職員 on i1.担当職員ID equals (short?)i4.職員ID into j4
+                        from i4 in j4.DefaultIfEmpty()
+                        select new QueryInfo { 研究開発参画企業 = i1, 研究開発 = i5, 企業基本 = i2, 事業名小 = i3, 職員 = i4,
+                            種類 = "研究開発", ID = i1.企業ID, ID2 = i1.研究開発ID, ID3 = i1.年度, 事業名 = i5.事業名, 更新日 = i1.更新日時 };
+                    foreach (QueryInfo info in q研究開発)
+                    {
+                        info.日付 = info.研究開発.期間から ?? yearStart;
+                        list.Add(info);
+                    }
+
+                    // 各種支援
+                    var s各種支援 = context.ST各種支援.Where(i => i.支援開始年月日.Year == year);
+                    s各種支援 = is担当 ? s各種支援.Where(i => i.担当職員ID == staffID) : s各種支援.Where(i => i.担当グループID == groupID);
+                    list.AddRange(
+                        from i1 in s各種支援
+                        join i2 in context.ST企業基本 on i1.企業ID equals i2.企業ID
+                        join i3 in context.SS事業名小 on i1.事業名小No equals i3.事業名小No into j3
+                        from i3 in j3.DefaultIfEmpty()
+                        join i4 in context.SM職員 on i1.担当職員ID equals (short?)i4.職員ID into j4
+                        from i4 in j4.DefaultIfEmpty()
+                        select new QueryInfo { 各種支援 = i1, 企業基本 = i2, 事業名小 = i3, 職員 = i4,
+                            種類 = "各種支援", ID = i1.企業ID, 行No = i1.行No, 日付 = i1.支援開始年月日, 事業名 = i1.事業名, 更新日 = i1.更新日時 });
+
+                    // その他事業（センター以外）：事業名は手入力のみ
+                    var sセンター以外 = context.STセンター以外.Where(i => i.年度.Year == year);
+                    sセンター以外 = is担当 ? sセンター以外.Where(i => i.担当職員ID == staffID) : sセンター以外.Where(i => i.担当グループID == groupID);
+                    list.AddRange(
+                        from i1 in sセンター以外
+                        join i2 in context.ST企業基本 on i1.企業ID equals i2.企業ID
+                        join i4 in context.SM職員 on i1.担当職員ID equals (short?)i4.職員ID into j4
+                        from i4 in j4.DefaultIfEmpty()
+                        select new QueryInfo { センター以外 = i1, 企業基本 = i2, 職員 = i4,
+                            種類 = "その他事業", ID = i1.企業ID, 行No = i1.行No, 日付 = i1.年度, 事業名 = i1.事業名, 更新日 = i1.更新日時 });
+
+                    // イベント：参画企業ごと
+                    var sイベント = context.STイベント参画企業.AsQueryable();
+                    sイベント = is担当 ? sイベント.Where(i => i.担当職員ID == staffID) : sイベント.Where(i => i.担当グループID == groupID);
+                    list.AddRange(
+                        from i1 in sイベント
+                        join i5 in context.STイベント on i1.イベントID equals i5.イベントID
+                        join i2 in context.ST企業基本 on i1.企業ID equals i2.企業ID
+                        join i3 in context.SS事業名小 on i5.事業名小No equals i3.事業名小No into j3
+                        from i3 in j3.DefaultIfEmpty()
+                        join i4 in context.SM職員 on i1.担当職員ID equals (short?)i4.職員ID into j4
+                        from i4 in j4.DefaultIfEmpty()
+                        where i5.開催年月日.Year == year
+                        select new QueryInfo { イベント参画企業 = i1, イベント = i5, 企業基本 = i2, 事業名小 = i3, 職員 = i4,
+                            種類 = "イベント", ID = i1.企業ID, ID2 = i1.イベントID, 日付 = i5.開催年月日, 事業名 = i5.事業名, 更新日 = i1.更新日時 });
+
+                    // 企業等打合せ
+                    var s企業等打合せ = context.ST企業等打合せ.Where(i => i.打合日時から.Year == year);
+                    s企業等打合せ = is担当 ? s企業等打合せ.Where(i => i.担当職員ID == staffID) : s企業等打合せ.Where(i => i.担当グループID == groupID);
+                    list.AddRange(
+                        from i1 in s企業等打合せ
+                        join i2 in context.ST企業基本 on i1.企業ID equals i2.企業ID
+                        join i3 in context.SS事業名小 on i1.事業名小No equals i3.事業名小No into j3
+                        from i3 in j3.DefaultIfEmpty()
+                        join i4 in context.SM職員 on i1.担当職員ID equals (short?)i4.職員ID into j4
+                        from i4 in j4.DefaultIfEmpty()
+                        select new QueryInfo { 企業等打合せ = i1, 企業基本 = i2, 事業名小 = i3, 職員 = i4,
+                            種類 = "企業等打合せ", ID = i1.企業ID, 行No = i1.行No, 日付 = i1.打合日時から, 事業名 = i1.事業名, 更新日 = i1.更新日時 });
+
+                    // 発注開拓
+                    var s発注開拓 = context.ST発注開拓記録.Where(i => i.訪問日時から.Year == year);
+                    s発注開拓 = is担当 ? s発注開拓.Where(i => i.担当職員ID == staffID) : s発注開拓.Where(i => i.担当グループID == groupID);
+                    list.AddRange(
+                        from i1 in s発注開拓
+                        join i2 in context.ST企業基本 on i1.企業ID equals i2.企業ID
+                        join i3 in context.SS事業名小 on i1.事業名小No equals i3.事業名小No into j3
+                        from i3 in j3.DefaultIfEmpty()
+                        join i4 in context.SM職員 on i1.担当職員ID equals (short?)i4.職員ID into j4
+                        from i4 in j4.DefaultIfEmpty()
+                        select new QueryInfo { 発注開拓記録 = i1, 企業基本 = i2, 事業名小 = i3, 職員 = i4,
+                            種類 = "顧客開拓記録", ID = i1.企業ID, 行No = i1.行No, 日付 = i1.訪問日時から, 事業名 = i1.事業名, 更新日 = i1.更新日時 });
+
+                    // 窓口相談
+                    var s窓口相談 = context.ST窓口相談.Where(i => i.相談年月日.Year == year);
+                    s窓口相談 = is担当 ? s窓口相談.Where(i => i.担当職員ID == staffID) : s窓口相談.Where(i => i.担当グループID == groupID);
+                    list.AddRange(
+                        from i1 in s窓口相談
+                        join i2 in context.ST企業基本 on i1.企業ID equals i2.企業ID
+                        join i3 in context.SS事業名小 on i1.事業名小No equals i3.事業名小No into j3
+                        from i3 in j3.DefaultIfEmpty()
+                        join i4 in context.SM職員 on i1.担当職員ID equals (short?)i4.職員ID into j4
+                        from i4 in j4.DefaultIfEmpty()
+                        select new QueryInfo { 窓口相談 = i1, 企業基本 = i2, 事業名小 = i3, 職員 = i4,
+                            種類 = "窓口相談", ID = i1.企業ID, 行No = i1.行No, 日付 = i1.相談年月日, 事業名 = i1.事業名, 更新日 = i1.更新日時 });
+
+                    this.dataGridView近況.Rows.Clear();
+                    foreach (QueryInfo info in list.OrderByDescending(i => i.日付).ThenByDescending(i => i.更新日))
+                    {
+                        int idx = this.dataGridView近況.Rows.Add();
+                        DataGridViewRow row = this.dataGridView近況.Rows[idx];
+                        row.Cells[(int)セルID.ID].Value = info.ID;
+                        row.Cells[(int)セルID.行No].Value = info.行No;
+                        row.Cells[(int)セルID.ID2].Value = info.ID2;
+                        row.Cells[(int)セルID.ID3].Value = info.ID3;
+                        row.Cells[(int)セルID.日付].Value = info.日付.ToString("yyyy/MM/dd");
+                        // 一覧から選んだ事業名は事業名小Noだけが記録され、手入力の事業名は事業名小にない番号で記録される。
+                        row.Cells[(int)セルID.事業名].Value = (info.事業名小 != null) ? info.事業名小.事業名小 : info.事業名;
+                        row.Cells[(int)セルID.件名].Value = info.企業基本.法人組織名前 + info.企業基本.企業名 + info.企業基本.法人組織名後;
+                        row.Cells[(int)セルID.担当者].Value = (info.職員 != null) ? info.職員.職員名 : null;
+                        row.Cells[(int)セルID.種類].Value = info.種類;
+                        row.Cells[(int)セルID.更新日時].Value = String.Format("{0:yyyy/MM/dd}", info.更新日);
+                    }
+                }
+                if (sortColumn != null)
+                {
+                    this.dataGridView近況.Sort(sortColumn, sortDirection);
+                }
+            }
+            catch (Exception excep)
+            {
+                MessageBox.Show(excep.Message, "DBエラー(近況)");
+            }
+        }
+        #endregion
 
         private void dataGridView近況_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -501,6 +502,169 @@ namespace CompanyInfoEditor
 			}
 		}
 		#endregion
+		#endregion
+
+		#region 一覧表示
+		/// <summary>
+		/// Rebuilds the grid: one row per ST設備貸与等 record that meets every filled condition,
+		/// with its company, repayment status and staff, newest 年月日 first. Each row carries
+		/// 企業No and 行No for the double-click. labelmsg shows the count.
+		/// </summary>
+		private void setDetail()
+		{
+			try
+			{
+				using (DataClassesJoho2DataContext context = UserData.GetJoho2Context())
+				{
+					this.dataGridView設備貸与一覧.Rows.Clear();
+
+					// 一覧から選んだ事業名は事業名小Noだけが記録され、手入力の事業名は事業名小にない番号で記録される。
+					IQueryable<QueryInfo> query =
+						from i1 in context.ST設備貸与等
+						join i2 in context.ST企業基本 on i1.企業ID equals i2.企業ID
+						join i3 in context.SS設備貸与等償還状況 on i1.償還状況No equals i3.償還状況No
+						join i4 in context.SS事業名小 on i1.事業名小No equals i4.事業名小No into j4
+						from i4 in j4.DefaultIfEmpty()
+						join i5 in context.SM職員 on i1.担当職員ID equals (short?)i5.職員ID into j5
+						from i5 in j5.DefaultIfEmpty()
+						select new QueryInfo
+						{
+							設備貸与等 = i1,
+							企業基本 = i2,
+							設備貸与等償還状況 = i3,
+							事業名 = i4.事業名小 ?? i1.事業名,
+							職員 = i5,
+							職員名 = i5.職員名
+						};
+
+					// 年度
+					if (this.comboBoxEx年度S.SelectedIndex != -1)
+					{
+						short? yearS = Utility.ToShort(this.comboBoxEx年度S.SelectedValue);
+						query = query.Where(info => info.設備貸与等.年月日.Year >= yearS);
+					}
+					if (this.comboBoxEx年度E.SelectedIndex != -1)
+					{
+						short? yearE = Utility.ToShort(this.comboBoxEx年度E.SelectedValue);
+						query = query.Where(info => info.設備貸与等.年月日.Year <= yearE);
+					}
+					// 貸与年月日（開始側にチェックがあるとき）
+					if (this.dateTimePicker年月日S.Checked)
+					{
+						DateTime dateS = this.dateTimePicker年月日S.Value.Date;
+						DateTime dateE = this.dateTimePicker年月日E.Value.Date;
+						query = query.Where(info => dateS <= info.設備貸与等.年月日 && info.設備貸与等.年月日 <= dateE);
+					}
+					// 事業名
+					if (this.comboBoxEx事業名中.SelectedIndex != -1)
+					{
+						int? chuNo = Utility.ToInt(this.comboBoxEx事業名中.SelectedValue);
+						query = query.Where(info => info.設備貸与等.事業名中No == chuNo);
+					}
+					if (this.comboBoxEx事業名.SelectedIndex != -1)
+					{
+						int? shoNo = Utility.ToInt(this.comboBoxEx事業名.SelectedValue);
+						query = query.Where(info => info.設備貸与等.事業名小No == shoNo);
+					}
+					else if (this.comboBoxEx事業名.Text.Length != 0)
+					{
+						string name = this.comboBoxEx事業名.Text;
+						query = query.Where(info => info.事業名.Contains(name));
+					}
+					if (this.textBoxEx企業名.Text.Length != 0)
+					{
+						string name = this.textBoxEx企業名.Text;
+						query = query.Where(info => info.企業基本.企業名.Contains(name));
+					}
+					if (this.textBoxEx貸与番号.Text.Length != 0)
+					{
+						string number = this.textBoxEx貸与番号.Text;
+						query = query.Where(info => info.設備貸与等.貸与番号.Contains(number));
+					}
+					// 貸与額（範囲の両端を含む）
+					TableData.MoneyRange money = this.comboBoxEx貸与額.SelectedItem as TableData.MoneyRange;
+					if (money != null)
+					{
+						decimal? min = money.Min;
+						decimal? max = money.Max;
+						if (min.HasValue)
+							query = query.Where(info => info.設備貸与等.貸与額 >= min);
+						if (max.HasValue)
+							query = query.Where(info => info.設備貸与等.貸与額 <= max);
+					}
+					// 最終償還日（開始側にチェックがあるとき）
+					if (this.dateTimePicker最終償還日S.Checked)
+					{
+						DateTime dateS = this.dateTimePicker最終償還日S.Value.Date;
+						DateTime dateE = this.dateTimePicker最終償還日E.Value.Date;
+						query = query.Where(info => dateS <= info.設備貸与等.最終償還日 && info.設備貸与等.最終償還日 <= dateE);
+					}
+					// 償還状況（チェックした状況のどれか）
+					List<short> statusNos = this.checkedListBox償還状況.CheckedItems.Cast<QueryInfo_償還状況>().Select(item => item.No).ToList();
+					if (statusNos.Count != 0)
+					{
+						query = query.Where(info => statusNos.Contains(info.設備貸与等.償還状況No));
+					}
+					// 貸与状況確認年月（年月が読めるときだけ、その年月）
+					DateTime month;
+					if (DateTime.TryParse(this.textBoxEx年月末.Text, out month))
+					{
+						int checkYear = month.Year;
+						int checkMonth = month.Month;
+						query = query.Where(info => info.設備貸与等.貸与状況確認年月.Value.Year == checkYear
+							&& info.設備貸与等.貸与状況確認年月.Value.Month == checkMonth);
+					}
+					if (this.textBoxEx主な貸与設備名.Text.Length != 0)
+					{
+						string equipment = this.textBoxEx主な貸与設備名.Text;
+						query = query.Where(info => info.設備貸与等.主な貸与設備名.Contains(equipment));
+					}
+					if (this.comboBoxEx担当職員.SelectedIndex != -1)
+					{
+						short? staffID = Utility.ToShort(this.comboBoxEx担当職員.SelectedValue);
+						query = query.Where(info => info.設備貸与等.担当職員ID == staffID);
+					}
+
+					query = query.OrderByDescending(info => info.設備貸与等.年月日)
+						.ThenBy(info => info.設備貸与等.企業ID)
+						.ThenBy(info => info.設備貸与等.行No);
+					foreach (QueryInfo info in query)
+					{
+						int idx = this.dataGridView設備貸与一覧.Rows.Add();
+						DataGridViewRow row = this.dataGridView設備貸与一覧.Rows[idx];
+						// 年度は日付のまま入れ、CellFormattingで和暦にする。
+						row.Cells[(int)セルID.年度].Value = info.設備貸与等.年月日;
+						row.Cells[(int)セルID.支援年月日].Value = info.設備貸与等.年月日;
+						row.Cells[(int)セルID.事業名].Value = info.事業名;
+						row.Cells[(int)セルID.企業名].Value = info.企業基本.法人組織名前 + info.企業基本.企業名 + info.企業基本.法人組織名後;
+						row.Cells[(int)セルID.貸与番号].Value = info.設備貸与等.貸与番号;
+						row.Cells[(int)セルID.貸与額].Value = info.設備貸与等.貸与額;
+						row.Cells[(int)セルID.最終償還日].Value = info.設備貸与等.最終償還日;
+						row.Cells[(int)セルID.償還状況].Value = info.設備貸与等償還状況.償還状況;
+						row.Cells[(int)セルID.年月末].Value = info.設備貸与等.貸与状況確認年月;
+						row.Cells[(int)セルID.主な貸与設備名].Value = info.設備貸与等.主な貸与設備名;
+						row.Cells[(int)セルID.担当職員].Value = info.職員名;
+						row.Cells[(int)セルID.企業No].Value = info.設備貸与等.企業ID;
+						row.Cells[(int)セルID.行No].Value = info.設備貸与等.行No;
+					}
+				}
+				//抽出結果表示
+				if (this.dataGridView設備貸与一覧.Rows.Count == 0)
+				{
+					this.labelmsg.Text = "該当するデータがありません。";
+					this.labelmsg.ForeColor = Color.Red;
+				}
+				else
+				{
+					this.labelmsg.Text = this.dataGridView設備貸与一覧.Rows.Count.ToString("#,0") + " 件";
+					this.labelmsg.ForeColor = Color.Black;
+				}
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Data.ToString(), "検索時エラー");
+			}
+		}
 		#endregion
 
 		private void buttonClip_Click(object sender, EventArgs e)

@@ -20,7 +20,8 @@ namespace CompanyInfoEditor
         {
             public ST変更履歴DataTable() : base("ST変更履歴",
                 "カウンタ:int, 更新日時:DateTime, 更新職員ID:short, 更新区分:string, 更新処理ID:short, 企業ID:int, 行No:short, " +
-                "取引あっせんID:int, 申出種類No:short, 研究開発ID:int") { }
+                "取引あっせんID:int, 申出種類No:short, 研究開発ID:int, イベントID:int, 職員ID:short, グループID:short, 処理ID:short, " +
+                "事業名No:int, 変更内容:string") { }
 
             protected internal override void 補完(DataRow row)
             {
@@ -39,8 +40,8 @@ namespace CompanyInfoEditor.DataSet変更履歴TableAdapters
         /// </summary>
         public int Fill(DataSet変更履歴.ST変更履歴DataTable table, short 処理IDから, int 企業ID, short 処理IDまで)
         {
-            return 読込(table, "SELECT 更新日時, 更新職員ID, 更新区分, 更新処理ID, 企業ID, 行No, 取引あっせんID, 申出種類No, 研究開発ID " +
-                "FROM ST変更履歴 WHERE 更新処理ID >= @処理IDから AND 企業ID = @企業ID AND 更新処理ID <= @処理IDまで ORDER BY 更新日時 DESC",
+            return 読込(table, "SELECT * FROM ST変更履歴 " +
+                "WHERE 更新処理ID >= @処理IDから AND 企業ID = @企業ID AND 更新処理ID <= @処理IDまで ORDER BY 更新日時 DESC",
                 "@処理IDから", 処理IDから, "@企業ID", 企業ID, "@処理IDまで", 処理IDまで);
         }
     }

@@ -1,7 +1,6 @@
 // 型付き DataSet と TableAdapter の共通部分（フォームが使う .xsd 生成コードの代わりに書いたもの）
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
@@ -57,8 +56,7 @@ namespace CompanyInfoEditor.DataSets
 
     #region TableAdapter の基底
 
-    [DesignerCategory("code")]
-    public class 型付きTableAdapter : Component
+    public class 型付きTableAdapter : System.ComponentModel.Component
     {
         public bool ClearBeforeFill { get; set; } = true;
 

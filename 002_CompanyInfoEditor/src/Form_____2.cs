@@ -288,5 +288,65 @@ namespace CompanyInfoEditor
             this.setDetail();
         }
 #endregion
+#region 一覧表示
+        /// <summary>
+        /// 一覧を作り直す。事業名中選択で選んだ事業目的の事業名小（選択なしは全事業目的）を1行ずつ、
+        /// 事業目的・事業目標の表示順に並べる。隠し列の事業目的Noと事業目標列の事業名小Noが編集・削除のキー。
+        /// </summary>
+        private void setDetail()
+        {
+            try
+            {
+                using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+                {
+                    this.dataGridView事業名2.Rows.Clear();
+
+                    IQueryable<QueryInfo> query =
+                        from i1 in db.SS事業名小
+                        join i2 in db.SS事業名中 on i1.事業名中No equals i2.事業名中No
+                        select new QueryInfo { 事業名中 = i2, 事業名小 = i1 };
+
+                    if (this.comboBoxEx事業名中選択.SelectedIndex != -1)
+                    {
+                        int? chuNo = Utility.ToInt(this.comboBoxEx事業名中選択.SelectedValue);
+                        query = query.Where(info => info.事業名中.事業名中No == chuNo);
+                    }
+                    query = query.OrderBy(info => info.事業名中.表示順)
+                        .ThenBy(info => info.事業名中.事業名中No)
+                        .ThenBy(info => info.事業名小.表示順)
+                        .ThenBy(info => info.事業名小.事業名小No);
+
+                    foreach (QueryInfo info in query)
+                    {
+                        int idx = this.dataGridView事業名2.Rows.Add();
+                        DataGridViewRow row = this.dataGridView事業名2.Rows[idx];
+                        row.Cells[(int)セルID.事業目的].Value = info.事業名中.事業名中;
+                        row.Cells[(int)セルID.事業目標].Value = info.事業名小.事業名小No;
+                        row.Cells[(int)セルID.表示順].Value = info.事業名小.表示順;
+                        row.Cells[(int)セルID.事業目標名].Value = info.事業名小.事業名小;
+                        // 入力可否のフラグ（0/1）はチェックボックス列なのでboolにする。
+                        row.Cells[(int)セルID.設備].Value = info.事業名小.入力設備貸与等 != 0;
+                        row.Cells[(int)セルID.取引].Value = info.事業名小.入力取引あっせん != 0;
+                        row.Cells[(int)セルID.研究開発].Value = info.事業名小.入力研究開発 != 0;
+                        row.Cells[(int)セルID.各種].Value = info.事業名小.入力各種支援 != 0;
+                        row.Cells[(int)セルID.その他].Value = info.事業名小.入力センター以外 != 0;
+                        row.Cells[(int)セルID.イベント].Value = info.事業名小.入力イベント催事等 != 0;
+                        row.Cells[(int)セルID.顧客].Value = info.事業名小.入力企業等打合せ != 0;
+                        row.Cells[(int)セルID.開拓].Value = info.事業名小.入力発注開拓 != 0;
+                        row.Cells[(int)セルID.窓口相談].Value = info.事業名小.入力窓口相談 != 0;
+                        // ダブルクリックは開始日・終了日をToString()して編集画面に渡すので、日付なしは空文字にする。
+                        row.Cells[(int)セルID.開始日].Value = String.Format("{0:yyyy/MM/dd}", info.事業名小.開始日);
+                        row.Cells[(int)セルID.終了日].Value = String.Format("{0:yyyy/MM/dd}", info.事業名小.終了日);
+                        row.Cells[(int)セルID.内容].Value = info.事業名小.内容;
+                        row.Cells[(int)セルID.事業目的No].Value = info.事業名中.事業名中No;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "検索時エラー");
+            }
+        }
+#endregion
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.Data.Linq;
 using System.Data.SqlClient;
@@ -420,6 +421,120 @@ namespace CompanyInfoEditor
             {
                 this.setDetail();
                 this.dataGridView.Refresh();
+            }
+        }
+
+        /// <summary>
+        /// 一覧を作り直す。各種支援1件に1行（企業・担当職員と結合）、条件は入力された項目すべて。
+        /// 支援開始年月日の新しい順。隠し列の企業No・行Noはダブルクリックで各種事業情報を開くキー。
+        /// </summary>
+        private void setDetail()
+        {
+            try
+            {
+                using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+                {
+                    this.dataGridView.Rows.Clear();
+
+                    IQueryable<QueryInfo> query =
+                        from i1 in db.ST各種支援
+                        join i2 in db.ST企業基本 on i1.企業ID equals i2.企業ID
+                        join i3 in db.SM職員 on i1.担当職員ID equals (short?)i3.職員ID into j3
+                        from i3 in j3.DefaultIfEmpty()
+                        select new QueryInfo
+                        {
+                            各種支援 = i1,
+                            企業基本 = i2,
+                            事業名 = i1.事業名,
+                            職員 = i3,
+                            職員名 = i3.職員名
+                        };
+
+                    // 年度（支援開始年月日の年）
+                    if (this.comboBoxEx年度S.SelectedIndex != -1)
+                    {
+                        short? yearS = Utility.ToShort(this.comboBoxEx年度S.SelectedValue);
+                        query = query.Where(info => info.各種支援.支援開始年月日.Year >= yearS);
+                    }
+                    if (this.comboBoxEx年度E.SelectedIndex != -1)
+                    {
+                        short? yearE = Utility.ToShort(this.comboBoxEx年度E.SelectedValue);
+                        query = query.Where(info => info.各種支援.支援開始年月日.Year <= yearE);
+                    }
+                    // 事業名：一覧から選べば事業名小No、手入力なら記録された事業名の部分一致
+                    if (this.comboBoxEx事業名中.SelectedIndex != -1)
+                    {
+                        int? chuNo = Utility.ToInt(this.comboBoxEx事業名中.SelectedValue);
+                        query = query.Where(info => info.各種支援.事業名中No == chuNo);
+                    }
+                    if (this.comboBoxEx事業名.SelectedIndex != -1)
+                    {
+                        int? shoNo = Utility.ToInt(this.comboBoxEx事業名.SelectedValue);
+                        query = query.Where(info => info.各種支援.事業名小No == shoNo);
+                    }
+                    else if (this.comboBoxEx事業名.Text.Length != 0)
+                    {
+                        string name = this.comboBoxEx事業名.Text;
+                        query = query.Where(info => info.各種支援.事業名.Contains(name));
+                    }
+                    if (this.textBoxEx企業名.Text.Length != 0)
+                    {
+                        string name = this.textBoxEx企業名.Text;
+                        query = query.Where(info => info.企業基本.企業名.Contains(name));
+                    }
+                    // 作業内容
+                    if (this.textBoxEx概要.Text.Length != 0)
+                    {
+                        string outline = this.textBoxEx概要.Text;
+                        query = query.Where(info => info.各種支援.支援内容.Contains(outline));
+                    }
+                    // 事業額（Check金額S/Eを通った入力、空欄は条件にしない）
+                    decimal? moneyS = Utility.ToDecimal(this.textBoxEx金額S.Text);
+                    if (moneyS.HasValue)
+                    {
+                        query = query.Where(info => info.各種支援.支援金額 >= moneyS);
+                    }
+                    decimal? moneyE = Utility.ToDecimal(this.textBoxEx金額E.Text);
+                    if (moneyE.HasValue)
+                    {
+                        query = query.Where(info => info.各種支援.支援金額 <= moneyE);
+                    }
+                    if (this.textBoxEx備考.Text.Length != 0)
+                    {
+                        string note = this.textBoxEx備考.Text;
+                        query = query.Where(info => info.各種支援.備考.Contains(note));
+                    }
+                    if (this.comboBoxEx担当職員.SelectedIndex != -1)
+                    {
+                        short? staffID = Utility.ToShort(this.comboBoxEx担当職員.SelectedValue);
+                        query = query.Where(info => info.各種支援.担当職員ID == staffID);
+                    }
+
+                    query = query.OrderByDescending(info => info.各種支援.支援開始年月日)
+                        .ThenBy(info => info.各種支援.企業ID)
+                        .ThenBy(info => info.各種支援.行No);
+
+                    foreach (QueryInfo info in query)
+                    {
+                        int idx = this.dataGridView.Rows.Add();
+                        DataGridViewRow row = this.dataGridView.Rows[idx];
+                        // 年度列はDateTimeのまま入れ、CellFormattingとExcel出力が和暦にする。
+                        row.Cells[(int)セルID.年度].Value = info.各種支援.支援開始年月日;
+                        row.Cells[(int)セルID.事業名].Value = info.事業名;
+                        row.Cells[(int)セルID.企業名].Value = info.企業基本.法人組織名前 + info.企業基本.企業名 + info.企業基本.法人組織名後;
+                        row.Cells[(int)セルID.概要].Value = info.各種支援.支援内容;
+                        row.Cells[(int)セルID.金額].Value = info.各種支援.支援金額;
+                        row.Cells[(int)セルID.備考].Value = info.各種支援.備考;
+                        row.Cells[(int)セルID.年月日].Value = String.Format("{0:yyyy/MM/dd}", info.各種支援.支援開始年月日);
+                        row.Cells[(int)セルID.担当職員].Value = info.職員名;
+                        row.Cells[(int)セルID.企業No].Value = info.各種支援.企業ID;
+                        row.Cells[(int)セルID.行No].Value = info.各種支援.行No;
+                    }
+                }
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(err.Data.ToString(), "検索時エラー");
             }
         }
 

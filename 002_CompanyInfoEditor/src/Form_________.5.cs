@@ -409,6 +409,162 @@ namespace CompanyInfoEditor
         }
 
         /// <summary>
+        /// 一覧を作り直す。取引あっせん1件に1行（発注側・受注側の企業、担当職員と結合）、条件は入力された項目すべて。
+        /// 紹介日の新しい順。隠し列の取引Noはダブルクリックで取引マッチング情報を開くキー。
+        /// </summary>
+        private void setDetail()
+        {
+            try
+            {
+                using (DataClassesJoho2DataContext context = UserData.GetJoho2Context())
+                {
+                    this.dataGridView.Rows.Clear();
+
+                    IQueryable<QueryInfo> query =
+                        from i1 in context.ST取引あっせん
+                        join i2 in context.ST企業基本 on i1.発注側企業ID equals i2.企業ID
+                        join i3 in context.ST企業基本 on i1.受注側企業ID equals i3.企業ID
+                        join i4 in context.SM職員 on i1.担当職員ID equals (short?)i4.職員ID into j4
+                        from i4 in j4.DefaultIfEmpty()
+                        select new QueryInfo
+                        {
+                            取引あっせん = i1,
+                            発注企業 = i2,
+                            受注企業 = i3,
+                            事業名 = i1.事業名,
+                            職員 = i4,
+                            職員名 = i4.職員名
+                        };
+
+                    // 発注側：企業（検索ミニで選んだ企業ID）、申出、満足度調査
+                    int? orderID = Utility.ToInt(textBoxEx発注側企業.Text);
+                    if (orderID.HasValue)
+                    {
+                        query = query.Where(info => info.取引あっせん.発注側企業ID == orderID);
+                    }
+                    if (checkBoxExOrder.Checked)
+                    {
+                        query = query.Where(info => info.取引あっせん.発注側申出 != 0);
+                    }
+                    if (checkBoxEx発注_満足度調査有り.Checked)
+                    {
+                        query = query.Where(info => info.取引あっせん.発注側満足度調査有り == 1);
+                    }
+                    // 受注側
+                    int? receiveID = Utility.ToInt(textBoxEx受注側企業.Text);
+                    if (receiveID.HasValue)
+                    {
+                        query = query.Where(info => info.取引あっせん.受注側企業ID == receiveID);
+                    }
+                    if (checkBoxEx受注側申出.Checked)
+                    {
+                        query = query.Where(info => info.取引あっせん.受注側申出1 != 0);
+                    }
+                    if (checkBoxEx受注_満足度調査有り.Checked)
+                    {
+                        query = query.Where(info => info.取引あっせん.受注側満足度調査有り == 1);
+                    }
+                    // 紹介日・結果日（開始側にチェックがあるとき）
+                    if (dateTimePicker紹介日S.Checked)
+                    {
+                        DateTime dateS = dateTimePicker紹介日S.Value.Date;
+                        DateTime dateE = dateTimePicker紹介日E.Value.Date;
+                        query = query.Where(info => dateS <= info.取引あっせん.紹介日 && info.取引あっせん.紹介日 <= dateE);
+                    }
+                    if (dateTimePicker結果日S.Checked)
+                    {
+                        DateTime dateS = dateTimePicker結果日S.Value.Date;
+                        DateTime dateE = dateTimePicker結果日E.Value.Date;
+                        query = query.Where(info => dateS <= info.取引あっせん.結果日 && info.取引あっせん.結果日 <= dateE);
+                    }
+                    // 事業名：一覧から選べば事業名小No、手入力なら記録された事業名の部分一致
+                    if (comboBoxEx事業名中.SelectedIndex != -1)
+                    {
+                        int? chuNo = Utility.ToInt(comboBoxEx事業名中.SelectedValue);
+                        query = query.Where(info => info.取引あっせん.事業名中No == chuNo);
+                    }
+                    if (comboBoxEx事業名.SelectedIndex != -1)
+                    {
+                        int? shoNo = Utility.ToInt(comboBoxEx事業名.SelectedValue);
+                        query = query.Where(info => info.取引あっせん.事業名小No == shoNo);
+                    }
+                    else if (comboBoxEx事業名.Text.Length != 0)
+                    {
+                        string name = comboBoxEx事業名.Text;
+                        query = query.Where(info => info.取引あっせん.事業名.Contains(name));
+                    }
+                    if (comboBoxExきっかけ.SelectedIndex != -1)
+                    {
+                        short? chanceNo = Utility.ToShort(comboBoxExきっかけ.SelectedValue);
+                        query = query.Where(info => info.取引あっせん.きっかけNo == chanceNo);
+                    }
+                    if (comboBoxEx結果.SelectedIndex != -1)
+                    {
+                        string result = comboBoxEx結果.Text;
+                        query = query.Where(info => info.取引あっせん.結果 == result);
+                    }
+                    // 成約額：一覧の範囲（両端を含む）、範囲を選ばず手入力したときはその金額
+                    TableData.MoneyRange money = comboBoxEx成約額.SelectedItem as TableData.MoneyRange;
+                    if (money != null)
+                    {
+                        decimal? min = money.Min;
+                        decimal? max = money.Max;
+                        if (min.HasValue)
+                            query = query.Where(info => info.取引あっせん.成約額 >= min);
+                        if (max.HasValue)
+                            query = query.Where(info => info.取引あっせん.成約額 <= max);
+                    }
+                    else if (comboBoxEx成約額.Text.Length != 0)
+                    {
+                        decimal? amount = Utility.ToDecimal(comboBoxEx成約額.Text);
+                        if (amount.HasValue)
+                            query = query.Where(info => info.取引あっせん.成約額 == amount);
+                    }
+                    if (textBoxEx備考.Text.Length != 0)
+                    {
+                        string note = textBoxEx備考.Text;
+                        query = query.Where(info => info.取引あっせん.備考.Contains(note));
+                    }
+                    if (comboBoxEx担当職員.SelectedIndex != -1)
+                    {
+                        short? staffID = Utility.ToShort(comboBoxEx担当職員.SelectedValue);
+                        query = query.Where(info => info.取引あっせん.担当職員ID == staffID);
+                    }
+
+                    query = query.OrderByDescending(info => info.取引あっせん.紹介日)
+                        .ThenByDescending(info => info.取引あっせん.取引あっせんID);
+
+                    foreach (QueryInfo info in query.ToList())
+                    {
+                        int idx = dataGridView.Rows.Add();
+                        DataGridViewRow row = dataGridView.Rows[idx];
+                        // 紹介日はDateTimeのまま（列の書式"d"で表示）。
+                        row.Cells[(int)セルID.紹介日].Value = info.取引あっせん.紹介日;
+                        row.Cells[(int)セルID.事業名].Value = info.事業名;
+                        row.Cells[(int)セルID.きっかけ].Value = get_取引きっかけ名(context, info.取引あっせん.きっかけNo);
+                        row.Cells[(int)セルID.結果日].Value = String.Format("{0:yyyy/MM/dd}", info.取引あっせん.結果日);
+                        row.Cells[(int)セルID.結果].Value = info.取引あっせん.結果;
+                        row.Cells[(int)セルID.成約額].Value = info.取引あっせん.成約額;
+                        row.Cells[(int)セルID.発注企業].Value = info.発注企業.法人組織名前 + info.発注企業.企業名 + info.発注企業.法人組織名後;
+                        // 0/1のフラグはチェックボックス列なのでboolにする。
+                        row.Cells[(int)セルID.発注_満足度調査有り].Value = info.取引あっせん.発注側満足度調査有り.GetValueOrDefault() != 0;
+                        row.Cells[(int)セルID.受注企業].Value = info.受注企業.法人組織名前 + info.受注企業.企業名 + info.受注企業.法人組織名後;
+                        row.Cells[(int)セルID.受注_満足度調査有り].Value = info.取引あっせん.受注側満足度調査有り.GetValueOrDefault() != 0;
+                        row.Cells[(int)セルID.備考].Value = info.取引あっせん.備考;
+                        row.Cells[(int)セルID.担当職員].Value = info.職員名;
+                        row.Cells[(int)セルID.発注側申出].Value = info.取引あっせん.発注側申出 != 0;
+                        row.Cells[(int)セルID.受注側申出].Value = info.取引あっせん.受注側申出1 != 0;
+                        row.Cells[(int)セルID.取引No].Value = info.取引あっせん.取引あっせんID;
+                    }
+                }
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(err.Data.ToString(), "検索時エラー");
+            }
+        }
+
+        /// <summary>
         /// 発注 is the ordering side and 受注 the receiving side.
         /// </summary>
         private enum 種類 { 発注 = 0, 受注 = 1 };

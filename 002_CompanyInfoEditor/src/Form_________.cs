@@ -4,6 +4,7 @@ using System.Data.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -393,6 +394,112 @@ namespace CompanyInfoEditor
         private void dataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
+        }
+
+        /// <summary>
+        /// 一覧を作り直す。イベントの参画企業ごとに1行（イベント・企業と結合）、条件は入力された項目すべて。
+        /// 開催年月日の新しい順。隠し列のイベントNo・企業Noはダブルクリックでイベント催事等詳細を開くキー。
+        /// </summary>
+        private void setDetail()
+        {
+            try
+            {
+                using (DataClassesJoho2DataContext context = UserData.GetJoho2Context())
+                {
+                    dataGridView.Rows.Clear();
+
+                    IQueryable<QueryInfo> query =
+                        from i1 in context.STイベント参画企業
+                        join i2 in context.STイベント on i1.イベントID equals i2.イベントID
+                        join i3 in context.ST企業基本 on i1.企業ID equals i3.企業ID
+                        select new QueryInfo
+                        {
+                            イベント = i2,
+                            イベント参画企業 = i1,
+                            企業基本 = i3,
+                            事業名 = i2.事業名
+                        };
+
+                    // 年度（開催年月日の年）
+                    if (comboBoxEx年度S.SelectedIndex != -1)
+                    {
+                        short? yearS = Utility.ToShort(comboBoxEx年度S.SelectedValue);
+                        query = query.Where(info => info.イベント.開催年月日.Year >= yearS);
+                    }
+                    if (comboBoxEx年度E.SelectedIndex != -1)
+                    {
+                        short? yearE = Utility.ToShort(comboBoxEx年度E.SelectedValue);
+                        query = query.Where(info => info.イベント.開催年月日.Year <= yearE);
+                    }
+                    // 開催年月日（開始側にチェックがあるとき）
+                    if (dateTimePicker年月日S.Checked)
+                    {
+                        System.DateTime dateS = dateTimePicker年月日S.Value.Date;
+                        System.DateTime dateE = dateTimePicker年月日E.Value.Date;
+                        query = query.Where(info => dateS <= info.イベント.開催年月日 && info.イベント.開催年月日 <= dateE);
+                    }
+                    // 事業名：一覧から選べば事業名小No、手入力なら記録された事業名の部分一致
+                    if (comboBoxEx事業名中.SelectedIndex != -1)
+                    {
+                        int? chuNo = Utility.ToInt(comboBoxEx事業名中.SelectedValue);
+                        query = query.Where(info => info.イベント.事業名中No == chuNo);
+                    }
+                    if (comboBoxEx事業名.SelectedIndex != -1)
+                    {
+                        int? shoNo = Utility.ToInt(comboBoxEx事業名.SelectedValue);
+                        query = query.Where(info => info.イベント.事業名小No == shoNo);
+                    }
+                    else if (comboBoxEx事業名.Text.Length != 0)
+                    {
+                        string name = comboBoxEx事業名.Text;
+                        query = query.Where(info => info.イベント.事業名.Contains(name));
+                    }
+                    if (textBoxExイベント名.Text.Length != 0)
+                    {
+                        string name = textBoxExイベント名.Text;
+                        query = query.Where(info => info.イベント.イベント名.Contains(name));
+                    }
+                    // 概要（イベントの備考）
+                    if (textBoxEx概要.Text.Length != 0)
+                    {
+                        string outline = textBoxEx概要.Text;
+                        query = query.Where(info => info.イベント.備考.Contains(outline));
+                    }
+                    if (textBoxEx企業名.Text.Length != 0)
+                    {
+                        string name = textBoxEx企業名.Text;
+                        query = query.Where(info => info.企業基本.企業名.Contains(name));
+                    }
+                    if (comboBoxEx担当職員.SelectedIndex != -1)
+                    {
+                        short? staffID = Utility.ToShort(comboBoxEx担当職員.SelectedValue);
+                        query = query.Where(info => info.イベント.担当職員ID == staffID);
+                    }
+
+                    query = query.OrderByDescending(info => info.イベント.開催年月日)
+                        .ThenBy(info => info.イベント.イベントID)
+                        .ThenBy(info => info.企業基本.企業ID);
+
+                    foreach (QueryInfo info in query)
+                    {
+                        int idx = dataGridView.Rows.Add();
+                        DataGridViewRow row = dataGridView.Rows[idx];
+                        // 年度列はDateTimeのまま入れ、CellFormattingとExcel出力が和暦にする。
+                        row.Cells[(int)セルID.年度].Value = info.イベント.開催年月日;
+                        row.Cells[(int)セルID.年月日].Value = String.Format("{0:yyyy/MM/dd}", info.イベント.開催年月日);
+                        row.Cells[(int)セルID.事業名].Value = info.事業名;
+                        row.Cells[(int)セルID.企業名].Value = info.企業基本.法人組織名前 + info.企業基本.企業名 + info.企業基本.法人組織名後;
+                        row.Cells[(int)セルID.イベント名].Value = info.イベント.イベント名;
+                        row.Cells[(int)セルID.概要].Value = info.イベント.備考;
+                        row.Cells[(int)セルID.イベントNo].Value = info.イベント.イベントID;
+                        row.Cells[(int)セルID.企業No].Value = info.企業基本.企業ID;
+                    }
+                }
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Data.ToString(), "検索時エラー");
+            }
         }
     }
 }

@@ -87,7 +87,7 @@ sealed class Database : IDisposable
 	{
 		if (Regex.IsMatch(statement, @"^\s*SET\s", RegexOptions.IgnoreCase)) return new Result();
 		using var cmd = conn.CreateCommand();
-		cmd.CommandText = Sql.ToSqlite(statement, transaction || inTransaction);
+		cmd.CommandText = Sql.ToSqlite(statement, ps, transaction || inTransaction);
 		foreach (Match m in Regex.Matches(cmd.CommandText, @"@\w+"))
 			if (ps.TryGetValue(m.Value, out var p) && !cmd.Parameters.Contains(m.Value))
 				cmd.Parameters.AddWithValue(m.Value, ToSqlite(p));
@@ -255,7 +255,7 @@ static class Sql
 	#endregion
 
 	#region rewriting
-	public static string ToSqlite(string statement, bool transaction)
+	public static string ToSqlite(string statement, Dictionary<string, Param> ps, bool transaction)
 	{
 		var literals = new List<string>();
 		string s = Mask(statement, literals);
@@ -268,6 +268,9 @@ static class Sql
 		// CONVERT(NVarChar(MAX), x) -> CONVERT('NVarChar(MAX)', x); DATEPART(Year, x) -> DATEPART('Year', x)
 		s = Regex.Replace(s, @"\bCONVERT\s*\(\s*([A-Za-z]\w*(\s*\([^)]*\))?)\s*,", "CONVERT('$1',", I);
 		s = Regex.Replace(s, @"\b(DATEPART|DATEADD|DATEDIFF)\s*\(\s*(\w+)\s*,", "$1('$2',", I);
+		// string + string -> ||, where an operand beside the + is text (literal, parameter, column, CONVERT to text)
+		s = Regex.Replace(s, @"\+", m => IsText(Regex.Match(s.Substring(0, m.Index), Operand + @"\s*$").Value, ps)
+			|| IsText(Regex.Match(s.Substring(m.Index + 1), @"^\s*(CONVERT\('\w+|" + Operand + ")", I).Value, ps) ? "||" : "+");
 		// SELECT TOP (n) ... -> SELECT ... LIMIT n, at the end of that SELECT
 		var top = new Regex(@"\bSELECT(\s+DISTINCT)?\s+TOP\s*(\(\s*([^)]+?)\s*\)|(\d+))", I);
 		for (Match m; (m = top.Matches(s).LastOrDefault()) != null;)
@@ -277,6 +280,19 @@ static class Sql
 			s = s.Substring(0, m.Index) + "SELECT" + m.Groups[1].Value + s.Substring(m.Index + m.Length, end - m.Index - m.Length).TrimEnd() + " LIMIT " + n + s.Substring(end);
 		}
 		return Unmask(s, literals);
+	}
+
+	const string Operand = @"((\[[^\]]+\]|\w+)\.)?(\[[^\]]+\]|@?\w+|\u0001\d+\u0001)";
+
+	static bool IsText(string operand, Dictionary<string, Param> ps)
+	{
+		operand = operand.Trim();
+		if (operand.StartsWith('\u0001')) return true;
+		var m = Regex.Match(operand, @"^CONVERT\('(\w+)", I);
+		if (m.Success) return Sql.Declared(m.Groups[1].Value) == "nvarchar";
+		if (operand.StartsWith('@')) return ps.TryGetValue(operand, out var p) && p.Type == "nvarchar";
+		var name = Regex.Match(operand, @"\[([^\]]+)\]$|(\w+)$");
+		return columnTypes.GetValueOrDefault(name.Groups[1].Success ? name.Groups[1].Value : name.Groups[2].Value) == "nvarchar";
 	}
 
 	/// <summary>Where the SELECT that starts before position ends: its closing parenthesis or the end.</summary>
@@ -337,7 +353,7 @@ static class Sql
 	public static string Infer(string e, Dictionary<string, Param> ps)
 	{
 		e = e.Trim();
-		while (e.StartsWith("(") && ScopeEnd(e, 1) == e.Length - 1) e = e.Substring(1, e.Length - 2).Trim();
+		while (e.StartsWith('(') && ScopeEnd(e, 1) == e.Length - 1) e = e.Substring(1, e.Length - 2).Trim();
 		Match m;
 		if ((m = Regex.Match(e, @"^CONVERT\s*\(\s*(\w+)", I)).Success) return Declared(m.Groups[1].Value);
 		if ((m = Regex.Match(e, @"^CAST\s*\(.*\sAS\s+(\w+)[^)]*\)$", I | RegexOptions.Singleline)).Success) return Declared(m.Groups[1].Value);
@@ -354,7 +370,8 @@ static class Sql
 		}
 		if ((m = Regex.Match(e, @"^CASE\s.*?\sTHEN\s(.*)$", I | RegexOptions.Singleline)).Success)
 			return Infer(Regex.Split(m.Groups[1].Value, @"\s(?:WHEN|ELSE|END)\b", I)[0], ps);
-		if ((m = Regex.Match(e, @"^(?:\[[^\]]+\]\.)?\[([^\]]+)\]$")).Success) return columnTypes.GetValueOrDefault(m.Groups[1].Value);
+		if ((m = Regex.Match(e, @"^(?:(?:\[[^\]]+\]|\w+)\.)?(?:\[([^\]]+)\]|(\w+))$")).Success && !Regex.IsMatch(e, @"^\d"))
+			return columnTypes.GetValueOrDefault(m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value);
 		if (Regex.IsMatch(e, @"^@\w+$")) return ps.TryGetValue(e, out var p) ? p.Type : null;
 		if (Regex.IsMatch(e, @"^-?\d+$")) return "int";
 		if (Regex.IsMatch(e, @"^-?\d*\.\d+$")) return "decimal";

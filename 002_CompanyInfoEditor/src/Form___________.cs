@@ -5,6 +5,7 @@ using System.Drawing.Printing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Data.Linq;
+using System.Linq;
 
 namespace CompanyInfoEditor
 {
@@ -804,6 +805,396 @@ namespace CompanyInfoEditor
                 MessageBox.Show(ex.Data.ToString(), "検索時エラー");
             }
         }
+
+        #region 抽出クエリ
+        /// <summary>
+        /// 画面の条件のうち、企業等打合せ記録にしか無い項目（稼働率、景況見通、採算性）が指定されているか。
+        /// </summary>
+        private bool Has企業等打合せだけの条件()
+        {
+            return comboBoxEx稼働率.SelectedIndex != -1
+                || comboBoxEx景況見通.SelectedIndex != -1
+                || comboBoxEx採算性.SelectedIndex != -1;
+        }
+
+        /// <summary>
+        /// 企業等打合せ記録の抽出。この種類に無い項目（備考）が条件にあれば null を返し、この種類は表示しない。
+        /// </summary>
+        private IQueryable<QueryInfo_企業等打合せ> MakeQueryOf企業等打合せ(DataClassesJoho2DataContext db)
+        {
+            if (textBoxEx備考.Text.Length != 0)
+            {
+                return null;
+            }
+            // 事業名小No 999999 は一覧に無い事業名（記録の事業名に入力文字を持つ）
+            IQueryable<QueryInfo_企業等打合せ> query =
+                from i1 in db.ST企業等打合せ
+                join i2 in db.ST企業基本 on i1.企業ID equals i2.企業ID
+                join i3 in db.SS打合せ情報接触区分 on i1.打合区分No equals i3.接触区分No into j3
+                from i3 in j3.DefaultIfEmpty()
+                join i4 in db.SS打合せ情報相談区分 on i1.相談区分No equals i4.相談区分No into j4
+                from i4 in j4.DefaultIfEmpty()
+                join i5 in db.SM職員 on i1.担当職員ID equals (short?)i5.職員ID into j5
+                from i5 in j5.DefaultIfEmpty()
+                join i6 in db.SS事業名小 on i1.事業名小No equals i6.事業名小No into j6
+                from i6 in j6.DefaultIfEmpty()
+                join i7 in db.SS企業等打合せ稼働率 on i1.稼働率No equals (short?)i7.稼働率No into j7
+                from i7 in j7.DefaultIfEmpty()
+                select new QueryInfo_企業等打合せ
+                {
+                    企業等打合せ = i1,
+                    企業基本 = i2,
+                    事業名 = i1.事業名小No == 999999 ? i1.事業名 : i6.事業名小,
+                    接触区分 = i3.接触区分 ?? i1.打合区分,
+                    相談区分 = i4.相談区分 ?? i1.相談区分,
+                    職員名 = i5.職員名,
+                    稼働率 = i7.稼働率,
+                    企業等打合せ稼働率 = i7
+                };
+
+            // 年度
+            if (comboBoxEx年度S.SelectedIndex != -1)
+            {
+                short? yearS = Utility.ToShort(comboBoxEx年度S.SelectedValue);
+                query = query.Where(info => info.企業等打合せ.打合日時から.Year >= yearS);
+            }
+            if (comboBoxEx年度E.SelectedIndex != -1)
+            {
+                short? yearE = Utility.ToShort(comboBoxEx年度E.SelectedValue);
+                query = query.Where(info => info.企業等打合せ.打合日時から.Year <= yearE);
+            }
+            // 接触日時（開始側にチェックがあるとき、終了日はその日いっぱい）
+            if (dateTimePicker接触日時からS.Checked)
+            {
+                DateTime dateS = dateTimePicker接触日時からS.Value.Date;
+                DateTime dateE = dateTimePicker接触日時からE.Value.Date.AddDays(1);
+                query = query.Where(info => dateS <= info.企業等打合せ.打合日時から && info.企業等打合せ.打合日時から < dateE);
+            }
+            if (dateTimePicker接触日時までS.Checked)
+            {
+                DateTime dateS = dateTimePicker接触日時までS.Value.Date;
+                DateTime dateE = dateTimePicker接触日時までE.Value.Date.AddDays(1);
+                query = query.Where(info => dateS <= info.企業等打合せ.打合日時まで && info.企業等打合せ.打合日時まで < dateE);
+            }
+            if (textBoxEx企業名.Text.Length != 0)
+            {
+                string name = textBoxEx企業名.Text;
+                query = query.Where(info => info.企業基本.企業名.Contains(name) || info.企業基本.法人組織名前.Contains(name) || info.企業基本.法人組織名後.Contains(name));
+            }
+            if (textBoxEx受手側担当者.Text.Length != 0)
+            {
+                string text = textBoxEx受手側担当者.Text;
+                query = query.Where(info => info.企業等打合せ.応対者氏名.Contains(text));
+            }
+            if (textBoxEx相談内容.Text.Length != 0)
+            {
+                string text = textBoxEx相談内容.Text;
+                query = query.Where(info => info.企業等打合せ.相談内容.Contains(text));
+            }
+            if (textBoxEx対応内容.Text.Length != 0)
+            {
+                string text = textBoxEx対応内容.Text;
+                query = query.Where(info => info.企業等打合せ.対応内容.Contains(text));
+            }
+            if (comboBoxEx接触区分.SelectedIndex != -1)
+            {
+                short? no = Utility.ToShort(comboBoxEx接触区分.SelectedValue);
+                query = query.Where(info => info.企業等打合せ.打合区分No == no);
+            }
+            if (comboBoxEx相談区分.SelectedIndex != -1)
+            {
+                short? no = Utility.ToShort(comboBoxEx相談区分.SelectedValue);
+                query = query.Where(info => info.企業等打合せ.相談区分No == no);
+            }
+            if (comboBoxEx担当職員.SelectedIndex != -1)
+            {
+                short? staffID = Utility.ToShort(comboBoxEx担当職員.SelectedValue);
+                query = query.Where(info => info.企業等打合せ.担当職員ID == staffID);
+            }
+            // 事業名（一覧から選べば番号、手入力なら名前の部分一致）
+            if (comboBoxEx事業名中.SelectedIndex != -1)
+            {
+                int? chuNo = Utility.ToInt(comboBoxEx事業名中.SelectedValue);
+                query = query.Where(info => info.企業等打合せ.事業名中No == chuNo);
+            }
+            if (comboBoxEx事業名.SelectedIndex != -1)
+            {
+                int? shoNo = Utility.ToInt(comboBoxEx事業名.SelectedValue);
+                query = query.Where(info => info.企業等打合せ.事業名小No == shoNo);
+            }
+            else if (comboBoxEx事業名.Text.Length != 0)
+            {
+                string name = comboBoxEx事業名.Text;
+                query = query.Where(info => info.事業名.Contains(name));
+            }
+            if (comboBoxEx稼働率.SelectedIndex != -1)
+            {
+                short? no = Utility.ToShort(comboBoxEx稼働率.SelectedValue);
+                query = query.Where(info => info.企業等打合せ.稼働率No == no);
+            }
+            // 以下は TableData の文字列をそのまま記録している項目
+            if (comboBoxEx景況.SelectedIndex != -1)
+            {
+                string value = comboBoxEx景況.SelectedItem as string;
+                query = query.Where(info => info.企業等打合せ.業況 == value);
+            }
+            if (comboBoxEx景況見通.SelectedIndex != -1)
+            {
+                string value = comboBoxEx景況見通.SelectedItem as string;
+                query = query.Where(info => info.企業等打合せ.業況見通 == value);
+            }
+            if (comboBoxEx採算性.SelectedIndex != -1)
+            {
+                string value = comboBoxEx採算性.SelectedItem as string;
+                query = query.Where(info => info.企業等打合せ.採算性 == value);
+            }
+            if (comboBoxEx再訪の要否.SelectedIndex != -1)
+            {
+                string value = comboBoxEx再訪の要否.SelectedItem as string;
+                query = query.Where(info => info.企業等打合せ.再訪の要否 == value);
+            }
+
+            return query.OrderByDescending(info => info.企業等打合せ.打合日時から)
+                .ThenBy(info => info.企業等打合せ.企業ID)
+                .ThenBy(info => info.企業等打合せ.行No);
+        }
+
+        /// <summary>
+        /// 発注開拓記録の抽出。この種類に無い項目（備考、稼働率、景況見通、採算性）が条件にあれば null を返す。
+        /// </summary>
+        private IQueryable<QueryInfo_発注開拓> MakeQueryOf発注開拓(DataClassesJoho2DataContext db)
+        {
+            if (Has企業等打合せだけの条件() || textBoxEx備考.Text.Length != 0)
+            {
+                return null;
+            }
+            IQueryable<QueryInfo_発注開拓> query =
+                from i1 in db.ST発注開拓記録
+                join i2 in db.ST企業基本 on i1.企業ID equals i2.企業ID
+                join i3 in db.SS打合せ情報接触区分 on i1.打合区分No equals i3.接触区分No into j3
+                from i3 in j3.DefaultIfEmpty()
+                join i4 in db.SS打合せ情報相談区分 on i1.相談区分No equals i4.相談区分No into j4
+                from i4 in j4.DefaultIfEmpty()
+                join i5 in db.SM職員 on i1.担当職員ID equals (short?)i5.職員ID into j5
+                from i5 in j5.DefaultIfEmpty()
+                join i6 in db.SS事業名小 on i1.事業名小No equals i6.事業名小No into j6
+                from i6 in j6.DefaultIfEmpty()
+                select new QueryInfo_発注開拓
+                {
+                    発注開拓 = i1,
+                    企業基本 = i2,
+                    事業名 = i1.事業名小No == 999999 ? i1.事業名 : i6.事業名小,
+                    接触区分 = i3.接触区分 ?? i1.打合区分,
+                    相談区分 = i4.相談区分 ?? i1.相談区分,
+                    職員名 = i5.職員名
+                };
+
+            // 年度
+            if (comboBoxEx年度S.SelectedIndex != -1)
+            {
+                short? yearS = Utility.ToShort(comboBoxEx年度S.SelectedValue);
+                query = query.Where(info => info.発注開拓.訪問日時から.Year >= yearS);
+            }
+            if (comboBoxEx年度E.SelectedIndex != -1)
+            {
+                short? yearE = Utility.ToShort(comboBoxEx年度E.SelectedValue);
+                query = query.Where(info => info.発注開拓.訪問日時から.Year <= yearE);
+            }
+            // 接触日時（開始側にチェックがあるとき、終了日はその日いっぱい）
+            if (dateTimePicker接触日時からS.Checked)
+            {
+                DateTime dateS = dateTimePicker接触日時からS.Value.Date;
+                DateTime dateE = dateTimePicker接触日時からE.Value.Date.AddDays(1);
+                query = query.Where(info => dateS <= info.発注開拓.訪問日時から && info.発注開拓.訪問日時から < dateE);
+            }
+            if (dateTimePicker接触日時までS.Checked)
+            {
+                DateTime dateS = dateTimePicker接触日時までS.Value.Date;
+                DateTime dateE = dateTimePicker接触日時までE.Value.Date.AddDays(1);
+                query = query.Where(info => dateS <= info.発注開拓.訪問日時まで && info.発注開拓.訪問日時まで < dateE);
+            }
+            if (textBoxEx企業名.Text.Length != 0)
+            {
+                string name = textBoxEx企業名.Text;
+                query = query.Where(info => info.企業基本.企業名.Contains(name) || info.企業基本.法人組織名前.Contains(name) || info.企業基本.法人組織名後.Contains(name));
+            }
+            if (textBoxEx受手側担当者.Text.Length != 0)
+            {
+                string text = textBoxEx受手側担当者.Text;
+                query = query.Where(info => info.発注開拓.応対者氏名.Contains(text));
+            }
+            if (textBoxEx相談内容.Text.Length != 0)
+            {
+                string text = textBoxEx相談内容.Text;
+                query = query.Where(info => info.発注開拓.相談内容.Contains(text));
+            }
+            if (textBoxEx対応内容.Text.Length != 0)
+            {
+                string text = textBoxEx対応内容.Text;
+                query = query.Where(info => info.発注開拓.対応内容.Contains(text));
+            }
+            if (comboBoxEx接触区分.SelectedIndex != -1)
+            {
+                short? no = Utility.ToShort(comboBoxEx接触区分.SelectedValue);
+                query = query.Where(info => info.発注開拓.打合区分No == no);
+            }
+            if (comboBoxEx相談区分.SelectedIndex != -1)
+            {
+                short? no = Utility.ToShort(comboBoxEx相談区分.SelectedValue);
+                query = query.Where(info => info.発注開拓.相談区分No == no);
+            }
+            if (comboBoxEx担当職員.SelectedIndex != -1)
+            {
+                short? staffID = Utility.ToShort(comboBoxEx担当職員.SelectedValue);
+                query = query.Where(info => info.発注開拓.担当職員ID == staffID);
+            }
+            // 事業名（一覧から選べば番号、手入力なら名前の部分一致）
+            if (comboBoxEx事業名中.SelectedIndex != -1)
+            {
+                int? chuNo = Utility.ToInt(comboBoxEx事業名中.SelectedValue);
+                query = query.Where(info => info.発注開拓.事業名中No == chuNo);
+            }
+            if (comboBoxEx事業名.SelectedIndex != -1)
+            {
+                int? shoNo = Utility.ToInt(comboBoxEx事業名.SelectedValue);
+                query = query.Where(info => info.発注開拓.事業名小No == shoNo);
+            }
+            else if (comboBoxEx事業名.Text.Length != 0)
+            {
+                string name = comboBoxEx事業名.Text;
+                query = query.Where(info => info.事業名.Contains(name));
+            }
+            // 以下は TableData の文字列をそのまま記録している項目
+            if (comboBoxEx景況.SelectedIndex != -1)
+            {
+                string value = comboBoxEx景況.SelectedItem as string;
+                query = query.Where(info => info.発注開拓.業況 == value);
+            }
+            if (comboBoxEx再訪の要否.SelectedIndex != -1)
+            {
+                string value = comboBoxEx再訪の要否.SelectedItem as string;
+                query = query.Where(info => info.発注開拓.再訪の要否 == value);
+            }
+
+            return query.OrderByDescending(info => info.発注開拓.訪問日時から)
+                .ThenBy(info => info.発注開拓.企業ID)
+                .ThenBy(info => info.発注開拓.行No);
+        }
+
+        /// <summary>
+        /// 窓口相談記録の抽出。日付は相談年月日、接触区分は相談形態（同じ接触区分の一覧）で絞る。
+        /// 稼働率・景況・景況見通・採算性・再訪の要否が条件にあれば null を返す。
+        /// </summary>
+        private IQueryable<QueryInfo_窓口相談> MakeQueryOf窓口相談(DataClassesJoho2DataContext db)
+        {
+            if (Has企業等打合せだけの条件() || comboBoxEx景況.SelectedIndex != -1 || comboBoxEx再訪の要否.SelectedIndex != -1)
+            {
+                return null;
+            }
+            IQueryable<QueryInfo_窓口相談> query =
+                from i1 in db.ST窓口相談
+                join i2 in db.ST企業基本 on i1.企業ID equals i2.企業ID
+                join i4 in db.SS打合せ情報相談区分 on i1.相談区分No equals i4.相談区分No into j4
+                from i4 in j4.DefaultIfEmpty()
+                join i5 in db.SM職員 on i1.担当職員ID equals (short?)i5.職員ID into j5
+                from i5 in j5.DefaultIfEmpty()
+                join i6 in db.SS事業名小 on i1.事業名小No equals i6.事業名小No into j6
+                from i6 in j6.DefaultIfEmpty()
+                select new QueryInfo_窓口相談
+                {
+                    窓口相談 = i1,
+                    企業基本 = i2,
+                    事業名 = i1.事業名小No == 999999 ? i1.事業名 : i6.事業名小,
+                    相談区分 = i4.相談区分 ?? i1.相談区分,
+                    職員名 = i5.職員名
+                };
+
+            // 年度
+            if (comboBoxEx年度S.SelectedIndex != -1)
+            {
+                short? yearS = Utility.ToShort(comboBoxEx年度S.SelectedValue);
+                query = query.Where(info => info.窓口相談.相談年月日.Year >= yearS);
+            }
+            if (comboBoxEx年度E.SelectedIndex != -1)
+            {
+                short? yearE = Utility.ToShort(comboBoxEx年度E.SelectedValue);
+                query = query.Where(info => info.窓口相談.相談年月日.Year <= yearE);
+            }
+            // 相談年月日は一日なので、接触日時の「から」「まで」どちらの範囲もこの日付で見る
+            if (dateTimePicker接触日時からS.Checked)
+            {
+                DateTime dateS = dateTimePicker接触日時からS.Value.Date;
+                DateTime dateE = dateTimePicker接触日時からE.Value.Date.AddDays(1);
+                query = query.Where(info => dateS <= info.窓口相談.相談年月日 && info.窓口相談.相談年月日 < dateE);
+            }
+            if (dateTimePicker接触日時までS.Checked)
+            {
+                DateTime dateS = dateTimePicker接触日時までS.Value.Date;
+                DateTime dateE = dateTimePicker接触日時までE.Value.Date.AddDays(1);
+                query = query.Where(info => dateS <= info.窓口相談.相談年月日 && info.窓口相談.相談年月日 < dateE);
+            }
+            if (textBoxEx企業名.Text.Length != 0)
+            {
+                string name = textBoxEx企業名.Text;
+                query = query.Where(info => info.企業基本.企業名.Contains(name) || info.企業基本.法人組織名前.Contains(name) || info.企業基本.法人組織名後.Contains(name));
+            }
+            if (textBoxEx受手側担当者.Text.Length != 0)
+            {
+                string text = textBoxEx受手側担当者.Text;
+                query = query.Where(info => info.窓口相談.相談者役職氏名.Contains(text));
+            }
+            if (textBoxEx相談内容.Text.Length != 0)
+            {
+                string text = textBoxEx相談内容.Text;
+                query = query.Where(info => info.窓口相談.相談内容.Contains(text));
+            }
+            if (textBoxEx対応内容.Text.Length != 0)
+            {
+                string text = textBoxEx対応内容.Text;
+                query = query.Where(info => info.窓口相談.対応内容.Contains(text));
+            }
+            if (textBoxEx備考.Text.Length != 0)
+            {
+                string text = textBoxEx備考.Text;
+                query = query.Where(info => info.窓口相談.備考.Contains(text));
+            }
+            if (comboBoxEx接触区分.SelectedIndex != -1)
+            {
+                short? no = Utility.ToShort(comboBoxEx接触区分.SelectedValue);
+                query = query.Where(info => info.窓口相談.相談形態No == no);
+            }
+            if (comboBoxEx相談区分.SelectedIndex != -1)
+            {
+                short? no = Utility.ToShort(comboBoxEx相談区分.SelectedValue);
+                query = query.Where(info => info.窓口相談.相談区分No == no);
+            }
+            if (comboBoxEx担当職員.SelectedIndex != -1)
+            {
+                short? staffID = Utility.ToShort(comboBoxEx担当職員.SelectedValue);
+                query = query.Where(info => info.窓口相談.担当職員ID == staffID);
+            }
+            // 事業名（一覧から選べば番号、手入力なら名前の部分一致）
+            if (comboBoxEx事業名中.SelectedIndex != -1)
+            {
+                int? chuNo = Utility.ToInt(comboBoxEx事業名中.SelectedValue);
+                query = query.Where(info => info.窓口相談.事業名中No == chuNo);
+            }
+            if (comboBoxEx事業名.SelectedIndex != -1)
+            {
+                int? shoNo = Utility.ToInt(comboBoxEx事業名.SelectedValue);
+                query = query.Where(info => info.窓口相談.事業名小No == shoNo);
+            }
+            else if (comboBoxEx事業名.Text.Length != 0)
+            {
+                string name = comboBoxEx事業名.Text;
+                query = query.Where(info => info.事業名.Contains(name));
+            }
+
+            return query.OrderByDescending(info => info.窓口相談.相談年月日)
+                .ThenBy(info => info.窓口相談.企業ID)
+                .ThenBy(info => info.窓口相談.行No);
+        }
+        #endregion 抽出クエリ
 
         private void button新規_Click(object sender, EventArgs e)
         {

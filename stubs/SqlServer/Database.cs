@@ -197,10 +197,9 @@ static class Sql
 			char c = sql[i];
 			if (c == '\'')
 			{
+				// the closing quote; '' inside is an escaped quote
 				int j = i + 1;
 				while (j < sql.Length && (sql[j] != '\'' || j + 1 < sql.Length && sql[j + 1] == '\'')) j += sql[j] == '\'' ? 2 : 1;
-				if ((c = sb.Length > 0 ? sb[^1] : ' ') == 'N' || c == 'n')
-					if (sb.Length == 1 || !char.IsLetterOrDigit(sb[^2]) && sb[^2] != '_') sb.Length--;
 				sb.Append('\u0001').Append(literals.Count).Append('\u0001');
 				literals.Add(sql.Substring(i, Math.Min(j, sql.Length - 1) - i + 1));
 				i = j;
@@ -214,7 +213,7 @@ static class Sql
 			}
 			else sb.Append(c);
 		}
-		return sb.ToString();
+		return Regex.Replace(sb.ToString(), "(?<!\\w)[Nn](?=\u0001)", ""); // N'..' -> '..'
 	}
 
 	static string Unmask(string masked, List<string> literals) =>

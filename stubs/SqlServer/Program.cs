@@ -27,8 +27,6 @@ static class Program
 sealed class Session
 {
 	const byte SqlBatch = 1, Rpc = 3, Attention = 6, TransactionManager = 14, Login7 = 16, PreLogin = 18;
-	// Japanese_CI_AS: LCID 0x411, ignore case
-	static readonly byte[] Collation = { 0x11, 0x04, 0x10, 0x00, 0x00 };
 
 	readonly TcpClient client;
 	readonly NetworkStream stream;
@@ -161,7 +159,7 @@ sealed class Session
 			return w.ToArray();
 		}
 		w.EnvChange(1, w.BVarChar(catalog), w.BVarChar("master"));
-		w.EnvChange(7, w.BVarByte(Collation), new byte[] { 0 });
+		w.EnvChange(7, w.BVarByte(Tds.Collation), new byte[] { 0 });
 		// LOGINACK: interface 1, TDS 7.4, program name, version 10.0.1600 (SQL Server 2008)
 		var ack = new Tds();
 		ack.Byte(1);
@@ -428,7 +426,8 @@ sealed class TdsReader
 /// <summary>Writes TDS tokens.</summary>
 sealed class Tds
 {
-	static readonly byte[] Collation = { 0x11, 0x04, 0x10, 0x00, 0x00 };
+	// Japanese_CI_AS: LCID 0x411, ignore case
+	public static readonly byte[] Collation = { 0x11, 0x04, 0x10, 0x00, 0x00 };
 	readonly MemoryStream m = new MemoryStream();
 	public int Length => (int)m.Length;
 	public byte[] ToArray() => m.ToArray();

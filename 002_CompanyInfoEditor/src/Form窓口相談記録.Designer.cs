@@ -26,7 +26,7 @@ namespace CompanyInfoEditor
             this.sM職員TableAdapter = new CompanyInfoEditor.DataSet担当職員TableAdapters.SM職員TableAdapter();
             this.dataSet事業名親子 = new CompanyInfoEditor.DataSet事業名親子();
             this.sS事業名中BindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.sS事業名中SS事業名小BindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sS事業名小BindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.sS事業名中TableAdapter = new CompanyInfoEditor.DataSet事業名親子TableAdapters.SS事業名中TableAdapter();
             this.sS事業名小TableAdapter = new CompanyInfoEditor.DataSet事業名親子TableAdapters.SS事業名小TableAdapter();
             this.dataSet接触区分 = new CompanyInfoEditor.DataSet接触区分();
@@ -90,7 +90,7 @@ namespace CompanyInfoEditor
             ((System.ComponentModel.ISupportInitialize)(this.sM職員BindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet事業名親子)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sS事業名中BindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sS事業名中SS事業名小BindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS事業名小BindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet接触区分)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sS打合せ情報接触区分BindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet相談区分)).BeginInit();
@@ -140,10 +140,10 @@ namespace CompanyInfoEditor
             this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名親子;
             // 
-            // sS事業名中SS事業名小BindingSource
+            // sS事業名小BindingSource
             // 
-            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
-            this.sS事業名中SS事業名小BindingSource.DataSource = this.sS事業名中BindingSource;
+            this.sS事業名小BindingSource.DataMember = "SS事業名小";
+            this.sS事業名小BindingSource.DataSource = this.dataSet事業名親子;
             // 
             // sS事業名中TableAdapter
             // 
@@ -440,6 +440,7 @@ namespace CompanyInfoEditor
             this.comboBoxEx事業名中.ValueMember = "事業名中No";
             this.comboBoxEx事業名中.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEx事業名中.FormattingEnabled = true;
+            this.comboBoxEx事業名中.SelectedValueChanged += new System.EventHandler(this.comboBoxEx事業名中_SelectedValueChanged);
             this.comboBoxEx事業名中.Size = new System.Drawing.Size(330, 20);
             // 
             // label10
@@ -454,7 +455,7 @@ namespace CompanyInfoEditor
             this.comboBoxEx事業名.Location = new System.Drawing.Point(122, 295);
             this.comboBoxEx事業名.Name = "comboBoxEx事業名";
             this.comboBoxEx事業名.TabIndex = 14;
-            this.comboBoxEx事業名.DataSource = this.sS事業名中SS事業名小BindingSource;
+            this.comboBoxEx事業名.DataSource = this.sS事業名小BindingSource;
             this.comboBoxEx事業名.DisplayMember = "事業名小";
             this.comboBoxEx事業名.ValueMember = "事業名小No";
             this.comboBoxEx事業名.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
@@ -640,7 +641,7 @@ namespace CompanyInfoEditor
             ((System.ComponentModel.ISupportInitialize)(this.sM職員BindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet事業名親子)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sS事業名中BindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sS事業名中SS事業名小BindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sS事業名小BindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet接触区分)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sS打合せ情報接触区分BindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet相談区分)).EndInit();
@@ -664,7 +665,7 @@ namespace CompanyInfoEditor
         private CompanyInfoEditor.DataSet担当職員TableAdapters.SM職員TableAdapter sM職員TableAdapter;
         private CompanyInfoEditor.DataSet事業名親子 dataSet事業名親子;
         private System.Windows.Forms.BindingSource sS事業名中BindingSource;
-        private System.Windows.Forms.BindingSource sS事業名中SS事業名小BindingSource;
+        private System.Windows.Forms.BindingSource sS事業名小BindingSource;
         private CompanyInfoEditor.DataSet事業名親子TableAdapters.SS事業名中TableAdapter sS事業名中TableAdapter;
         private CompanyInfoEditor.DataSet事業名親子TableAdapters.SS事業名小TableAdapter sS事業名小TableAdapter;
         private CompanyInfoEditor.DataSet接触区分 dataSet接触区分;

@@ -222,6 +222,15 @@ namespace CompanyInfoEditor
                 comboBoxEx担当職員.SelectedValue = UserData.InputStaffID;
             }
         }
+
+        /// <summary>
+        /// 事業名の一覧を、選んだ事業名（中）のものに絞る
+        /// </summary>
+        private void comboBoxEx事業名中_SelectedValueChanged(object sender, EventArgs e)
+        {
+            int? 事業名中No = Utility.ToInt(comboBoxEx事業名中.SelectedValue);
+            sS事業名小BindingSource.Filter = "事業名中No = " + (事業名中No ?? -1);
+        }
         #endregion
 
         #region 復命書

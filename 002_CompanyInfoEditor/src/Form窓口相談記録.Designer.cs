@@ -109,8 +109,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet担当グループ;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // sMグループTableAdapter
             // 
@@ -123,8 +123,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // sM職員TableAdapter
             // 
@@ -137,13 +137,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource
             // 
-            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名親子;
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             // 
             // sS事業名小BindingSource
             // 
-            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             this.sS事業名小BindingSource.DataSource = this.dataSet事業名親子;
+            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             // 
             // sS事業名中TableAdapter
             // 
@@ -160,8 +160,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報接触区分BindingSource
             // 
-            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
             this.sS打合せ情報接触区分BindingSource.DataSource = this.dataSet接触区分;
+            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
             // 
             // sS打合せ情報接触区分TableAdapter
             // 
@@ -174,8 +174,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報相談区分BindingSource
             // 
-            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
             this.sS打合せ情報相談区分BindingSource.DataSource = this.dataSet相談区分;
+            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
             // 
             // sS打合せ情報相談区分TableAdapter
             // 
@@ -188,8 +188,8 @@ namespace CompanyInfoEditor
             // 
             // sS窓口相談経緯BindingSource
             // 
-            this.sS窓口相談経緯BindingSource.DataMember = "SS窓口相談経緯";
             this.sS窓口相談経緯BindingSource.DataSource = this.dataSet窓口相談記録_相談経緯;
+            this.sS窓口相談経緯BindingSource.DataMember = "SS窓口相談経緯";
             // 
             // sS窓口相談経緯TableAdapter
             // 
@@ -202,8 +202,8 @@ namespace CompanyInfoEditor
             // 
             // sS窓口相談概要BindingSource
             // 
-            this.sS窓口相談概要BindingSource.DataMember = "SS窓口相談概要";
             this.sS窓口相談概要BindingSource.DataSource = this.dataSet窓口相談記録_相談概要;
+            this.sS窓口相談概要BindingSource.DataMember = "SS窓口相談概要";
             // 
             // sS窓口相談概要TableAdapter
             // 

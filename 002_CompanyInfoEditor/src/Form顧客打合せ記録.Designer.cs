@@ -110,8 +110,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet担当グループ;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // sMグループTableAdapter
             // 
@@ -124,8 +124,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // sM職員TableAdapter
             // 
@@ -138,13 +138,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource
             // 
-            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名親子;
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             // 
             // sS事業名小BindingSource
             // 
-            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             this.sS事業名小BindingSource.DataSource = this.dataSet事業名親子;
+            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             // 
             // sS事業名中TableAdapter
             // 
@@ -161,8 +161,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報接触区分BindingSource
             // 
-            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
             this.sS打合せ情報接触区分BindingSource.DataSource = this.dataSet接触区分;
+            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
             // 
             // sS打合せ情報接触区分TableAdapter
             // 
@@ -175,8 +175,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報相談区分BindingSource
             // 
-            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
             this.sS打合せ情報相談区分BindingSource.DataSource = this.dataSet相談区分;
+            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
             // 
             // sS打合せ情報相談区分TableAdapter
             // 
@@ -189,8 +189,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業等打合せ稼働率BindingSource
             // 
-            this.sS企業等打合せ稼働率BindingSource.DataMember = "SS企業等打合せ稼働率";
             this.sS企業等打合せ稼働率BindingSource.DataSource = this.dataSet稼働率;
+            this.sS企業等打合せ稼働率BindingSource.DataMember = "SS企業等打合せ稼働率";
             // 
             // sS企業等打合せ稼働率TableAdapter
             // 

@@ -127,8 +127,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet担当グループ;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // sMグループTableAdapter
             // 
@@ -141,8 +141,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // sM職員TableAdapter
             // 
@@ -155,13 +155,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource
             // 
-            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名親子;
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             // 
             // sS事業名小BindingSource
             // 
-            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             this.sS事業名小BindingSource.DataSource = this.dataSet事業名親子;
+            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             // 
             // sS事業名中TableAdapter
             // 
@@ -178,8 +178,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報接触区分BindingSource
             // 
-            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
             this.sS打合せ情報接触区分BindingSource.DataSource = this.dataSet接触区分;
+            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
             // 
             // sS打合せ情報接触区分TableAdapter
             // 
@@ -192,8 +192,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報相談区分BindingSource
             // 
-            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
             this.sS打合せ情報相談区分BindingSource.DataSource = this.dataSet相談区分;
+            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
             // 
             // sS打合せ情報相談区分TableAdapter
             // 
@@ -206,8 +206,8 @@ namespace CompanyInfoEditor
             // 
             // sS発注開拓外注内容BindingSource
             // 
-            this.sS発注開拓外注内容BindingSource.DataMember = "SS発注開拓外注内容";
             this.sS発注開拓外注内容BindingSource.DataSource = this.dataSet発注開拓記録_外注内容;
+            this.sS発注開拓外注内容BindingSource.DataMember = "SS発注開拓外注内容";
             // 
             // sS発注開拓外注内容TableAdapter
             // 
@@ -220,8 +220,8 @@ namespace CompanyInfoEditor
             // 
             // sS発注開拓発注企業の形態BindingSource
             // 
-            this.sS発注開拓発注企業の形態BindingSource.DataMember = "SS発注開拓発注企業の形態";
             this.sS発注開拓発注企業の形態BindingSource.DataSource = this.dataSet発注開拓記録_発注企業の形態;
+            this.sS発注開拓発注企業の形態BindingSource.DataMember = "SS発注開拓発注企業の形態";
             // 
             // sS発注開拓発注企業の形態TableAdapter
             // 

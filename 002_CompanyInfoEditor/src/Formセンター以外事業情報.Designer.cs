@@ -174,7 +174,7 @@ namespace CompanyInfoEditor
             // 
             // dateTimePickerEx年度
             // 
-            this.dateTimePickerEx年度.Location = new System.Drawing.Point(122, 56);
+            this.dateTimePickerEx年度.Location = new System.Drawing.Point(142, 56);
             this.dateTimePickerEx年度.Name = "dateTimePickerEx年度";
             this.dateTimePickerEx年度.TabIndex = 4;
             this.dateTimePickerEx年度.CustomFormat = "yyyy/MM/dd";
@@ -190,7 +190,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx事業名
             // 
-            this.comboBoxEx事業名.Location = new System.Drawing.Point(122, 82);
+            this.comboBoxEx事業名.Location = new System.Drawing.Point(142, 82);
             this.comboBoxEx事業名.Name = "comboBoxEx事業名";
             this.comboBoxEx事業名.TabIndex = 5;
             this.comboBoxEx事業名.DataSource = this.sS事業名小BindingSource;
@@ -210,7 +210,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx内容
             // 
-            this.textBoxEx内容.Location = new System.Drawing.Point(122, 109);
+            this.textBoxEx内容.Location = new System.Drawing.Point(142, 109);
             this.textBoxEx内容.Name = "textBoxEx内容";
             this.textBoxEx内容.TabIndex = 6;
             this.textBoxEx内容.Multiline = true;
@@ -228,7 +228,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx金額
             // 
-            this.textBoxEx金額.Location = new System.Drawing.Point(122, 159);
+            this.textBoxEx金額.Location = new System.Drawing.Point(142, 159);
             this.textBoxEx金額.Name = "textBoxEx金額";
             this.textBoxEx金額.TabIndex = 7;
             this.textBoxEx金額.MaxLength = 20;
@@ -244,7 +244,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx備考
             // 
-            this.textBoxEx備考.Location = new System.Drawing.Point(122, 185);
+            this.textBoxEx備考.Location = new System.Drawing.Point(142, 185);
             this.textBoxEx備考.Name = "textBoxEx備考";
             this.textBoxEx備考.TabIndex = 8;
             this.textBoxEx備考.Multiline = true;
@@ -262,7 +262,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxExグループ
             // 
-            this.comboBoxExグループ.Location = new System.Drawing.Point(122, 295);
+            this.comboBoxExグループ.Location = new System.Drawing.Point(142, 295);
             this.comboBoxExグループ.Name = "comboBoxExグループ";
             this.comboBoxExグループ.TabIndex = 9;
             this.comboBoxExグループ.DataSource = this.sMグループBindingSource;
@@ -282,7 +282,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx担当職員
             // 
-            this.comboBoxEx担当職員.Location = new System.Drawing.Point(122, 322);
+            this.comboBoxEx担当職員.Location = new System.Drawing.Point(142, 322);
             this.comboBoxEx担当職員.Name = "comboBoxEx担当職員";
             this.comboBoxEx担当職員.TabIndex = 10;
             this.comboBoxEx担当職員.DataSource = this.sM職員BindingSource;

@@ -293,7 +293,7 @@ namespace CompanyInfoEditor
             // 
             // dateTimePickerEx復命年月日
             // 
-            this.dateTimePickerEx復命年月日.Location = new System.Drawing.Point(122, 56);
+            this.dateTimePickerEx復命年月日.Location = new System.Drawing.Point(142, 56);
             this.dateTimePickerEx復命年月日.Name = "dateTimePickerEx復命年月日";
             this.dateTimePickerEx復命年月日.TabIndex = 5;
             this.dateTimePickerEx復命年月日.CustomFormat = "yyyy/MM/dd";
@@ -309,7 +309,7 @@ namespace CompanyInfoEditor
             // 
             // dateTimePickerEx相談年月日
             // 
-            this.dateTimePickerEx相談年月日.Location = new System.Drawing.Point(122, 82);
+            this.dateTimePickerEx相談年月日.Location = new System.Drawing.Point(142, 82);
             this.dateTimePickerEx相談年月日.Name = "dateTimePickerEx相談年月日";
             this.dateTimePickerEx相談年月日.TabIndex = 6;
             this.dateTimePickerEx相談年月日.CustomFormat = "yyyy/MM/dd";
@@ -325,7 +325,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx相談形態
             // 
-            this.comboBoxEx相談形態.Location = new System.Drawing.Point(122, 108);
+            this.comboBoxEx相談形態.Location = new System.Drawing.Point(142, 108);
             this.comboBoxEx相談形態.Name = "comboBoxEx相談形態";
             this.comboBoxEx相談形態.TabIndex = 7;
             this.comboBoxEx相談形態.DataSource = this.sS打合せ情報接触区分BindingSource;
@@ -344,7 +344,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx相談経緯
             // 
-            this.comboBoxEx相談経緯.Location = new System.Drawing.Point(122, 135);
+            this.comboBoxEx相談経緯.Location = new System.Drawing.Point(142, 135);
             this.comboBoxEx相談経緯.Name = "comboBoxEx相談経緯";
             this.comboBoxEx相談経緯.TabIndex = 8;
             this.comboBoxEx相談経緯.DataSource = this.sS窓口相談経緯BindingSource;
@@ -363,7 +363,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx相談者役職氏名
             // 
-            this.textBoxEx相談者役職氏名.Location = new System.Drawing.Point(122, 162);
+            this.textBoxEx相談者役職氏名.Location = new System.Drawing.Point(142, 162);
             this.textBoxEx相談者役職氏名.Name = "textBoxEx相談者役職氏名";
             this.textBoxEx相談者役職氏名.TabIndex = 9;
             this.textBoxEx相談者役職氏名.MaxLength = 100;
@@ -378,7 +378,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxExグループ
             // 
-            this.comboBoxExグループ.Location = new System.Drawing.Point(122, 188);
+            this.comboBoxExグループ.Location = new System.Drawing.Point(142, 188);
             this.comboBoxExグループ.Name = "comboBoxExグループ";
             this.comboBoxExグループ.TabIndex = 10;
             this.comboBoxExグループ.DataSource = this.sMグループBindingSource;
@@ -398,7 +398,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx担当職員
             // 
-            this.comboBoxEx担当職員.Location = new System.Drawing.Point(122, 215);
+            this.comboBoxEx担当職員.Location = new System.Drawing.Point(142, 215);
             this.comboBoxEx担当職員.Name = "comboBoxEx担当職員";
             this.comboBoxEx担当職員.TabIndex = 11;
             this.comboBoxEx担当職員.DataSource = this.sM職員BindingSource;
@@ -417,7 +417,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxExセンター同行者
             // 
-            this.textBoxExセンター同行者.Location = new System.Drawing.Point(122, 242);
+            this.textBoxExセンター同行者.Location = new System.Drawing.Point(142, 242);
             this.textBoxExセンター同行者.Name = "textBoxExセンター同行者";
             this.textBoxExセンター同行者.TabIndex = 12;
             this.textBoxExセンター同行者.MaxLength = 100;
@@ -432,7 +432,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx事業名中
             // 
-            this.comboBoxEx事業名中.Location = new System.Drawing.Point(122, 268);
+            this.comboBoxEx事業名中.Location = new System.Drawing.Point(142, 268);
             this.comboBoxEx事業名中.Name = "comboBoxEx事業名中";
             this.comboBoxEx事業名中.TabIndex = 13;
             this.comboBoxEx事業名中.DataSource = this.sS事業名中BindingSource;
@@ -452,7 +452,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx事業名
             // 
-            this.comboBoxEx事業名.Location = new System.Drawing.Point(122, 295);
+            this.comboBoxEx事業名.Location = new System.Drawing.Point(142, 295);
             this.comboBoxEx事業名.Name = "comboBoxEx事業名";
             this.comboBoxEx事業名.TabIndex = 14;
             this.comboBoxEx事業名.DataSource = this.sS事業名小BindingSource;
@@ -472,7 +472,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx相談区分
             // 
-            this.comboBoxEx相談区分.Location = new System.Drawing.Point(122, 322);
+            this.comboBoxEx相談区分.Location = new System.Drawing.Point(142, 322);
             this.comboBoxEx相談区分.Name = "comboBoxEx相談区分";
             this.comboBoxEx相談区分.TabIndex = 15;
             this.comboBoxEx相談区分.DataSource = this.sS打合せ情報相談区分BindingSource;
@@ -491,7 +491,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx備考
             // 
-            this.textBoxEx備考.Location = new System.Drawing.Point(122, 349);
+            this.textBoxEx備考.Location = new System.Drawing.Point(142, 349);
             this.textBoxEx備考.Name = "textBoxEx備考";
             this.textBoxEx備考.TabIndex = 16;
             this.textBoxEx備考.Multiline = true;
@@ -502,14 +502,14 @@ namespace CompanyInfoEditor
             // 
             // label13
             // 
-            this.label13.Location = new System.Drawing.Point(482, 59);
+            this.label13.Location = new System.Drawing.Point(492, 59);
             this.label13.Name = "label13";
             this.label13.AutoSize = true;
             this.label13.Text = "相談概要";
             // 
             // checkedListBox相談概要
             // 
-            this.checkedListBox相談概要.Location = new System.Drawing.Point(592, 56);
+            this.checkedListBox相談概要.Location = new System.Drawing.Point(622, 56);
             this.checkedListBox相談概要.Name = "checkedListBox相談概要";
             this.checkedListBox相談概要.TabIndex = 17;
             this.checkedListBox相談概要.CheckOnClick = true;
@@ -518,14 +518,14 @@ namespace CompanyInfoEditor
             // 
             // label14
             // 
-            this.label14.Location = new System.Drawing.Point(482, 146);
+            this.label14.Location = new System.Drawing.Point(492, 146);
             this.label14.Name = "label14";
             this.label14.AutoSize = true;
             this.label14.Text = "その他（自由入力）";
             // 
             // textBoxEx相談概要自由入力
             // 
-            this.textBoxEx相談概要自由入力.Location = new System.Drawing.Point(592, 143);
+            this.textBoxEx相談概要自由入力.Location = new System.Drawing.Point(622, 143);
             this.textBoxEx相談概要自由入力.Name = "textBoxEx相談概要自由入力";
             this.textBoxEx相談概要自由入力.TabIndex = 18;
             this.textBoxEx相談概要自由入力.MaxLength = 30;
@@ -533,14 +533,14 @@ namespace CompanyInfoEditor
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(482, 172);
+            this.label15.Location = new System.Drawing.Point(492, 172);
             this.label15.Name = "label15";
             this.label15.AutoSize = true;
             this.label15.Text = "相談内容";
             // 
             // textBoxEx相談内容
             // 
-            this.textBoxEx相談内容.Location = new System.Drawing.Point(592, 169);
+            this.textBoxEx相談内容.Location = new System.Drawing.Point(622, 169);
             this.textBoxEx相談内容.Name = "textBoxEx相談内容";
             this.textBoxEx相談内容.TabIndex = 19;
             this.textBoxEx相談内容.Multiline = true;
@@ -551,14 +551,14 @@ namespace CompanyInfoEditor
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(482, 258);
+            this.label16.Location = new System.Drawing.Point(492, 258);
             this.label16.Name = "label16";
             this.label16.AutoSize = true;
             this.label16.Text = "対応内容";
             // 
             // textBoxEx対応内容
             // 
-            this.textBoxEx対応内容.Location = new System.Drawing.Point(592, 255);
+            this.textBoxEx対応内容.Location = new System.Drawing.Point(622, 255);
             this.textBoxEx対応内容.Name = "textBoxEx対応内容";
             this.textBoxEx対応内容.TabIndex = 20;
             this.textBoxEx対応内容.Multiline = true;
@@ -569,14 +569,14 @@ namespace CompanyInfoEditor
             // 
             // label17
             // 
-            this.label17.Location = new System.Drawing.Point(482, 344);
+            this.label17.Location = new System.Drawing.Point(492, 344);
             this.label17.Name = "label17";
             this.label17.AutoSize = true;
             this.label17.Text = "詳細資料";
             // 
             // textBoxEx詳細資料
             // 
-            this.textBoxEx詳細資料.Location = new System.Drawing.Point(592, 341);
+            this.textBoxEx詳細資料.Location = new System.Drawing.Point(622, 341);
             this.textBoxEx詳細資料.Name = "textBoxEx詳細資料";
             this.textBoxEx詳細資料.TabIndex = 21;
             this.textBoxEx詳細資料.Multiline = true;
@@ -589,7 +589,7 @@ namespace CompanyInfoEditor
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(962, 443);
+            this.ClientSize = new System.Drawing.Size(982, 443);
             this.Controls.Add(this.labelStatus);
             this.Controls.Add(this.label企業名);
             this.Controls.Add(this.labelテストログ);

@@ -280,7 +280,7 @@ namespace CompanyInfoEditor
             // 
             // dateTimePickerEx復命年月日
             // 
-            this.dateTimePickerEx復命年月日.Location = new System.Drawing.Point(122, 56);
+            this.dateTimePickerEx復命年月日.Location = new System.Drawing.Point(142, 56);
             this.dateTimePickerEx復命年月日.Name = "dateTimePickerEx復命年月日";
             this.dateTimePickerEx復命年月日.TabIndex = 5;
             this.dateTimePickerEx復命年月日.CustomFormat = "yyyy/MM/dd";
@@ -296,7 +296,7 @@ namespace CompanyInfoEditor
             // 
             // dateTimePickerEx打合日時から
             // 
-            this.dateTimePickerEx打合日時から.Location = new System.Drawing.Point(122, 82);
+            this.dateTimePickerEx打合日時から.Location = new System.Drawing.Point(142, 82);
             this.dateTimePickerEx打合日時から.Name = "dateTimePickerEx打合日時から";
             this.dateTimePickerEx打合日時から.TabIndex = 6;
             this.dateTimePickerEx打合日時から.CustomFormat = "yyyy/MM/dd HH:mm";
@@ -312,7 +312,7 @@ namespace CompanyInfoEditor
             // 
             // dateTimePickerEx打合日時まで
             // 
-            this.dateTimePickerEx打合日時まで.Location = new System.Drawing.Point(122, 108);
+            this.dateTimePickerEx打合日時まで.Location = new System.Drawing.Point(142, 108);
             this.dateTimePickerEx打合日時まで.Name = "dateTimePickerEx打合日時まで";
             this.dateTimePickerEx打合日時まで.TabIndex = 7;
             this.dateTimePickerEx打合日時まで.CustomFormat = "yyyy/MM/dd HH:mm";
@@ -328,7 +328,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx接触区分
             // 
-            this.comboBoxEx接触区分.Location = new System.Drawing.Point(122, 134);
+            this.comboBoxEx接触区分.Location = new System.Drawing.Point(142, 134);
             this.comboBoxEx接触区分.Name = "comboBoxEx接触区分";
             this.comboBoxEx接触区分.TabIndex = 8;
             this.comboBoxEx接触区分.DataSource = this.sS打合せ情報接触区分BindingSource;
@@ -347,7 +347,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx応対者氏名
             // 
-            this.textBoxEx応対者氏名.Location = new System.Drawing.Point(122, 161);
+            this.textBoxEx応対者氏名.Location = new System.Drawing.Point(142, 161);
             this.textBoxEx応対者氏名.Name = "textBoxEx応対者氏名";
             this.textBoxEx応対者氏名.TabIndex = 9;
             this.textBoxEx応対者氏名.MaxLength = 100;
@@ -362,7 +362,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxExグループ
             // 
-            this.comboBoxExグループ.Location = new System.Drawing.Point(122, 187);
+            this.comboBoxExグループ.Location = new System.Drawing.Point(142, 187);
             this.comboBoxExグループ.Name = "comboBoxExグループ";
             this.comboBoxExグループ.TabIndex = 10;
             this.comboBoxExグループ.DataSource = this.sMグループBindingSource;
@@ -382,7 +382,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx担当職員
             // 
-            this.comboBoxEx担当職員.Location = new System.Drawing.Point(122, 214);
+            this.comboBoxEx担当職員.Location = new System.Drawing.Point(142, 214);
             this.comboBoxEx担当職員.Name = "comboBoxEx担当職員";
             this.comboBoxEx担当職員.TabIndex = 11;
             this.comboBoxEx担当職員.DataSource = this.sM職員BindingSource;
@@ -401,7 +401,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxExセンター同行者
             // 
-            this.textBoxExセンター同行者.Location = new System.Drawing.Point(122, 241);
+            this.textBoxExセンター同行者.Location = new System.Drawing.Point(142, 241);
             this.textBoxExセンター同行者.Name = "textBoxExセンター同行者";
             this.textBoxExセンター同行者.TabIndex = 12;
             this.textBoxExセンター同行者.MaxLength = 100;
@@ -416,7 +416,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx同行企業名担当者名
             // 
-            this.textBoxEx同行企業名担当者名.Location = new System.Drawing.Point(122, 267);
+            this.textBoxEx同行企業名担当者名.Location = new System.Drawing.Point(142, 267);
             this.textBoxEx同行企業名担当者名.Name = "textBoxEx同行企業名担当者名";
             this.textBoxEx同行企業名担当者名.TabIndex = 13;
             this.textBoxEx同行企業名担当者名.MaxLength = 100;
@@ -431,7 +431,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx事業名中
             // 
-            this.comboBoxEx事業名中.Location = new System.Drawing.Point(122, 293);
+            this.comboBoxEx事業名中.Location = new System.Drawing.Point(142, 293);
             this.comboBoxEx事業名中.Name = "comboBoxEx事業名中";
             this.comboBoxEx事業名中.TabIndex = 14;
             this.comboBoxEx事業名中.DataSource = this.sS事業名中BindingSource;
@@ -451,7 +451,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx事業名
             // 
-            this.comboBoxEx事業名.Location = new System.Drawing.Point(122, 320);
+            this.comboBoxEx事業名.Location = new System.Drawing.Point(142, 320);
             this.comboBoxEx事業名.Name = "comboBoxEx事業名";
             this.comboBoxEx事業名.TabIndex = 15;
             this.comboBoxEx事業名.DataSource = this.sS事業名小BindingSource;
@@ -471,7 +471,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx相談区分
             // 
-            this.comboBoxEx相談区分.Location = new System.Drawing.Point(122, 347);
+            this.comboBoxEx相談区分.Location = new System.Drawing.Point(142, 347);
             this.comboBoxEx相談区分.Name = "comboBoxEx相談区分";
             this.comboBoxEx相談区分.TabIndex = 16;
             this.comboBoxEx相談区分.DataSource = this.sS打合せ情報相談区分BindingSource;
@@ -483,14 +483,14 @@ namespace CompanyInfoEditor
             // 
             // label13
             // 
-            this.label13.Location = new System.Drawing.Point(482, 59);
+            this.label13.Location = new System.Drawing.Point(492, 59);
             this.label13.Name = "label13";
             this.label13.AutoSize = true;
             this.label13.Text = "稼働率";
             // 
             // comboBoxEx稼働率
             // 
-            this.comboBoxEx稼働率.Location = new System.Drawing.Point(592, 56);
+            this.comboBoxEx稼働率.Location = new System.Drawing.Point(622, 56);
             this.comboBoxEx稼働率.Name = "comboBoxEx稼働率";
             this.comboBoxEx稼働率.TabIndex = 17;
             this.comboBoxEx稼働率.DataSource = this.sS企業等打合せ稼働率BindingSource;
@@ -502,14 +502,14 @@ namespace CompanyInfoEditor
             // 
             // label14
             // 
-            this.label14.Location = new System.Drawing.Point(482, 86);
+            this.label14.Location = new System.Drawing.Point(492, 86);
             this.label14.Name = "label14";
             this.label14.AutoSize = true;
             this.label14.Text = "業況";
             // 
             // comboBoxEx業況
             // 
-            this.comboBoxEx業況.Location = new System.Drawing.Point(592, 83);
+            this.comboBoxEx業況.Location = new System.Drawing.Point(622, 83);
             this.comboBoxEx業況.Name = "comboBoxEx業況";
             this.comboBoxEx業況.TabIndex = 18;
             this.comboBoxEx業況.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -518,14 +518,14 @@ namespace CompanyInfoEditor
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(482, 113);
+            this.label15.Location = new System.Drawing.Point(492, 113);
             this.label15.Name = "label15";
             this.label15.AutoSize = true;
             this.label15.Text = "業況見通";
             // 
             // comboBoxEx業況見通
             // 
-            this.comboBoxEx業況見通.Location = new System.Drawing.Point(592, 110);
+            this.comboBoxEx業況見通.Location = new System.Drawing.Point(622, 110);
             this.comboBoxEx業況見通.Name = "comboBoxEx業況見通";
             this.comboBoxEx業況見通.TabIndex = 19;
             this.comboBoxEx業況見通.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -534,14 +534,14 @@ namespace CompanyInfoEditor
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(482, 140);
+            this.label16.Location = new System.Drawing.Point(492, 140);
             this.label16.Name = "label16";
             this.label16.AutoSize = true;
             this.label16.Text = "採算性";
             // 
             // comboBoxEx採算性
             // 
-            this.comboBoxEx採算性.Location = new System.Drawing.Point(592, 137);
+            this.comboBoxEx採算性.Location = new System.Drawing.Point(622, 137);
             this.comboBoxEx採算性.Name = "comboBoxEx採算性";
             this.comboBoxEx採算性.TabIndex = 20;
             this.comboBoxEx採算性.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -550,14 +550,14 @@ namespace CompanyInfoEditor
             // 
             // label17
             // 
-            this.label17.Location = new System.Drawing.Point(482, 167);
+            this.label17.Location = new System.Drawing.Point(492, 167);
             this.label17.Name = "label17";
             this.label17.AutoSize = true;
             this.label17.Text = "再訪の要否";
             // 
             // comboBoxEx再訪の要否
             // 
-            this.comboBoxEx再訪の要否.Location = new System.Drawing.Point(592, 164);
+            this.comboBoxEx再訪の要否.Location = new System.Drawing.Point(622, 164);
             this.comboBoxEx再訪の要否.Name = "comboBoxEx再訪の要否";
             this.comboBoxEx再訪の要否.TabIndex = 21;
             this.comboBoxEx再訪の要否.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -566,14 +566,14 @@ namespace CompanyInfoEditor
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(482, 194);
+            this.label18.Location = new System.Drawing.Point(492, 194);
             this.label18.Name = "label18";
             this.label18.AutoSize = true;
             this.label18.Text = "相談内容";
             // 
             // textBoxEx相談内容
             // 
-            this.textBoxEx相談内容.Location = new System.Drawing.Point(592, 191);
+            this.textBoxEx相談内容.Location = new System.Drawing.Point(622, 191);
             this.textBoxEx相談内容.Name = "textBoxEx相談内容";
             this.textBoxEx相談内容.TabIndex = 22;
             this.textBoxEx相談内容.Multiline = true;
@@ -584,14 +584,14 @@ namespace CompanyInfoEditor
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(482, 280);
+            this.label19.Location = new System.Drawing.Point(492, 280);
             this.label19.Name = "label19";
             this.label19.AutoSize = true;
             this.label19.Text = "対応内容";
             // 
             // textBoxEx対応内容
             // 
-            this.textBoxEx対応内容.Location = new System.Drawing.Point(592, 277);
+            this.textBoxEx対応内容.Location = new System.Drawing.Point(622, 277);
             this.textBoxEx対応内容.Name = "textBoxEx対応内容";
             this.textBoxEx対応内容.TabIndex = 23;
             this.textBoxEx対応内容.Multiline = true;
@@ -602,14 +602,14 @@ namespace CompanyInfoEditor
             // 
             // label20
             // 
-            this.label20.Location = new System.Drawing.Point(482, 390);
+            this.label20.Location = new System.Drawing.Point(492, 390);
             this.label20.Name = "label20";
             this.label20.AutoSize = true;
             this.label20.Text = "詳細資料";
             // 
             // textBoxEx詳細資料
             // 
-            this.textBoxEx詳細資料.Location = new System.Drawing.Point(592, 387);
+            this.textBoxEx詳細資料.Location = new System.Drawing.Point(622, 387);
             this.textBoxEx詳細資料.Name = "textBoxEx詳細資料";
             this.textBoxEx詳細資料.TabIndex = 24;
             this.textBoxEx詳細資料.Multiline = true;
@@ -622,7 +622,7 @@ namespace CompanyInfoEditor
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(962, 445);
+            this.ClientSize = new System.Drawing.Size(982, 445);
             this.Controls.Add(this.labelStatus);
             this.Controls.Add(this.label企業名);
             this.Controls.Add(this.labelテストログ);

@@ -311,7 +311,7 @@ namespace CompanyInfoEditor
             // 
             // dateTimePickerEx復命年月日
             // 
-            this.dateTimePickerEx復命年月日.Location = new System.Drawing.Point(122, 56);
+            this.dateTimePickerEx復命年月日.Location = new System.Drawing.Point(142, 56);
             this.dateTimePickerEx復命年月日.Name = "dateTimePickerEx復命年月日";
             this.dateTimePickerEx復命年月日.TabIndex = 5;
             this.dateTimePickerEx復命年月日.CustomFormat = "yyyy/MM/dd";
@@ -327,7 +327,7 @@ namespace CompanyInfoEditor
             // 
             // dateTimePickerEx訪問日時から
             // 
-            this.dateTimePickerEx訪問日時から.Location = new System.Drawing.Point(122, 82);
+            this.dateTimePickerEx訪問日時から.Location = new System.Drawing.Point(142, 82);
             this.dateTimePickerEx訪問日時から.Name = "dateTimePickerEx訪問日時から";
             this.dateTimePickerEx訪問日時から.TabIndex = 6;
             this.dateTimePickerEx訪問日時から.CustomFormat = "yyyy/MM/dd HH:mm";
@@ -343,7 +343,7 @@ namespace CompanyInfoEditor
             // 
             // dateTimePickerEx訪問日時まで
             // 
-            this.dateTimePickerEx訪問日時まで.Location = new System.Drawing.Point(122, 108);
+            this.dateTimePickerEx訪問日時まで.Location = new System.Drawing.Point(142, 108);
             this.dateTimePickerEx訪問日時まで.Name = "dateTimePickerEx訪問日時まで";
             this.dateTimePickerEx訪問日時まで.TabIndex = 7;
             this.dateTimePickerEx訪問日時まで.CustomFormat = "yyyy/MM/dd HH:mm";
@@ -359,7 +359,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx接触区分
             // 
-            this.comboBoxEx接触区分.Location = new System.Drawing.Point(122, 134);
+            this.comboBoxEx接触区分.Location = new System.Drawing.Point(142, 134);
             this.comboBoxEx接触区分.Name = "comboBoxEx接触区分";
             this.comboBoxEx接触区分.TabIndex = 8;
             this.comboBoxEx接触区分.DataSource = this.sS打合せ情報接触区分BindingSource;
@@ -378,7 +378,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx応対者氏名
             // 
-            this.textBoxEx応対者氏名.Location = new System.Drawing.Point(122, 161);
+            this.textBoxEx応対者氏名.Location = new System.Drawing.Point(142, 161);
             this.textBoxEx応対者氏名.Name = "textBoxEx応対者氏名";
             this.textBoxEx応対者氏名.TabIndex = 9;
             this.textBoxEx応対者氏名.MaxLength = 100;
@@ -393,7 +393,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxExグループ
             // 
-            this.comboBoxExグループ.Location = new System.Drawing.Point(122, 187);
+            this.comboBoxExグループ.Location = new System.Drawing.Point(142, 187);
             this.comboBoxExグループ.Name = "comboBoxExグループ";
             this.comboBoxExグループ.TabIndex = 10;
             this.comboBoxExグループ.DataSource = this.sMグループBindingSource;
@@ -413,7 +413,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx担当職員
             // 
-            this.comboBoxEx担当職員.Location = new System.Drawing.Point(122, 214);
+            this.comboBoxEx担当職員.Location = new System.Drawing.Point(142, 214);
             this.comboBoxEx担当職員.Name = "comboBoxEx担当職員";
             this.comboBoxEx担当職員.TabIndex = 11;
             this.comboBoxEx担当職員.DataSource = this.sM職員BindingSource;
@@ -432,7 +432,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxExセンター同行者
             // 
-            this.textBoxExセンター同行者.Location = new System.Drawing.Point(122, 241);
+            this.textBoxExセンター同行者.Location = new System.Drawing.Point(142, 241);
             this.textBoxExセンター同行者.Name = "textBoxExセンター同行者";
             this.textBoxExセンター同行者.TabIndex = 12;
             this.textBoxExセンター同行者.MaxLength = 100;
@@ -447,7 +447,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx同行企業名担当者名
             // 
-            this.textBoxEx同行企業名担当者名.Location = new System.Drawing.Point(122, 267);
+            this.textBoxEx同行企業名担当者名.Location = new System.Drawing.Point(142, 267);
             this.textBoxEx同行企業名担当者名.Name = "textBoxEx同行企業名担当者名";
             this.textBoxEx同行企業名担当者名.TabIndex = 13;
             this.textBoxEx同行企業名担当者名.MaxLength = 100;
@@ -462,7 +462,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx事業名中
             // 
-            this.comboBoxEx事業名中.Location = new System.Drawing.Point(122, 293);
+            this.comboBoxEx事業名中.Location = new System.Drawing.Point(142, 293);
             this.comboBoxEx事業名中.Name = "comboBoxEx事業名中";
             this.comboBoxEx事業名中.TabIndex = 14;
             this.comboBoxEx事業名中.DataSource = this.sS事業名中BindingSource;
@@ -482,7 +482,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx事業名
             // 
-            this.comboBoxEx事業名.Location = new System.Drawing.Point(122, 320);
+            this.comboBoxEx事業名.Location = new System.Drawing.Point(142, 320);
             this.comboBoxEx事業名.Name = "comboBoxEx事業名";
             this.comboBoxEx事業名.TabIndex = 15;
             this.comboBoxEx事業名.DataSource = this.sS事業名小BindingSource;
@@ -502,7 +502,7 @@ namespace CompanyInfoEditor
             // 
             // comboBoxEx相談区分
             // 
-            this.comboBoxEx相談区分.Location = new System.Drawing.Point(122, 347);
+            this.comboBoxEx相談区分.Location = new System.Drawing.Point(142, 347);
             this.comboBoxEx相談区分.Name = "comboBoxEx相談区分";
             this.comboBoxEx相談区分.TabIndex = 16;
             this.comboBoxEx相談区分.DataSource = this.sS打合せ情報相談区分BindingSource;
@@ -521,7 +521,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx相談内容
             // 
-            this.textBoxEx相談内容.Location = new System.Drawing.Point(122, 374);
+            this.textBoxEx相談内容.Location = new System.Drawing.Point(142, 374);
             this.textBoxEx相談内容.Name = "textBoxEx相談内容";
             this.textBoxEx相談内容.TabIndex = 17;
             this.textBoxEx相談内容.Multiline = true;
@@ -540,7 +540,7 @@ namespace CompanyInfoEditor
             // 
             // textBoxEx対応内容
             // 
-            this.textBoxEx対応内容.Location = new System.Drawing.Point(122, 448);
+            this.textBoxEx対応内容.Location = new System.Drawing.Point(142, 448);
             this.textBoxEx対応内容.Name = "textBoxEx対応内容";
             this.textBoxEx対応内容.TabIndex = 18;
             this.textBoxEx対応内容.Multiline = true;
@@ -551,14 +551,14 @@ namespace CompanyInfoEditor
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(482, 59);
+            this.label15.Location = new System.Drawing.Point(492, 59);
             this.label15.Name = "label15";
             this.label15.AutoSize = true;
             this.label15.Text = "景況";
             // 
             // comboBoxEx景況
             // 
-            this.comboBoxEx景況.Location = new System.Drawing.Point(592, 56);
+            this.comboBoxEx景況.Location = new System.Drawing.Point(622, 56);
             this.comboBoxEx景況.Name = "comboBoxEx景況";
             this.comboBoxEx景況.TabIndex = 19;
             this.comboBoxEx景況.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -567,14 +567,14 @@ namespace CompanyInfoEditor
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(482, 86);
+            this.label16.Location = new System.Drawing.Point(492, 86);
             this.label16.Name = "label16";
             this.label16.AutoSize = true;
             this.label16.Text = "発注企業の形態";
             // 
             // comboBoxEx発注企業の形態
             // 
-            this.comboBoxEx発注企業の形態.Location = new System.Drawing.Point(592, 83);
+            this.comboBoxEx発注企業の形態.Location = new System.Drawing.Point(622, 83);
             this.comboBoxEx発注企業の形態.Name = "comboBoxEx発注企業の形態";
             this.comboBoxEx発注企業の形態.TabIndex = 20;
             this.comboBoxEx発注企業の形態.DataSource = this.sS発注開拓発注企業の形態BindingSource;
@@ -586,14 +586,14 @@ namespace CompanyInfoEditor
             // 
             // label17
             // 
-            this.label17.Location = new System.Drawing.Point(482, 113);
+            this.label17.Location = new System.Drawing.Point(492, 113);
             this.label17.Name = "label17";
             this.label17.AutoSize = true;
             this.label17.Text = "距離ハンディ";
             // 
             // comboBoxEx距離ハンディ
             // 
-            this.comboBoxEx距離ハンディ.Location = new System.Drawing.Point(592, 110);
+            this.comboBoxEx距離ハンディ.Location = new System.Drawing.Point(622, 110);
             this.comboBoxEx距離ハンディ.Name = "comboBoxEx距離ハンディ";
             this.comboBoxEx距離ハンディ.TabIndex = 21;
             this.comboBoxEx距離ハンディ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -602,14 +602,14 @@ namespace CompanyInfoEditor
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(482, 140);
+            this.label18.Location = new System.Drawing.Point(492, 140);
             this.label18.Name = "label18";
             this.label18.AutoSize = true;
             this.label18.Text = "図面提示の有無";
             // 
             // comboBoxEx図面提示の有無
             // 
-            this.comboBoxEx図面提示の有無.Location = new System.Drawing.Point(592, 137);
+            this.comboBoxEx図面提示の有無.Location = new System.Drawing.Point(622, 137);
             this.comboBoxEx図面提示の有無.Name = "comboBoxEx図面提示の有無";
             this.comboBoxEx図面提示の有無.TabIndex = 22;
             this.comboBoxEx図面提示の有無.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -618,14 +618,14 @@ namespace CompanyInfoEditor
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(482, 167);
+            this.label19.Location = new System.Drawing.Point(492, 167);
             this.label19.Name = "label19";
             this.label19.AutoSize = true;
             this.label19.Text = "外注内容";
             // 
             // comboBoxEx外注内容
             // 
-            this.comboBoxEx外注内容.Location = new System.Drawing.Point(592, 164);
+            this.comboBoxEx外注内容.Location = new System.Drawing.Point(622, 164);
             this.comboBoxEx外注内容.Name = "comboBoxEx外注内容";
             this.comboBoxEx外注内容.TabIndex = 23;
             this.comboBoxEx外注内容.DataSource = this.sS発注開拓外注内容BindingSource;
@@ -637,14 +637,14 @@ namespace CompanyInfoEditor
             // 
             // label20
             // 
-            this.label20.Location = new System.Drawing.Point(482, 194);
+            this.label20.Location = new System.Drawing.Point(492, 194);
             this.label20.Name = "label20";
             this.label20.AutoSize = true;
             this.label20.Text = "発注企業の協力度";
             // 
             // comboBoxEx発注企業の協力度
             // 
-            this.comboBoxEx発注企業の協力度.Location = new System.Drawing.Point(592, 191);
+            this.comboBoxEx発注企業の協力度.Location = new System.Drawing.Point(622, 191);
             this.comboBoxEx発注企業の協力度.Name = "comboBoxEx発注企業の協力度";
             this.comboBoxEx発注企業の協力度.TabIndex = 24;
             this.comboBoxEx発注企業の協力度.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -653,14 +653,14 @@ namespace CompanyInfoEditor
             // 
             // label21
             // 
-            this.label21.Location = new System.Drawing.Point(482, 221);
+            this.label21.Location = new System.Drawing.Point(492, 221);
             this.label21.Name = "label21";
             this.label21.AutoSize = true;
             this.label21.Text = "再訪の要否";
             // 
             // comboBoxEx再訪の要否
             // 
-            this.comboBoxEx再訪の要否.Location = new System.Drawing.Point(592, 218);
+            this.comboBoxEx再訪の要否.Location = new System.Drawing.Point(622, 218);
             this.comboBoxEx再訪の要否.Name = "comboBoxEx再訪の要否";
             this.comboBoxEx再訪の要否.TabIndex = 25;
             this.comboBoxEx再訪の要否.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -669,14 +669,14 @@ namespace CompanyInfoEditor
             // 
             // label22
             // 
-            this.label22.Location = new System.Drawing.Point(482, 248);
+            this.label22.Location = new System.Drawing.Point(492, 248);
             this.label22.Name = "label22";
             this.label22.AutoSize = true;
             this.label22.Text = "商談会参加の有無";
             // 
             // comboBoxEx商談会参加の有無
             // 
-            this.comboBoxEx商談会参加の有無.Location = new System.Drawing.Point(592, 245);
+            this.comboBoxEx商談会参加の有無.Location = new System.Drawing.Point(622, 245);
             this.comboBoxEx商談会参加の有無.Name = "comboBoxEx商談会参加の有無";
             this.comboBoxEx商談会参加の有無.TabIndex = 26;
             this.comboBoxEx商談会参加の有無.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -685,14 +685,14 @@ namespace CompanyInfoEditor
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(482, 275);
+            this.label23.Location = new System.Drawing.Point(492, 275);
             this.label23.Name = "label23";
             this.label23.AutoSize = true;
             this.label23.Text = "有益情報提供度";
             // 
             // comboBoxEx有益情報提供度
             // 
-            this.comboBoxEx有益情報提供度.Location = new System.Drawing.Point(592, 272);
+            this.comboBoxEx有益情報提供度.Location = new System.Drawing.Point(622, 272);
             this.comboBoxEx有益情報提供度.Name = "comboBoxEx有益情報提供度";
             this.comboBoxEx有益情報提供度.TabIndex = 27;
             this.comboBoxEx有益情報提供度.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -701,14 +701,14 @@ namespace CompanyInfoEditor
             // 
             // label24
             // 
-            this.label24.Location = new System.Drawing.Point(482, 302);
+            this.label24.Location = new System.Drawing.Point(492, 302);
             this.label24.Name = "label24";
             this.label24.AutoSize = true;
             this.label24.Text = "商談会参加可能性";
             // 
             // comboBoxEx商談会参加可能性
             // 
-            this.comboBoxEx商談会参加可能性.Location = new System.Drawing.Point(592, 299);
+            this.comboBoxEx商談会参加可能性.Location = new System.Drawing.Point(622, 299);
             this.comboBoxEx商談会参加可能性.Name = "comboBoxEx商談会参加可能性";
             this.comboBoxEx商談会参加可能性.TabIndex = 28;
             this.comboBoxEx商談会参加可能性.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -717,14 +717,14 @@ namespace CompanyInfoEditor
             // 
             // label25
             // 
-            this.label25.Location = new System.Drawing.Point(482, 329);
+            this.label25.Location = new System.Drawing.Point(492, 329);
             this.label25.Name = "label25";
             this.label25.AutoSize = true;
             this.label25.Text = "他県商談会等参加状況";
             // 
             // textBoxEx他県商談会等参加状況
             // 
-            this.textBoxEx他県商談会等参加状況.Location = new System.Drawing.Point(592, 326);
+            this.textBoxEx他県商談会等参加状況.Location = new System.Drawing.Point(622, 326);
             this.textBoxEx他県商談会等参加状況.Name = "textBoxEx他県商談会等参加状況";
             this.textBoxEx他県商談会等参加状況.TabIndex = 29;
             this.textBoxEx他県商談会等参加状況.MaxLength = 100;
@@ -732,14 +732,14 @@ namespace CompanyInfoEditor
             // 
             // label26
             // 
-            this.label26.Location = new System.Drawing.Point(482, 355);
+            this.label26.Location = new System.Drawing.Point(492, 355);
             this.label26.Name = "label26";
             this.label26.AutoSize = true;
             this.label26.Text = "詳細資料";
             // 
             // textBoxEx詳細資料
             // 
-            this.textBoxEx詳細資料.Location = new System.Drawing.Point(592, 352);
+            this.textBoxEx詳細資料.Location = new System.Drawing.Point(622, 352);
             this.textBoxEx詳細資料.Name = "textBoxEx詳細資料";
             this.textBoxEx詳細資料.TabIndex = 30;
             this.textBoxEx詳細資料.Multiline = true;
@@ -752,7 +752,7 @@ namespace CompanyInfoEditor
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(962, 554);
+            this.ClientSize = new System.Drawing.Size(982, 554);
             this.Controls.Add(this.labelStatus);
             this.Controls.Add(this.label企業名);
             this.Controls.Add(this.labelテストログ);

@@ -1,7 +1,21 @@
 #!/usr/bin/env bash
-# Runs the xunit tests under Mono and Xvfb (build first: dotnet build tests/CompanyInfoEditor.Tests).
+# Runs the xunit tests under Mono and Xvfb (build first: dotnet build stubs/SqlServer and
+# tests/CompanyInfoEditor.Tests). Starts the SQL Server stand-in on a fresh database folder and the
+# local SMTP server when they are not running yet, and stops what it started.
 set -uo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+data=$(mktemp -d)
+pids=""
+if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
+  dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll "$data" > "$data/sqlserver.log" 2>&1 &
+  pids="$pids $!"
+  for _ in $(seq 100); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
+fi
+if ! (exec 3<>/dev/tcp/127.0.0.1/587) 2>/dev/null; then
+  python3 -m aiosmtpd -n -l 127.0.0.1:587 > "$data/smtp.log" 2>&1 &
+  pids="$pids $!"
+fi
+trap '[ -n "$pids" ] && kill $pids 2>/dev/null' EXIT
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48)/xunit.console.exe
 xvfb-run -a mono "$runner" tests/CompanyInfoEditor.Tests/bin/Debug/net48/CompanyInfoEditor.Tests.dll -parallel none

@@ -659,9 +659,9 @@ namespace CompanyInfoEditor
                 // The inserts and the SC基礎情報 update share one TransactionScope. Only ts.Complete
                 // commits them, so any return or exception before it leaves the database as it
                 // was.
-                using (TransactionScope ts = new TransactionScope())
+                using (DataClassesJoho2DataContext dc = UserData.GetJoho2Context())
                 {
-                    using (DataClassesJoho2DataContext dc = UserData.GetJoho2Context())
+                    using (TransactionScope ts = new TransactionScope())
                     {
                         ST企業基本　cd=new ST企業基本();
 
@@ -1066,9 +1066,9 @@ namespace CompanyInfoEditor
                             return;
                         }
                         dc.SubmitChanges();
+                        // Without this call the scope rolls back when it is disposed.
+                        ts.Complete();
                     }
-                    // Without this call the scope rolls back when it is disposed.
-                    ts.Complete();
                 }
             }
             catch (Exception err)

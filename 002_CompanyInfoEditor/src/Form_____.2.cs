@@ -134,9 +134,9 @@ namespace CompanyInfoEditor
                 {
                     errorProvider.Clear();
 
-                    using (TransactionScope ts = new TransactionScope())
+                    using (var db = UserData.GetJoho2Context())
                     {
-                        using (var db = UserData.GetJoho2Context())
+                        using (TransactionScope ts = new TransactionScope())
                         {
                             var data = new SS事業名中();
                             data.事業名大No = Int32.Parse(textBoxEx事業名大No.Text);
@@ -245,9 +245,9 @@ namespace CompanyInfoEditor
                 {
                     errorProvider.Clear();
 
-                    using (TransactionScope ts = new TransactionScope())
+                    using (var db = UserData.GetJoho2Context())
                     {
-                        using (var db = UserData.GetJoho2Context())
+                        using (TransactionScope ts = new TransactionScope())
                         {
                             // 事業名小に削除対象データがあるかどうか
                             var query = from info in db.SS事業名小
@@ -392,9 +392,9 @@ namespace CompanyInfoEditor
             {
                 errorProvider.Clear();
 
-                using (TransactionScope ts = new TransactionScope())
+                using (var db = UserData.GetJoho2Context())
                 {
-                    using (var db = UserData.GetJoho2Context())
+                    using (TransactionScope ts = new TransactionScope())
                     {
                         var query = from info in db.SS事業名中
                                     where info.事業名中No == Int32.Parse(textBoxEx事業名中No.Text)

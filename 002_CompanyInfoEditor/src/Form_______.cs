@@ -1356,9 +1356,9 @@ namespace CompanyInfoEditor
             {
                 // Every SubmitChanges below joins this scope. Leaving it without Complete, by an
                 // exception or by the early return, rolls all of them back.
-                using (TransactionScope scope1 = new TransactionScope())
+                using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
                 {
-                    using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+                    using (TransactionScope scope1 = new TransactionScope())
                     {
                         if (isNew == false)
                         {
@@ -1597,10 +1597,10 @@ namespace CompanyInfoEditor
 							cng_kind = "新規";			//20190509追加
                         }
                         db.SubmitChanges();
+                        // Complete only marks the scope; the commit happens when the using block
+                        // disposes it.
+                        scope1.Complete();
                     }
-                    // Complete only marks the scope; the commit happens when the using block
-                    // disposes it.
-                    scope1.Complete();
                 }
                 // Runs outside the scope, so the saved record stays committed even if the history
                 // write fails.

@@ -145,9 +145,9 @@ namespace CompanyInfoEditor
             }
             groupBox所属メンバ.Visible = true;
             // グループ情報を取得して設定
-            using (TransactionScope tc = new TransactionScope())
+            using (var dbcontext = UserData.GetJoho2Context())
             {
-                using (var dbcontext = UserData.GetJoho2Context())
+                using (TransactionScope tc = new TransactionScope())
                 {
                     Int16 newID = groupID;
                     //レコード新規追加
@@ -246,9 +246,9 @@ namespace CompanyInfoEditor
 
         private void button削除_Click(object sender, EventArgs e)   //レコード削除
         {
-            using (TransactionScope tc = new TransactionScope())
+            using (var dbcontext = UserData.GetJoho2Context())
             {
-                using (var dbcontext = UserData.GetJoho2Context())
+                using (TransactionScope tc = new TransactionScope())
                 {
                     // The Yes/No question defaults to No. Answering No leaves the scope without
                     // Complete, and nothing is changed.
@@ -441,9 +441,9 @@ namespace CompanyInfoEditor
                 return;
             }
             // グループ情報を取得して設定
-            using (TransactionScope tc = new TransactionScope())
+            using (var dbcontext = UserData.GetJoho2Context())
             {
-                using (var dbcontext = UserData.GetJoho2Context())
+                using (TransactionScope tc = new TransactionScope())
                 {
                     Int16 newID = groupID;
                     try

@@ -168,9 +168,9 @@ namespace CompanyInfoEditor
             // Deleting the old rows and inserting the grid rows share one transaction. If anything
             // throws before Complete, disposing the scope rolls back, so the company never keeps a
             // half-replaced list.
-            using (TransactionScope ts = new TransactionScope())
+            using (DataClassesJoho2DataContext dataClasses = UserData.GetJoho2Context())
             {
-                using (DataClassesJoho2DataContext dataClasses = UserData.GetJoho2Context())
+                using (TransactionScope ts = new TransactionScope())
                 {
                     try
                     {

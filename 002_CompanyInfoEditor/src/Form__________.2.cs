@@ -183,8 +183,8 @@ namespace CompanyInfoEditor {
 
             // Both SubmitChanges calls run in one transaction. If an exception skips Complete,
             // disposing the scope rolls back the delete too, so the stored rows stay unchanged.
-            using (TransactionScope scope = new TransactionScope()) {
-                using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context()) {
+            using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context()) {
+                using (TransactionScope scope = new TransactionScope()) {
                     try {
 
                         // 表示主要品質計測器

@@ -576,13 +576,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource
             // 
-            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名親子;
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             // 
             // sS事業名中SS事業名小BindingSource
             // 
-            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource.DataSource = this.sS事業名中BindingSource;
+            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             // 
             // sS事業名中TableAdapter
             // 
@@ -599,8 +599,8 @@ namespace CompanyInfoEditor
             // 
             // sS取引あっせんきっかけBindingSource
             // 
-            this.sS取引あっせんきっかけBindingSource.DataMember = "SS取引あっせんきっかけ";
             this.sS取引あっせんきっかけBindingSource.DataSource = this.dataSetきっかけ;
+            this.sS取引あっせんきっかけBindingSource.DataMember = "SS取引あっせんきっかけ";
             // 
             // sS取引あっせんきっかけTableAdapter
             // 
@@ -613,8 +613,8 @@ namespace CompanyInfoEditor
             // 
             // sS取引あっせん申出種類BindingSource
             // 
-            this.sS取引あっせん申出種類BindingSource.DataMember = "SS取引あっせん申出種類";
             this.sS取引あっせん申出種類BindingSource.DataSource = this.dataSet申出種類;
+            this.sS取引あっせん申出種類BindingSource.DataMember = "SS取引あっせん申出種類";
             // 
             // sS取引あっせん申出種類TableAdapter
             // 
@@ -627,8 +627,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet担当グループ;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // sMグループTableAdapter
             // 
@@ -641,8 +641,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // sM職員TableAdapter
             // 

@@ -602,16 +602,8 @@ namespace CompanyInfoEditor
                     {
                         info.事業名中No = (int)comboBoxEx事業名中.SelectedValue;
                         info.事業名大No = joho2.SS事業名中.Where(i => i.事業名中No == info.事業名中No).Select(i => i.事業名大No).First();
-                        if (comboBoxEx事業名.SelectedIndex == -1)
-                        {
-                            info.事業名小No = 手入力事業名小No;
-                            info.事業名 = comboBoxEx事業名.Text;
-                        }
-                        else
-                        {
-                            info.事業名小No = (int)comboBoxEx事業名.SelectedValue;
-                            info.事業名 = String.Empty;
-                        }
+                        info.事業名小No = Get事業名小No();
+                        info.事業名 = (info.事業名小No == 手入力事業名小No) ? comboBoxEx事業名.Text : String.Empty;
                         cng_text += ",事業名No";
                     }
                     if (isNew || comboBoxExきっかけ.ModifyFlag)
@@ -694,6 +686,20 @@ namespace CompanyInfoEditor
                 SetupValues(joho2);
             }
             return true;
+        }
+
+        /// <summary>
+        /// 事業名の事業名小No。一覧にない文字は手入力（999999）。
+        /// </summary>
+        private int Get事業名小No()
+        {
+            int n = comboBoxEx事業名.FindStringExact(comboBoxEx事業名.Text);
+            if (n == -1)
+            {
+                return 手入力事業名小No;
+            }
+            comboBoxEx事業名.SelectedIndex = n;
+            return (int)comboBoxEx事業名.SelectedValue;
         }
 
         /// <summary>

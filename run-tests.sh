@@ -5,6 +5,7 @@
 set -uo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+pgrep -x cupsd >/dev/null || cupsd
 data=$(mktemp -d)
 pids=""
 if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
@@ -18,4 +19,4 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/587) 2>/dev/null; then
 fi
 trap '[ -n "$pids" ] && kill $pids 2>/dev/null' EXIT
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48)/xunit.console.exe
-xvfb-run -a mono "$runner" tests/CompanyInfoEditor.Tests/bin/Debug/net48/CompanyInfoEditor.Tests.dll -parallel none
+xvfb-run -a mono "$runner" tests/CompanyInfoEditor.Tests/bin/Debug/net48/CompanyInfoEditor.Tests.dll -parallel none -noshadow

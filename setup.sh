@@ -2,7 +2,8 @@
 # Installs what this program needs on a Debian machine (run as root) and points the host names
 # written in the code at this machine.
 set -euo pipefail
-pkgs="mono-devel libmono-system-data-linq4.0-cil libmono-system-windows-forms4.0-cil xvfb xauth fonts-noto-cjk python3-aiosmtpd"
+pkgs="mono-devel libmono-system-data-linq4.0-cil libmono-system-windows-forms4.0-cil xvfb xauth fonts-noto-cjk python3-aiosmtpd
+      cups printer-driver-cups-pdf gcc libc6-dev make libx11-dev libxcomposite-dev"
 missing=""
 for p in $pkgs; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
 if [ -n "$missing" ]; then
@@ -14,3 +15,7 @@ for h in sqlserver.example srv.example db-server.example dbserver.example master
          smtp.mail.example smtp.vendor.example smtp.mail-sender.example; do
   grep -qE "^127\.0\.0\.1[[:space:]]+$h\$" /etc/hosts || echo "127.0.0.1 $h" >> /etc/hosts
 done
+# Printer: cups with the cups-pdf queue "PDF" as default; each print job becomes ~/PDF/<title>-job_<n>.pdf
+pgrep -x cupsd >/dev/null || cupsd
+lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
+lpadmin -d PDF

@@ -5,6 +5,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+pgrep -x cupsd >/dev/null || cupsd
 data="${DANDORI_DATA:-$HOME/.dandori-db}"
 dotnet build stubs/SqlServer -nologo -v q
 dotnet build 002_CompanyInfoEditor -nologo -v q

@@ -891,7 +891,7 @@ namespace CompanyInfoEditor
 
             pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
 
-            PrintPreviewDialog pp = new PrintPreviewDialog();
+            PrintPreviewDialog pp = new 印刷プレビュー();
             pp.Document = pd;
             pp.ShowDialog();
         }
@@ -933,7 +933,7 @@ namespace CompanyInfoEditor
 
             pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
 
-            PrintPreviewDialog pp = new PrintPreviewDialog();
+            PrintPreviewDialog pp = new 印刷プレビュー();
             pp.Document = pd;
             pp.ShowDialog();
         }
@@ -944,7 +944,7 @@ namespace CompanyInfoEditor
 
             pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
 
-            PrintPreviewDialog pp = new PrintPreviewDialog();
+            PrintPreviewDialog pp = new 印刷プレビュー();
             pp.Document = pd;
             pp.ShowDialog();
         }
@@ -955,7 +955,7 @@ namespace CompanyInfoEditor
 
             pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
 
-            PrintPreviewDialog pp = new PrintPreviewDialog();
+            PrintPreviewDialog pp = new 印刷プレビュー();
             pp.Document = pd;
             pp.ShowDialog();
         }
@@ -966,7 +966,7 @@ namespace CompanyInfoEditor
 
             pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
 
-            PrintPreviewDialog pp = new PrintPreviewDialog();
+            PrintPreviewDialog pp = new 印刷プレビュー();
             pp.Document = pd;
             pp.ShowDialog();
         }

@@ -139,7 +139,7 @@ namespace CompanyInfoEditor
             pd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(pd_PrintPage);
 
             // ページ プレビューダイアログボックスを作成し表示
-            PrintPreviewDialog pPD = new PrintPreviewDialog();
+            PrintPreviewDialog pPD = new 印刷プレビュー();
             pPD.Document = pd;
             pPD.ShowDialog();
         }

@@ -614,7 +614,7 @@ namespace CompanyInfoEditor
             pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
 
             // プレビュー
-            PrintPreviewDialog pp = new PrintPreviewDialog();
+            PrintPreviewDialog pp = new 印刷プレビュー();
             pp.Document = pd;
             pp.ShowDialog();
         }

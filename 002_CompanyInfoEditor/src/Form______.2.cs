@@ -1071,7 +1071,7 @@ namespace CompanyInfoEditor
             System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
             pd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.pd_PrintPage);
 
-            System.Windows.Forms.PrintPreviewDialog ppdlg = new System.Windows.Forms.PrintPreviewDialog();
+            System.Windows.Forms.PrintPreviewDialog ppdlg = new 印刷プレビュー();
             ppdlg.Document = pd;
             ppdlg.ShowDialog();
         }

@@ -370,7 +370,7 @@ namespace CompanyInfoEditor
             PrintDocument pd = new PrintDocument();
             pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
 
-            PrintPreviewDialog p = new PrintPreviewDialog();
+            PrintPreviewDialog p = new 印刷プレビュー();
             p.Document = pd;
             p.ShowDialog();
         }

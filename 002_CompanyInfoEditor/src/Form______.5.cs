@@ -739,7 +739,7 @@ namespace CompanyInfoEditor
                 new System.Drawing.Printing.PrintPageEventHandler(pd_PrintPage);
 
             //PrintPreviewDialogクラスをインスタンス化する
-            PrintPreviewDialog ppd = new PrintPreviewDialog();
+            PrintPreviewDialog ppd = new 印刷プレビュー();
             //プリントドキュメントを指定する
             ppd.Document = pd;
             //PrintPreviewDialogを表示する

@@ -382,7 +382,7 @@ namespace CompanyInfoEditor
         {
             PrintDocument pdoc = new PrintDocument();
             pdoc.PrintPage += new PrintPageEventHandler(pd_PrintPage);
-            PrintPreviewDialog ppd = new PrintPreviewDialog();
+            PrintPreviewDialog ppd = new 印刷プレビュー();
             ppd.Document = pdoc;
             ppd.ShowDialog();
         }

@@ -815,7 +815,7 @@ namespace CompanyInfoEditor
 			pd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(pd_PrintPage);
 
 
-			PrintPreviewDialog ppd = new PrintPreviewDialog();
+			PrintPreviewDialog ppd = new 印刷プレビュー();
 			ppd.Document = pd;
 			ppd.ShowDialog();
 

@@ -18,7 +18,7 @@ namespace CompanyInfoEditor
             // PRINTDOCUMENT.
             var oGraph = new System.Drawing.Printing.PrintDocument();
             // ShowDialog is modal, so this handler waits until the preview is closed.
-            var oPrintPrev = new System.Windows.Forms.PrintPreviewDialog();
+            var oPrintPrev = new 印刷プレビュー();
 
             // SET ACTION LINK.
             oGraph.PrintPage +=
@@ -39,7 +39,7 @@ namespace CompanyInfoEditor
         {
             // PRINTDOCUMENT.
             var oGraph = new System.Drawing.Printing.PrintDocument();
-            var oPrintPrev = new System.Windows.Forms.PrintPreviewDialog();
+            var oPrintPrev = new 印刷プレビュー();
 
             // SET ACTION LINK.
             oGraph.PrintPage +=

@@ -345,7 +345,7 @@ namespace CompanyInfoEditor
             pd.PrintPage += pd_PrintPage;
 
             //PrintPreviewDialogクラスのインスタンスを作成する
-            PrintPreviewDialog ppd = new PrintPreviewDialog();
+            PrintPreviewDialog ppd = new 印刷プレビュー();
 
             //印刷対象のイベントを設定
             ppd.Document = pd;

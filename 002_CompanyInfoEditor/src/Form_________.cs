@@ -317,7 +317,7 @@ namespace CompanyInfoEditor
                 new PrintPageEventHandler(pd_PrintPage);
 
             //印刷設定を行うダイアログボックスの作成
-            PrintPreviewDialog ppd = new PrintPreviewDialog();
+            PrintPreviewDialog ppd = new 印刷プレビュー();
 
             //PrintDocumentの指定
             ppd.Document = pd;

@@ -166,7 +166,7 @@ namespace CompanyInfoEditor
         {
             PrintDocument document = new PrintDocument();
             document.PrintPage += new PrintPageEventHandler(this.pd_PrintPage);
-            new PrintPreviewDialog { Document = document }.ShowDialog();
+            new 印刷プレビュー { Document = document }.ShowDialog();
         }
 
         /// <summary>

@@ -607,7 +607,7 @@ namespace CompanyInfoEditor
         {
             PrintDocument pd = new PrintDocument();
             pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
-            PrintPreviewDialog preview = new PrintPreviewDialog();
+            PrintPreviewDialog preview = new 印刷プレビュー();
             preview.Document = pd;
             preview.ShowDialog();
         }

@@ -807,8 +807,8 @@ namespace CompanyInfoEditor
             // 
             // sT設備貸与等BindingSource
             // 
-            this.sT設備貸与等BindingSource.DataMember = "ST設備貸与等";
             this.sT設備貸与等BindingSource.DataSource = this.dataSet企業情報_設備貸与等;
+            this.sT設備貸与等BindingSource.DataMember = "ST設備貸与等";
             // 
             // dataSet企業情報_設備貸与等
             // 

@@ -177,8 +177,8 @@ namespace CompanyInfoEditor
             // 
             // sT取引あっせんBindingSource
             // 
-            this.sT取引あっせんBindingSource.DataMember = "ST取引あっせん";
             this.sT取引あっせんBindingSource.DataSource = this.dataSet企業情報_取引あっせん;
+            this.sT取引あっせんBindingSource.DataMember = "ST取引あっせん";
             // 
             // dataSet企業情報_取引あっせん
             // 
@@ -443,8 +443,8 @@ namespace CompanyInfoEditor
             // 
             // sT研究開発参画企業BindingSource
             // 
-            this.sT研究開発参画企業BindingSource.DataMember = "ST研究開発参画企業";
             this.sT研究開発参画企業BindingSource.DataSource = this.dataSet企業情報_研究開発;
+            this.sT研究開発参画企業BindingSource.DataMember = "ST研究開発参画企業";
             // 
             // dataSet企業情報_研究開発
             // 
@@ -666,8 +666,8 @@ namespace CompanyInfoEditor
             // 
             // sT各種支援BindingSource
             // 
-            this.sT各種支援BindingSource.DataMember = "ST各種支援";
             this.sT各種支援BindingSource.DataSource = this.dataSet企業情報_各種支援;
+            this.sT各種支援BindingSource.DataMember = "ST各種支援";
             // 
             // dataSet企業情報_各種支援
             // 
@@ -889,8 +889,8 @@ namespace CompanyInfoEditor
             // 
             // sTセンター以外BindingSource
             // 
-            this.sTセンター以外BindingSource.DataMember = "STセンター以外";
             this.sTセンター以外BindingSource.DataSource = this.dataSet企業情報_センター以外;
+            this.sTセンター以外BindingSource.DataMember = "STセンター以外";
             // 
             // dataSet企業情報_センター以外
             // 
@@ -1056,8 +1056,8 @@ namespace CompanyInfoEditor
             // 
             // sTイベント参画企業BindingSource
             // 
-            this.sTイベント参画企業BindingSource.DataMember = "STイベント参画企業";
             this.sTイベント参画企業BindingSource.DataSource = this.dataSet企業情報_イベント;
+            this.sTイベント参画企業BindingSource.DataMember = "STイベント参画企業";
             // 
             // dataSet企業情報_イベント
             // 
@@ -1295,8 +1295,8 @@ namespace CompanyInfoEditor
             // 
             // sT企業等打合せBindingSource
             // 
-            this.sT企業等打合せBindingSource.DataMember = "ST企業等打合せ";
             this.sT企業等打合せBindingSource.DataSource = this.dataSet企業情報_打合せ;
+            this.sT企業等打合せBindingSource.DataMember = "ST企業等打合せ";
             // 
             // dataSet企業情報_打合せ
             // 

@@ -405,8 +405,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報経営状況BindingSource
             // 
-            this.sS企業情報経営状況BindingSource.DataMember = "SS企業情報経営状況";
             this.sS企業情報経営状況BindingSource.DataSource = this.dataSet検索_企業情報経営状況;
+            this.sS企業情報経営状況BindingSource.DataMember = "SS企業情報経営状況";
             // 
             // dataSet検索_企業情報経営状況
             // 
@@ -415,8 +415,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報受発注区分BindingSource
             // 
-            this.sS企業情報受発注区分BindingSource.DataMember = "SS企業情報受発注区分";
             this.sS企業情報受発注区分BindingSource.DataSource = this.dataSet検索_企業情報受発注区分;
+            this.sS企業情報受発注区分BindingSource.DataMember = "SS企業情報受発注区分";
             // 
             // dataSet検索_企業情報受発注区分
             // 

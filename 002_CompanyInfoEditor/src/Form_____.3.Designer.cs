@@ -418,8 +418,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報受発注区分BindingSource
             // 
-            this.sS企業情報受発注区分BindingSource.DataMember = "SS企業情報受発注区分";
             this.sS企業情報受発注区分BindingSource.DataSource = this.dataSet企業基本情報企業情報受発注区分BindingSource;
+            this.sS企業情報受発注区分BindingSource.DataMember = "SS企業情報受発注区分";
             // 
             // dataSet企業基本情報企業情報受発注区分BindingSource
             // 
@@ -946,8 +946,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource
             // 
-            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名親子;
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             // 
             // dataSet事業名親子
             // 
@@ -1052,8 +1052,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource
             // 
-            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource.DataSource = this.sS事業名中BindingSource;
+            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             // 
             // textBoxEx主な貸与設備名
             // 

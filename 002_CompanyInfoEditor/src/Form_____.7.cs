@@ -527,8 +527,8 @@ namespace CompanyInfoEditor
 			// 
 			// sS企業情報経営状況BindingSource
 			// 
-			this.sS企業情報経営状況BindingSource.DataMember = "SS企業情報経営状況";
 			this.sS企業情報経営状況BindingSource.DataSource = this.dataSet企業検索_企業情報経営状況;
+			this.sS企業情報経営状況BindingSource.DataMember = "SS企業情報経営状況";
 			// 
 			// dataSet企業検索_企業情報経営状況
 			// 
@@ -558,8 +558,8 @@ namespace CompanyInfoEditor
 			// 
 			// sS企業情報計測器BindingSource
 			// 
-			this.sS企業情報計測器BindingSource.DataMember = "SS企業情報計測器";
 			this.sS企業情報計測器BindingSource.DataSource = this.dataSet企業検索_企業情報計測器;
+			this.sS企業情報計測器BindingSource.DataMember = "SS企業情報計測器";
 			// 
 			// dataSet企業検索_企業情報計測器
 			// 
@@ -598,8 +598,8 @@ namespace CompanyInfoEditor
 			// 
 			// sS企業情報設備BindingSource1
 			// 
-			this.sS企業情報設備BindingSource1.DataMember = "SS企業情報設備";
 			this.sS企業情報設備BindingSource1.DataSource = this.dataSet企業検索企業情報設備1BindingSource;
+			this.sS企業情報設備BindingSource1.DataMember = "SS企業情報設備";
 			// 
 			// dataSet企業検索企業情報設備1BindingSource
 			// 
@@ -613,8 +613,8 @@ namespace CompanyInfoEditor
 			// 
 			// sS企業情報設備BindingSource
 			// 
-			this.sS企業情報設備BindingSource.DataMember = "SS企業情報設備";
 			this.sS企業情報設備BindingSource.DataSource = this.dataSet企業検索_企業情報設備;
+			this.sS企業情報設備BindingSource.DataMember = "SS企業情報設備";
 			// 
 			// dataSet企業検索_企業情報設備
 			// 

@@ -76,8 +76,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource7
             // 
-            this.sS事業名中BindingSource7.DataMember = "SS事業名中";
             this.sS事業名中BindingSource7.DataSource = this.dataSet事業名親子;
+            this.sS事業名中BindingSource7.DataMember = "SS事業名中";
             // 
             // dateTimePicker窓口相談_接触日時からE
             // 
@@ -244,8 +244,8 @@ namespace CompanyInfoEditor
             // 
             // sS窓口相談経緯BindingSource
             // 
-            this.sS窓口相談経緯BindingSource.DataMember = "SS窓口相談経緯";
             this.sS窓口相談経緯BindingSource.DataSource = this.dataSet窓口相談記録相談経緯BindingSource;
+            this.sS窓口相談経緯BindingSource.DataMember = "SS窓口相談経緯";
             // 
             // dataSet窓口相談記録相談経緯BindingSource
             // 
@@ -274,8 +274,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報相談区分BindingSource2
             // 
-            this.sS打合せ情報相談区分BindingSource2.DataMember = "SS打合せ情報相談区分";
             this.sS打合せ情報相談区分BindingSource2.DataSource = this.dataSet相談区分;
+            this.sS打合せ情報相談区分BindingSource2.DataMember = "SS打合せ情報相談区分";
             // 
             // comboBoxEx窓口相談_事業名
             // 
@@ -292,8 +292,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource7
             // 
-            this.sS事業名中SS事業名小BindingSource7.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource7.DataSource = this.sS事業名中BindingSource7;
+            this.sS事業名中SS事業名小BindingSource7.DataMember = "SS事業名中_SS事業名小";
             // 
             // comboBoxEx窓口相談_種類
             // 
@@ -348,8 +348,8 @@ namespace CompanyInfoEditor
 			// 
 			// sS事業名中BindingSource8
 			// 
-			this.sS事業名中BindingSource8.DataMember = "SS事業名中";
 			this.sS事業名中BindingSource8.DataSource = this.dataSet事業名親子;
+			this.sS事業名中BindingSource8.DataMember = "SS事業名中";
 			// 
 			// dateTimePickerイベント_年月日E
 			// 
@@ -445,8 +445,8 @@ namespace CompanyInfoEditor
 			// 
 			// sS事業名中SS事業名小BindingSource8
 			// 
-			this.sS事業名中SS事業名小BindingSource8.DataMember = "SS事業名中_SS事業名小";
 			this.sS事業名中SS事業名小BindingSource8.DataSource = this.sS事業名中BindingSource8;
+			this.sS事業名中SS事業名小BindingSource8.DataMember = "SS事業名中_SS事業名小";
 			// 
 			// textBoxExイベント_概要
 			// 
@@ -488,8 +488,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource1
             // 
-            this.sMグループBindingSource1.DataMember = "SMグループ";
             this.sMグループBindingSource1.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource1.DataMember = "SMグループ";
             // 
             // dataSet入力年度
             // 
@@ -512,8 +512,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // label72
             // 
@@ -557,16 +557,16 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // dataSet担当職員
             // 
             this.dataSet担当職員.DataSetName = "DataSet担当職員";
             this.dataSet担当職員.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
 
-            this.sS打合せ情報接触区分BindingSource2.DataMember = "SS打合せ情報接触区分";
             this.sS打合せ情報接触区分BindingSource2.DataSource = this.dataSet接触区分;
+            this.sS打合せ情報接触区分BindingSource2.DataMember = "SS打合せ情報接触区分";
 
             this.sMグループTableAdapter.ClearBeforeFill = true;
             this.sM職員TableAdapter.ClearBeforeFill = true;
@@ -578,10 +578,10 @@ namespace CompanyInfoEditor
             this.sS窓口相談経緯TableAdapter.ClearBeforeFill = true;
             this.sS事業名中TableAdapter.ClearBeforeFill = true;
             this.sS事業名小TableAdapter1.ClearBeforeFill = true;
-            this.sS事業名中BindingSource1.DataMember = "SS事業名中";
             this.sS事業名中BindingSource1.DataSource = this.dataSet事業名親子;
-            this.sS事業名中SS事業名小BindingSource1.DataMember = "SS事業名中_SS事業名小";
+            this.sS事業名中BindingSource1.DataMember = "SS事業名中";
             this.sS事業名中SS事業名小BindingSource1.DataSource = this.sS事業名中BindingSource1;
+            this.sS事業名中SS事業名小BindingSource1.DataMember = "SS事業名中_SS事業名小";
             //
             // dataGridViewEx
             //

@@ -300,8 +300,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名小BindingSource
             // 
-            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             this.sS事業名小BindingSource.DataSource = this.dataSet事業名中BindingSource;
+            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             // 
             // dataSet事業名中BindingSource
             // 
@@ -315,8 +315,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource
             // 
-            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名中BindingSource;
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             // 
             // buttonクリップボード
             // 
@@ -337,8 +337,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource
             // 
-            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource.DataSource = this.sS事業名中BindingSource;
+            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             // 
             // sS事業名小TableAdapter
             // 
@@ -359,13 +359,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource1
             // 
-            this.sS事業名中BindingSource1.DataMember = "SS事業名中";
             this.sS事業名中BindingSource1.DataSource = this.dataSet事業名中BindingSource;
+            this.sS事業名中BindingSource1.DataMember = "SS事業名中";
             // 
             // sS事業名中SS事業名小BindingSource1
             // 
-            this.sS事業名中SS事業名小BindingSource1.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource1.DataSource = this.sS事業名中BindingSource;
+            this.sS事業名中SS事業名小BindingSource1.DataMember = "SS事業名中_SS事業名小";
             // 
             // label2
             // 

@@ -330,8 +330,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報経営状況BindingSource
             // 
-            this.sS企業情報経営状況BindingSource.DataMember = "SS企業情報経営状況";
             this.sS企業情報経営状況BindingSource.DataSource = this.dataSet企業検索_企業情報経営状況;
+            this.sS企業情報経営状況BindingSource.DataMember = "SS企業情報経営状況";
             // 
             // dataSet企業検索_企業情報経営状況
             // 
@@ -340,8 +340,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報受発注区分BindingSource
             // 
-            this.sS企業情報受発注区分BindingSource.DataMember = "SS企業情報受発注区分";
             this.sS企業情報受発注区分BindingSource.DataSource = this.dataSet企業検索_企業情報受発注区分;
+            this.sS企業情報受発注区分BindingSource.DataMember = "SS企業情報受発注区分";
             // 
             // dataSet企業検索_企業情報受発注区分
             // 
@@ -530,8 +530,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報計測器BindingSource
             // 
-            this.sS企業情報計測器BindingSource.DataMember = "SS企業情報計測器";
             this.sS企業情報計測器BindingSource.DataSource = this.dataSet企業検索_企業情報計測器;
+            this.sS企業情報計測器BindingSource.DataMember = "SS企業情報計測器";
             // 
             // dataSet企業検索_企業情報計測器
             // 
@@ -1278,8 +1278,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource1
             // 
-            this.sMグループBindingSource1.DataMember = "SMグループ";
             this.sMグループBindingSource1.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource1.DataMember = "SMグループ";
             // 
             // dataSet入力年度
             // 
@@ -1288,18 +1288,18 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // sS事業名中SS事業名小BindingSource
             // 
-            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource.DataSource = this.sS事業名中BindingSource;
+            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             // 
             // sS事業名中BindingSource
             // 
-            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名中;
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             // 
             // dataSet事業名中
             // 
@@ -1308,8 +1308,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名小BindingSource
             // 
-            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             this.sS事業名小BindingSource.DataSource = this.dataSet事業名;
+            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             // 
             // dataSet事業名
             // 
@@ -1346,8 +1346,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報設備BindingSource1
             // 
-            this.sS企業情報設備BindingSource1.DataMember = "SS企業情報設備";
             this.sS企業情報設備BindingSource1.DataSource = this.dataSet企業検索企業情報設備1BindingSource;
+            this.sS企業情報設備BindingSource1.DataMember = "SS企業情報設備";
             // 
             // dataSet企業検索企業情報設備1BindingSource
             // 
@@ -1361,8 +1361,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報設備BindingSource
             // 
-            this.sS企業情報設備BindingSource.DataMember = "SS企業情報設備";
             this.sS企業情報設備BindingSource.DataSource = this.dataSet企業検索_企業情報設備;
+            this.sS企業情報設備BindingSource.DataMember = "SS企業情報設備";
             // 
             // dataSet企業検索_企業情報設備
             // 

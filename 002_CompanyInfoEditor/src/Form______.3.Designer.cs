@@ -136,8 +136,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // dataSet担当職員
             // 
@@ -168,13 +168,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource
             // 
-            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource.DataSource = this.sS事業名中BindingSource;
+            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             // 
             // sS事業名中BindingSource
             // 
-            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名親子BindingSource;
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             // 
             // dataSet事業名親子BindingSource
             // 
@@ -188,8 +188,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名小BindingSource
             // 
-            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             this.sS事業名小BindingSource.DataSource = this.dataSet事業名;
+            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             // 
             // dataSet事業名
             // 
@@ -426,8 +426,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource1
             // 
-            this.sMグループBindingSource1.DataMember = "SMグループ";
             this.sMグループBindingSource1.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource1.DataMember = "SMグループ";
             // 
             // dataSet入力年度
             // 
@@ -450,8 +450,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // label6
             // 

@@ -200,8 +200,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // dataSet担当職員
             // 
@@ -232,13 +232,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource1
             // 
-            this.sS事業名中SS事業名小BindingSource1.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource1.DataSource = this.sS事業名中BindingSource1;
+            this.sS事業名中SS事業名小BindingSource1.DataMember = "SS事業名中_SS事業名小";
             // 
             // sS事業名中BindingSource1
             // 
-            this.sS事業名中BindingSource1.DataMember = "SS事業名中";
             this.sS事業名中BindingSource1.DataSource = this.dataSet事業名親子BindingSource;
+            this.sS事業名中BindingSource1.DataMember = "SS事業名中";
             // 
             // dataSet事業名親子BindingSource
             // 
@@ -252,13 +252,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource
             // 
-            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource.DataSource = this.sS事業名中BindingSource;
+            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             // 
             // sS事業名中BindingSource
             // 
-            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名中BindingSource;
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             // 
             // dataSet事業名中BindingSource
             // 
@@ -272,8 +272,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名小BindingSource
             // 
-            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             this.sS事業名小BindingSource.DataSource = this.dataSet事業名;
+            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             // 
             // dataSet事業名
             // 
@@ -389,8 +389,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報接触区分BindingSource
             // 
-            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
             this.sS打合せ情報接触区分BindingSource.DataSource = this.dataSet接触区分;
+            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
             // 
             // dataSet接触区分
             // 
@@ -414,8 +414,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報相談区分BindingSource
             // 
-            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
             this.sS打合せ情報相談区分BindingSource.DataSource = this.dataSet相談区分;
+            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
             // 
             // dataSet相談区分
             // 
@@ -759,8 +759,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource1
             // 
-            this.sMグループBindingSource1.DataMember = "SMグループ";
             this.sMグループBindingSource1.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource1.DataMember = "SMグループ";
             // 
             // dataSet入力年度
             // 
@@ -783,8 +783,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // label18
             // 
@@ -917,8 +917,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名小BindingSource1
             // 
-            this.sS事業名小BindingSource1.DataMember = "SS事業名小";
             this.sS事業名小BindingSource1.DataSource = this.dataSet事業名中BindingSource;
+            this.sS事業名小BindingSource1.DataMember = "SS事業名小";
             // 
             // sS事業名小TableAdapter1
             // 
@@ -955,8 +955,8 @@ namespace CompanyInfoEditor
             // 
             // sS発注開拓外注内容BindingSource
             // 
-            this.sS発注開拓外注内容BindingSource.DataMember = "SS発注開拓外注内容";
             this.sS発注開拓外注内容BindingSource.DataSource = this.dataSet発注開拓記録_外注内容;
+            this.sS発注開拓外注内容BindingSource.DataMember = "SS発注開拓外注内容";
             // 
             // dataSet発注開拓記録_外注内容
             // 
@@ -1036,8 +1036,8 @@ namespace CompanyInfoEditor
             // 
             // sS発注開拓発注企業の形態BindingSource
             // 
-            this.sS発注開拓発注企業の形態BindingSource.DataMember = "SS発注開拓発注企業の形態";
             this.sS発注開拓発注企業の形態BindingSource.DataSource = this.dataSet発注開拓記録_発注企業の形態;
+            this.sS発注開拓発注企業の形態BindingSource.DataMember = "SS発注開拓発注企業の形態";
             // 
             // dataSet発注開拓記録_発注企業の形態
             // 

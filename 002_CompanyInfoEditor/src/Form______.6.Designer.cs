@@ -157,8 +157,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // dataSet担当職員
             // 
@@ -189,13 +189,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource1
             // 
-            this.sS事業名中SS事業名小BindingSource1.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource1.DataSource = this.sS事業名中BindingSource1;
+            this.sS事業名中SS事業名小BindingSource1.DataMember = "SS事業名中_SS事業名小";
             // 
             // sS事業名中BindingSource1
             // 
-            this.sS事業名中BindingSource1.DataMember = "SS事業名中";
             this.sS事業名中BindingSource1.DataSource = this.dataSet事業名親子BindingSource;
+            this.sS事業名中BindingSource1.DataMember = "SS事業名中";
             // 
             // dataSet事業名親子BindingSource
             // 
@@ -209,13 +209,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource
             // 
-            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource.DataSource = this.sS事業名中BindingSource;
+            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             // 
             // sS事業名中BindingSource
             // 
-            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名中BindingSource;
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             // 
             // dataSet事業名中BindingSource
             // 
@@ -229,8 +229,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名小BindingSource
             // 
-            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             this.sS事業名小BindingSource.DataSource = this.dataSet事業名;
+            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             // 
             // dataSet事業名
             // 
@@ -337,8 +337,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報接触区分BindingSource
             // 
-            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
             this.sS打合せ情報接触区分BindingSource.DataSource = this.dataSet接触区分;
+            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
             // 
             // dataSet接触区分
             // 
@@ -362,8 +362,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報相談区分BindingSource
             // 
-            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
             this.sS打合せ情報相談区分BindingSource.DataSource = this.dataSet相談区分;
+            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
             // 
             // dataSet相談区分
             // 
@@ -649,8 +649,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource1
             // 
-            this.sMグループBindingSource1.DataMember = "SMグループ";
             this.sMグループBindingSource1.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource1.DataMember = "SMグループ";
             // 
             // dataSet入力年度
             // 
@@ -673,8 +673,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // label18
             // 
@@ -783,8 +783,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名小BindingSource1
             // 
-            this.sS事業名小BindingSource1.DataMember = "SS事業名小";
             this.sS事業名小BindingSource1.DataSource = this.dataSet事業名中BindingSource;
+            this.sS事業名小BindingSource1.DataMember = "SS事業名小";
             // 
             // sS事業名小TableAdapter1
             // 
@@ -818,8 +818,8 @@ namespace CompanyInfoEditor
             // 
             // sS窓口相談経緯BindingSource
             // 
-            this.sS窓口相談経緯BindingSource.DataMember = "SS窓口相談経緯";
             this.sS窓口相談経緯BindingSource.DataSource = this.dataSet窓口相談記録_相談経緯;
+            this.sS窓口相談経緯BindingSource.DataMember = "SS窓口相談経緯";
             // 
             // dataSet窓口相談記録_相談経緯
             // 
@@ -850,8 +850,8 @@ namespace CompanyInfoEditor
             // 
             // sS窓口相談概要BindingSource
             // 
-            this.sS窓口相談概要BindingSource.DataMember = "SS窓口相談概要";
             this.sS窓口相談概要BindingSource.DataSource = this.dataSet窓口相談記録_相談概要;
+            this.sS窓口相談概要BindingSource.DataMember = "SS窓口相談概要";
             // 
             // dataSet窓口相談記録_相談概要
             // 

@@ -178,8 +178,8 @@ namespace CompanyInfoEditor
             // 
             // sM処理BindingSource
             // 
-            this.sM処理BindingSource.DataMember = "SM処理";
             this.sM処理BindingSource.DataSource = this.dataSet職員処理編集_処理;
+            this.sM処理BindingSource.DataMember = "SM処理";
             // 
             // dataSet職員処理編集_処理
             // 

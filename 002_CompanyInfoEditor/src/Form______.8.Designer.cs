@@ -328,8 +328,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // dataSet入力年度
             // 
@@ -350,8 +350,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource1
             // 
-            this.sMグループBindingSource1.DataMember = "SMグループ";
             this.sMグループBindingSource1.DataSource = this.dataSet担当グループ;
+            this.sMグループBindingSource1.DataMember = "SMグループ";
             // 
             // dataSet担当グループ
             // 
@@ -372,8 +372,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource1
             // 
-            this.sM職員BindingSource1.DataMember = "SM職員";
             this.sM職員BindingSource1.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource1.DataMember = "SM職員";
             // 
             // dataSet担当職員
             // 
@@ -382,8 +382,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // sMグループTableAdapter1
             // 
@@ -436,8 +436,8 @@ namespace CompanyInfoEditor
             // 
             // dataTable1BindingSource
             // 
-            this.dataTable1BindingSource.DataMember = "DataTable1";
             this.dataTable1BindingSource.DataSource = this.dBDataSet段取りBindingSource;
+            this.dataTable1BindingSource.DataMember = "DataTable1";
             // 
             // dBDataSet段取りBindingSource
             // 

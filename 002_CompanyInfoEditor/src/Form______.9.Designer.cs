@@ -379,8 +379,8 @@ namespace CompanyInfoEditor
 			// 
 			// sS設備貸与等償還状況BindingSource
 			// 
-			this.sS設備貸与等償還状況BindingSource.DataMember = "SS設備貸与等償還状況";
 			this.sS設備貸与等償還状況BindingSource.DataSource = this.dataSet償還状況;
+			this.sS設備貸与等償還状況BindingSource.DataMember = "SS設備貸与等償還状況";
 			// 
 			// dataSet償還状況
 			// 
@@ -432,13 +432,13 @@ namespace CompanyInfoEditor
 			// 
 			// sS事業名中SS事業名小BindingSource
 			// 
-			this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
 			this.sS事業名中SS事業名小BindingSource.DataSource = this.sS事業名中BindingSource;
+			this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
 			// 
 			// sS事業名中BindingSource
 			// 
-			this.sS事業名中BindingSource.DataMember = "SS事業名中";
 			this.sS事業名中BindingSource.DataSource = this.dataSet事業名親子;
+			this.sS事業名中BindingSource.DataMember = "SS事業名中";
 			// 
 			// dataSet事業名親子
 			// 
@@ -447,8 +447,8 @@ namespace CompanyInfoEditor
 			// 
 			// sS事業名小BindingSource
 			// 
-			this.sS事業名小BindingSource.DataMember = "SS事業名小";
 			this.sS事業名小BindingSource.DataSource = this.dataSet事業名;
+			this.sS事業名小BindingSource.DataMember = "SS事業名小";
 			// 
 			// dataSet事業名
 			// 
@@ -500,8 +500,8 @@ namespace CompanyInfoEditor
 			// 
 			// sM職員BindingSource
 			// 
-			this.sM職員BindingSource.DataMember = "SM職員";
 			this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+			this.sM職員BindingSource.DataMember = "SM職員";
 			// 
 			// dataSet担当職員
 			// 
@@ -567,8 +567,8 @@ namespace CompanyInfoEditor
 			// 
 			// sMグループBindingSource
 			// 
-			this.sMグループBindingSource.DataMember = "SMグループ";
 			this.sMグループBindingSource.DataSource = this.dataSet入力年度1;
+			this.sMグループBindingSource.DataMember = "SMグループ";
 			// 
 			// dataSet入力年度1
 			// 
@@ -600,8 +600,8 @@ namespace CompanyInfoEditor
 			// 
 			// sMグループBindingSource1
 			// 
-			this.sMグループBindingSource1.DataMember = "SMグループ";
 			this.sMグループBindingSource1.DataSource = this.dataSet入力年度2;
+			this.sMグループBindingSource1.DataMember = "SMグループ";
 			// 
 			// dataSet入力年度2
 			// 

@@ -139,8 +139,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSetグループ登録_グループ;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // dataSetグループ登録_グループ
             // 

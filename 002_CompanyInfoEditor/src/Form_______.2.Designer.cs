@@ -86,8 +86,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報業種BindingSource
             // 
-            this.sS企業情報業種BindingSource.DataMember = "SS企業情報業種";
             this.sS企業情報業種BindingSource.DataSource = this.dataSet企業情報_業種選択_大分類;
+            this.sS企業情報業種BindingSource.DataMember = "SS企業情報業種";
             // 
             // dataSet企業情報_業種選択_大分類
             // 
@@ -119,8 +119,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報業種BindingSource1
             // 
-            this.sS企業情報業種BindingSource1.DataMember = "SS企業情報業種";
             this.sS企業情報業種BindingSource1.DataSource = this.dataSet企業情報_業種選択_中分類;
+            this.sS企業情報業種BindingSource1.DataMember = "SS企業情報業種";
             // 
             // dataSet企業情報_業種選択_中分類
             // 

@@ -190,8 +190,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報受発注区分BindingSource
             // 
-            this.sS企業情報受発注区分BindingSource.DataMember = "SS企業情報受発注区分";
             this.sS企業情報受発注区分BindingSource.DataSource = this.dataSet企業基本情報_企業情報受発注区分;
+            this.sS企業情報受発注区分BindingSource.DataMember = "SS企業情報受発注区分";
             // 
             // dataSet企業基本情報_企業情報受発注区分
             // 
@@ -200,8 +200,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報経営状況BindingSource
             // 
-            this.sS企業情報経営状況BindingSource.DataMember = "SS企業情報経営状況";
             this.sS企業情報経営状況BindingSource.DataSource = this.dataSet企業基本情報_企業情報経営状況;
+            this.sS企業情報経営状況BindingSource.DataMember = "SS企業情報経営状況";
             // 
             // dataSet企業基本情報_企業情報経営状況
             // 
@@ -210,8 +210,8 @@ namespace CompanyInfoEditor
             // 
             // sM地域BindingSource2
             // 
-            this.sM地域BindingSource2.DataMember = "SM地域";
             this.sM地域BindingSource2.DataSource = this.dataSet企業基本情報_地域02;
+            this.sM地域BindingSource2.DataMember = "SM地域";
             // 
             // dataSet企業基本情報_地域02
             // 
@@ -220,8 +220,8 @@ namespace CompanyInfoEditor
             // 
             // sM地域BindingSource3
             // 
-            this.sM地域BindingSource3.DataMember = "SM地域";
             this.sM地域BindingSource3.DataSource = this.dataSet企業基本情報_地域03;
+            this.sM地域BindingSource3.DataMember = "SM地域";
             // 
             // dataSet企業基本情報_地域03
             // 
@@ -230,8 +230,8 @@ namespace CompanyInfoEditor
             // 
             // sM地域BindingSource1
             // 
-            this.sM地域BindingSource1.DataMember = "SM地域";
             this.sM地域BindingSource1.DataSource = this.dataSet企業基本情報_地域01;
+            this.sM地域BindingSource1.DataMember = "SM地域";
             // 
             // dataSet企業基本情報_地域01
             // 
@@ -754,8 +754,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報計測器BindingSource
             // 
-            this.sS企業情報計測器BindingSource.DataMember = "SS企業情報計測器";
             this.sS企業情報計測器BindingSource.DataSource = this.dataSet企業基本情報_主要計測器_中分類;
+            this.sS企業情報計測器BindingSource.DataMember = "SS企業情報計測器";
             // 
             // dataSet企業基本情報_主要計測器_中分類
             // 
@@ -774,8 +774,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報計測器BindingSource1
             // 
-            this.sS企業情報計測器BindingSource1.DataMember = "SS企業情報計測器";
             this.sS企業情報計測器BindingSource1.DataSource = this.dataSet企業基本情報_主要計測器_計測器名称;
+            this.sS企業情報計測器BindingSource1.DataMember = "SS企業情報計測器";
             // 
             // dataSet企業基本情報_主要計測器_計測器名称
             // 
@@ -880,8 +880,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報設備BindingSource
             // 
-            this.sS企業情報設備BindingSource.DataMember = "SS企業情報設備";
             this.sS企業情報設備BindingSource.DataSource = this.dataSet企業基本情報_主要設備_中分類;
+            this.sS企業情報設備BindingSource.DataMember = "SS企業情報設備";
             // 
             // dataSet企業基本情報_主要設備_中分類
             // 
@@ -901,8 +901,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報設備BindingSource1
             // 
-            this.sS企業情報設備BindingSource1.DataMember = "SS企業情報設備";
             this.sS企業情報設備BindingSource1.DataSource = this.dataSet企業基本情報_主要設備_設備名称;
+            this.sS企業情報設備BindingSource1.DataMember = "SS企業情報設備";
             // 
             // dataSet企業基本情報_主要設備_設備名称
             // 
@@ -1031,8 +1031,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet担当グループ;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // dataSet担当グループ
             // 
@@ -1041,8 +1041,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // dataSet担当職員
             // 

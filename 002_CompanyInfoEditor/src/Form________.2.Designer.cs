@@ -178,8 +178,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet職員メンテナンス_職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // dataSet職員メンテナンス_職員
             // 

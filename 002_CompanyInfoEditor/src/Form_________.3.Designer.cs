@@ -115,8 +115,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報設備BindingSource
             // 
-            this.sS企業情報設備BindingSource.DataMember = "SS企業情報設備";
             this.sS企業情報設備BindingSource.DataSource = this.dataSet企業情報_設備編集_中分類;
+            this.sS企業情報設備BindingSource.DataMember = "SS企業情報設備";
             // 
             // dataSet企業情報_設備編集_中分類
             // 
@@ -135,8 +135,8 @@ namespace CompanyInfoEditor
             // 
             // sS企業情報設備BindingSource1
             // 
-            this.sS企業情報設備BindingSource1.DataMember = "SS企業情報設備";
             this.sS企業情報設備BindingSource1.DataSource = this.dataSet企業情報_設備編集_設備名称;
+            this.sS企業情報設備BindingSource1.DataMember = "SS企業情報設備";
             // 
             // dataSet企業情報_設備編集_設備名称
             // 

@@ -360,8 +360,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // dataSet担当職員
             // 
@@ -383,8 +383,8 @@ namespace CompanyInfoEditor
             // 
             // sS取引あっせん申出種類BindingSource
             // 
-            this.sS取引あっせん申出種類BindingSource.DataMember = "SS取引あっせん申出種類";
             this.sS取引あっせん申出種類BindingSource.DataSource = this.dataSet申出種類;
+            this.sS取引あっせん申出種類BindingSource.DataMember = "SS取引あっせん申出種類";
             // 
             // dataSet申出種類
             // 
@@ -406,13 +406,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource
             // 
-            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource.DataSource = this.sS事業名中BindingSource;
+            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             // 
             // sS事業名中BindingSource
             // 
-            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名親子BindingSource;
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             // 
             // dataSet事業名親子BindingSource
             // 
@@ -440,8 +440,8 @@ namespace CompanyInfoEditor
             // 
             // sS取引あっせんきっかけBindingSource
             // 
-            this.sS取引あっせんきっかけBindingSource.DataMember = "SS取引あっせんきっかけ";
             this.sS取引あっせんきっかけBindingSource.DataSource = this.dataSetきっかけ;
+            this.sS取引あっせんきっかけBindingSource.DataMember = "SS取引あっせんきっかけ";
             // 
             // dataSetきっかけ
             // 

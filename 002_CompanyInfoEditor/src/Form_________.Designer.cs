@@ -118,8 +118,8 @@ namespace CompanyInfoEditor
             // 
             // sM職員BindingSource
             // 
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             // 
             // dataSet担当職員
             // 
@@ -150,13 +150,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource1
             // 
-            this.sS事業名中SS事業名小BindingSource1.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource1.DataSource = this.sS事業名中BindingSource1;
+            this.sS事業名中SS事業名小BindingSource1.DataMember = "SS事業名中_SS事業名小";
             // 
             // sS事業名中BindingSource1
             // 
-            this.sS事業名中BindingSource1.DataMember = "SS事業名中";
             this.sS事業名中BindingSource1.DataSource = this.dataSet事業名親子BindingSource;
+            this.sS事業名中BindingSource1.DataMember = "SS事業名中";
             // 
             // dataSet事業名親子BindingSource
             // 
@@ -170,13 +170,13 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource
             // 
-            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource.DataSource = this.sS事業名中BindingSource;
+            this.sS事業名中SS事業名小BindingSource.DataMember = "SS事業名中_SS事業名小";
             // 
             // sS事業名中BindingSource
             // 
-            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             this.sS事業名中BindingSource.DataSource = this.dataSet事業名中BindingSource;
+            this.sS事業名中BindingSource.DataMember = "SS事業名中";
             // 
             // dataSet事業名中BindingSource
             // 
@@ -190,8 +190,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名小BindingSource
             // 
-            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             this.sS事業名小BindingSource.DataSource = this.dataSet事業名;
+            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             // 
             // dataSet事業名
             // 
@@ -415,8 +415,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource2
             // 
-            this.sMグループBindingSource2.DataMember = "SMグループ";
             this.sMグループBindingSource2.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource2.DataMember = "SMグループ";
             // 
             // dataSet入力年度
             // 
@@ -439,8 +439,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource3
             // 
-            this.sMグループBindingSource3.DataMember = "SMグループ";
             this.sMグループBindingSource3.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource3.DataMember = "SMグループ";
             // 
             // dataSet担当グループ
             // 
@@ -454,8 +454,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource
             // 
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet担当グループBindingSource;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             // 
             // sMグループTableAdapter
             // 
@@ -463,8 +463,8 @@ namespace CompanyInfoEditor
             // 
             // sMグループBindingSource1
             // 
-            this.sMグループBindingSource1.DataMember = "SMグループ";
             this.sMグループBindingSource1.DataSource = this.dataSet担当グループ;
+            this.sMグループBindingSource1.DataMember = "SMグループ";
             // 
             // sMグループTableAdapter1
             // 

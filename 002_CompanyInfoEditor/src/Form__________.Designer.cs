@@ -233,8 +233,8 @@ namespace CompanyInfoEditor {
             // 
             // sS企業情報計測器BindingSource
             // 
-            this.sS企業情報計測器BindingSource.DataMember = "SS企業情報計測器";
             this.sS企業情報計測器BindingSource.DataSource = this.dataSet企業情報_計測器編集_中分類;
+            this.sS企業情報計測器BindingSource.DataMember = "SS企業情報計測器";
             // 
             // dataSet企業情報_計測器編集_中分類
             // 
@@ -253,8 +253,8 @@ namespace CompanyInfoEditor {
             // 
             // sS企業情報計測器BindingSource1
             // 
-            this.sS企業情報計測器BindingSource1.DataMember = "SS企業情報計測器";
             this.sS企業情報計測器BindingSource1.DataSource = this.dataSet企業情報_計測器編集_計測器名称;
+            this.sS企業情報計測器BindingSource1.DataMember = "SS企業情報計測器";
             // 
             // dataSet企業情報_計測器編集_計測器名称
             // 

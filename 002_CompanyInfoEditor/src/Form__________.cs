@@ -319,8 +319,8 @@ namespace CompanyInfoEditor
             this.comboBoxEx担当職員.TabIndex = 7;
             this.comboBoxEx担当職員.ValueMember = "職員ID";
             this.comboBoxEx担当職員.Validating += new CancelEventHandler(this.Event_Validating);
-            this.sM職員BindingSource.DataMember = "SM職員";
             this.sM職員BindingSource.DataSource = this.dataSet担当職員;
+            this.sM職員BindingSource.DataMember = "SM職員";
             this.dataSet担当職員.DataSetName = "DataSet担当職員";
             this.dataSet担当職員.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.label11.AutoSize = true;
@@ -329,8 +329,8 @@ namespace CompanyInfoEditor
             this.label11.Size = new Size(0x3b, 12);
             this.label11.TabIndex = 0x20e;
             this.label11.Text = "担当職員：";
-            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             this.sS事業名小BindingSource.DataSource = this.dataSet事業名;
+            this.sS事業名小BindingSource.DataMember = "SS事業名小";
             this.dataSet事業名.DataSetName = "DataSet事業名";
             this.dataSet事業名.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.label5.AutoSize = true;
@@ -391,8 +391,8 @@ namespace CompanyInfoEditor
             this.comboBoxEx年度E.Size = new Size(0x4f, 20);
             this.comboBoxEx年度E.TabIndex = 2;
             this.comboBoxEx年度E.ValueMember = "年度";
-            this.sMグループBindingSource1.DataMember = "SMグループ";
             this.sMグループBindingSource1.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource1.DataMember = "SMグループ";
             this.dataSet入力年度.DataSetName = "DataSet入力年度";
             this.dataSet入力年度.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.comboBoxEx年度S.DataSource = this.sMグループBindingSource;
@@ -406,8 +406,8 @@ namespace CompanyInfoEditor
             this.comboBoxEx年度S.Size = new Size(0x4f, 20);
             this.comboBoxEx年度S.TabIndex = 1;
             this.comboBoxEx年度S.ValueMember = "年度";
-            this.sMグループBindingSource.DataMember = "SMグループ";
             this.sMグループBindingSource.DataSource = this.dataSet入力年度;
+            this.sMグループBindingSource.DataMember = "SMグループ";
             this.label3.AutoSize = true;
             this.label3.Location = new Point(0xe4, 0x15);
             this.label3.Name = "label3";

@@ -143,8 +143,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource2
             // 
-            this.sS事業名中BindingSource2.DataMember = "SS事業名中";
             this.sS事業名中BindingSource2.DataSource = this.dataSet事業名親子BindingSource;
+            this.sS事業名中BindingSource2.DataMember = "SS事業名中";
             // 
             // dataSet事業名親子BindingSource
             // 
@@ -196,8 +196,8 @@ namespace CompanyInfoEditor
             // 
             // sS取引あっせんきっかけBindingSource
             // 
-            this.sS取引あっせんきっかけBindingSource.DataMember = "SS取引あっせんきっかけ";
             this.sS取引あっせんきっかけBindingSource.DataSource = this.dataSetきっかけ;
+            this.sS取引あっせんきっかけBindingSource.DataMember = "SS取引あっせんきっかけ";
             // 
             // dataSetきっかけ
             // 
@@ -219,8 +219,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource2
             // 
-            this.sS事業名中SS事業名小BindingSource2.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource2.DataSource = this.sS事業名中BindingSource2;
+            this.sS事業名中SS事業名小BindingSource2.DataMember = "SS事業名中_SS事業名小";
             // 
             // tabPage7
             // 
@@ -420,8 +420,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource3
             // 
-            this.sS事業名中BindingSource3.DataMember = "SS事業名中";
             this.sS事業名中BindingSource3.DataSource = this.dataSet事業名親子;
+            this.sS事業名中BindingSource3.DataMember = "SS事業名中";
             // 
             // textBoxEx契約額E
             // 
@@ -456,8 +456,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource3
             // 
-            this.sS事業名中SS事業名小BindingSource3.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource3.DataSource = this.sS事業名中BindingSource3;
+            this.sS事業名中SS事業名小BindingSource3.DataMember = "SS事業名中_SS事業名小";
             // 
             // textBoxEx支援内容
             // 
@@ -506,8 +506,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource4
             // 
-            this.sS事業名中BindingSource4.DataMember = "SS事業名中";
             this.sS事業名中BindingSource4.DataSource = this.dataSet事業名親子;
+            this.sS事業名中BindingSource4.DataMember = "SS事業名中";
             // 
             // label105
             // 
@@ -606,8 +606,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource4
             // 
-            this.sS事業名中SS事業名小BindingSource4.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource4.DataSource = this.sS事業名中BindingSource4;
+            this.sS事業名中SS事業名小BindingSource4.DataMember = "SS事業名中_SS事業名小";
             // 
             // textBoxEx各種支援内容
             // 
@@ -747,8 +747,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource5
             // 
-            this.sS事業名中BindingSource5.DataMember = "SS事業名中";
             this.sS事業名中BindingSource5.DataSource = this.dataSet事業名親子;
+            this.sS事業名中BindingSource5.DataMember = "SS事業名中";
             // 
             // dateTimePicker接触日時からE
             // 
@@ -914,8 +914,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報接触区分BindingSource
             // 
-            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
             this.sS打合せ情報接触区分BindingSource.DataSource = this.dataSet接触区分;
+            this.sS打合せ情報接触区分BindingSource.DataMember = "SS打合せ情報接触区分";
             // 
             // dataSet接触区分
             // 
@@ -939,8 +939,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報相談区分BindingSource
             // 
-            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
             this.sS打合せ情報相談区分BindingSource.DataSource = this.dataSet企業等打合せ記録_打合せ情報相談区分;
+            this.sS打合せ情報相談区分BindingSource.DataMember = "SS打合せ情報相談区分";
             // 
             // dataSet企業等打合せ記録_打合せ情報相談区分
             // 
@@ -962,8 +962,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中SS事業名小BindingSource5
             // 
-            this.sS事業名中SS事業名小BindingSource5.DataMember = "SS事業名中_SS事業名小";
             this.sS事業名中SS事業名小BindingSource5.DataSource = this.sS事業名中BindingSource5;
+            this.sS事業名中SS事業名小BindingSource5.DataMember = "SS事業名中_SS事業名小";
             // 
             // tabPage11
             // 
@@ -1012,8 +1012,8 @@ namespace CompanyInfoEditor
             // 
             // sS事業名中BindingSource6
             // 
-            this.sS事業名中BindingSource6.DataMember = "SS事業名中";
             this.sS事業名中BindingSource6.DataSource = this.dataSet事業名親子;
+            this.sS事業名中BindingSource6.DataMember = "SS事業名中";
             // 
             // dateTimePicker発注開拓_接触日時からE
             // 
@@ -1177,8 +1177,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報接触区分BindingSource1
             // 
-            this.sS打合せ情報接触区分BindingSource1.DataMember = "SS打合せ情報接触区分";
             this.sS打合せ情報接触区分BindingSource1.DataSource = this.dataSet接触区分;
+            this.sS打合せ情報接触区分BindingSource1.DataMember = "SS打合せ情報接触区分";
             // 
             // comboBoxEx発注開拓_相談区分
             // 
@@ -1197,8 +1197,8 @@ namespace CompanyInfoEditor
             // 
             // sS打合せ情報相談区分BindingSource1
             // 
-            this.sS打合せ情報相談区分BindingSource1.DataMember = "SS打合せ情報相談区分";
             this.sS打合せ情報相談区分BindingSource1.DataSource = this.dataSet相談区分;
+            this.sS打合せ情報相談区分BindingSource1.DataMember = "SS打合せ情報相談区分";
             // 
             // dataSet相談区分
             // 

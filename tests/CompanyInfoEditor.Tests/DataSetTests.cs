@@ -14,15 +14,22 @@ namespace CompanyInfoEditor.Tests
     /// <summary>
     /// 型付き DataSet の TableAdapter を、SQL Server の代役（127.0.0.1:1433）の新しいカタログ（スキーマと seed）に対して動かす。
     /// </summary>
-    public class DataSetTests
+    public class DataSetTests : IDisposable
     {
         static readonly string 接続文字列 =
             UserData.MakeConnectionString("127.0.0.1", "DataSetTests_" + DateTime.Now.Ticks, "sa", "sa");
+        // ほかのテストの接続先は、終わったら戻す
+        private readonly string 元の接続文字列 = Settings.Default.ConnectionString;
 
         public DataSetTests()
         {
             // TableAdapter はプログラムの起動時と同じく設定の接続文字列で繋ぐ
             Settings.Default.ConnectionString = 接続文字列;
+        }
+
+        public void Dispose()
+        {
+            Settings.Default.ConnectionString = 元の接続文字列;
         }
 
         static void 実行(string sql, params SqlParameter[] 引数)

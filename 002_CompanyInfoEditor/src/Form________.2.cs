@@ -517,11 +517,10 @@ namespace CompanyInfoEditor
                                                 // then the staff ID padded to five digits, then the
                                                 // first 10 characters of the registry data source up
                                                 // to its first '.'. For ID 7 the middle part is
-                                                // "00007", so the number is 25 characters long. If
-                                                // that first segment is shorter than 10 characters,
-                                                // Substring throws and the catch below ends the
-                                                // whole run.
-                                                setV.招待No = GeneratePassword(10) + setV.職員ID.ToString("D5") + strProtectID[0].Substring(0, 10);
+                                                // "00007", so the number is 25 characters long. A
+                                                // shorter first segment (127 of 127.0.0.1) is padded
+                                                // with '0' to 10 characters.
+                                                setV.招待No = GeneratePassword(10) + setV.職員ID.ToString("D5") + strProtectID[0].PadRight(10, '0').Substring(0, 10);
                                                 setV.招待送信日時 = System.DateTime.Now;
                                                 setV.更新日時 = System.DateTime.Now;
 
@@ -557,7 +556,7 @@ namespace CompanyInfoEditor
                                         {
                                             // Same 25-character layout as the resend branch. This
                                             // branch runs when no send time has been recorded yet.
-                                            setV.招待No = GeneratePassword(10) + setV.職員ID.ToString("D5") + strProtectID[0].Substring(0, 10);
+                                            setV.招待No = GeneratePassword(10) + setV.職員ID.ToString("D5") + strProtectID[0].PadRight(10, '0').Substring(0, 10);
                                             setV.招待送信日時 = System.DateTime.Now;
                                             setV.更新日時 = System.DateTime.Now;
 

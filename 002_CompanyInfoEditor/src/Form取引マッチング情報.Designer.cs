@@ -458,13 +458,13 @@ namespace CompanyInfoEditor
             // label結果日
             // 
             this.label結果日.AutoSize = true;
-            this.label結果日.Location = new System.Drawing.Point(432, 393);
+            this.label結果日.Location = new System.Drawing.Point(492, 393);
             this.label結果日.Name = "label結果日";
             this.label結果日.Text = "結果日：";
             // 
             // dateTimePickerEx結果日
             // 
-            this.dateTimePickerEx結果日.Location = new System.Drawing.Point(482, 390);
+            this.dateTimePickerEx結果日.Location = new System.Drawing.Point(542, 390);
             this.dateTimePickerEx結果日.Name = "dateTimePickerEx結果日";
             this.dateTimePickerEx結果日.NullValue = " ";
             this.dateTimePickerEx結果日.ReadOnly = false;
@@ -512,7 +512,7 @@ namespace CompanyInfoEditor
             // labelグループ
             // 
             this.labelグループ.AutoSize = true;
-            this.labelグループ.Location = new System.Drawing.Point(12, 663);
+            this.labelグループ.Location = new System.Drawing.Point(12, 613);
             this.labelグループ.Name = "labelグループ";
             this.labelグループ.Text = "担当グループ：";
             // 
@@ -522,7 +522,7 @@ namespace CompanyInfoEditor
             this.comboBoxExグループ.DisplayMember = "グループ名";
             this.comboBoxExグループ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxExグループ.FormattingEnabled = true;
-            this.comboBoxExグループ.Location = new System.Drawing.Point(122, 660);
+            this.comboBoxExグループ.Location = new System.Drawing.Point(122, 610);
             this.comboBoxExグループ.Name = "comboBoxExグループ";
             this.comboBoxExグループ.ReadOnly = false;
             this.comboBoxExグループ.Size = new System.Drawing.Size(150, 20);
@@ -533,7 +533,7 @@ namespace CompanyInfoEditor
             // label担当者
             // 
             this.label担当者.AutoSize = true;
-            this.label担当者.Location = new System.Drawing.Point(302, 663);
+            this.label担当者.Location = new System.Drawing.Point(302, 613);
             this.label担当者.Name = "label担当者";
             this.label担当者.Text = "担当者：";
             // 
@@ -543,7 +543,7 @@ namespace CompanyInfoEditor
             this.comboBoxEx担当者.DisplayMember = "職員名";
             this.comboBoxEx担当者.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEx担当者.FormattingEnabled = true;
-            this.comboBoxEx担当者.Location = new System.Drawing.Point(362, 660);
+            this.comboBoxEx担当者.Location = new System.Drawing.Point(362, 610);
             this.comboBoxEx担当者.Name = "comboBoxEx担当者";
             this.comboBoxEx担当者.ReadOnly = false;
             this.comboBoxEx担当者.Size = new System.Drawing.Size(120, 20);
@@ -553,7 +553,7 @@ namespace CompanyInfoEditor
             // labelテストログ
             // 
             this.labelテストログ.AutoSize = true;
-            this.labelテストログ.Location = new System.Drawing.Point(12, 690);
+            this.labelテストログ.Location = new System.Drawing.Point(12, 640);
             this.labelテストログ.Name = "labelテストログ";
             this.labelテストログ.Text = "テストログ";
             // 
@@ -653,7 +653,7 @@ namespace CompanyInfoEditor
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightBlue;
-            this.ClientSize = new System.Drawing.Size(760, 740);
+            this.ClientSize = new System.Drawing.Size(760, 690);
             this.Controls.Add(this.labelStatus);
             this.Controls.Add(this.labelテストログ);
             this.Controls.Add(this.comboBoxEx担当者);

@@ -165,6 +165,7 @@ namespace CompanyInfoEditor
                     dateTimePickerEx紹介日.Value = DateTime.Today;
                     dateTimePickerEx結果日.Value = null;
                     comboBoxEx事業名中.SelectedIndex = -1;
+                    comboBoxEx事業名.SelectedIndex = -1;
                     comboBoxExきっかけ.SelectedIndex = -1;
                     comboBoxEx申出種類.SelectedIndex = -1;
                     comboBoxExグループ.SelectedValue = UserData.InputGroupID;

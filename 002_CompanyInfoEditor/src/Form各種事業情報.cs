@@ -118,6 +118,7 @@ namespace CompanyInfoEditor
 
                     dateTimePickerEx支援開始年月日.Value = DateTime.Today;
                     comboBoxEx事業名中.SelectedIndex = -1;
+                    comboBoxEx事業名.SelectedIndex = -1;
                     comboBoxExグループ.SelectedValue = UserData.InputGroupID;
                     comboBoxEx担当者.SelectedValue = UserData.InputStaffID;
 

@@ -217,6 +217,7 @@ namespace CompanyInfoEditor
                     dateTimePickerEx期間から.Value = null;
                     dateTimePickerEx期間まで.Value = null;
                     comboBoxEx事業名中.SelectedIndex = -1;
+                    comboBoxEx事業名.SelectedIndex = -1;
                     comboBoxExグループ.SelectedValue = UserData.InputGroupID;
                     comboBoxEx担当者.SelectedValue = UserData.InputStaffID;
 

@@ -121,6 +121,7 @@ namespace CompanyInfoEditor
                     dateTimePickerEx最終償還日.Value = null;
                     dateTimePickerEx貸与状況確認年月.Value = null;
                     comboBoxEx事業名中.SelectedIndex = -1;
+                    comboBoxEx事業名.SelectedIndex = -1;
                     comboBoxEx償還状況.SelectedIndex = -1;
                     comboBoxExグループ.SelectedValue = UserData.InputGroupID;
                     comboBoxEx担当者.SelectedValue = UserData.InputStaffID;

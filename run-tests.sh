@@ -14,8 +14,10 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
   for _ in $(seq 100); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
 fi
 if ! (exec 3<>/dev/tcp/127.0.0.1/587) 2>/dev/null; then
-  python3 -m aiosmtpd -n -l 127.0.0.1:587 > "$data/smtp.log" 2>&1 &
+  export SMTP_LOG="$data/smtp.log"   # the mail test reads the delivered messages here
+  /usr/bin/python3 -u -m aiosmtpd -n -l 127.0.0.1:587 > "$SMTP_LOG" 2>&1 &
   pids="$pids $!"
+  for _ in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/587) 2>/dev/null && break; sleep 0.2; done
 fi
 trap '[ -n "$pids" ] && kill $pids 2>/dev/null' EXIT
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48)/xunit.console.exe

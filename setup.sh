@@ -12,7 +12,7 @@ if [ -n "$missing" ]; then
 fi
 # Host names that the code names (SQL servers, SMTP servers) -> 127.0.0.1
 for h in sqlserver.example srv.example db-server.example dbserver.example masterdb.vendor.example \
-         smtp.mail.example smtp.vendor.example smtp.mail-sender.example; do
+         smtp.mail.example smtp.vendor.example smtp.mail-sender.example www.vendor.example; do
   grep -qE "^127\.0\.0\.1[[:space:]]+$h\$" /etc/hosts || echo "127.0.0.1 $h" >> /etc/hosts
 done
 # Printer: cups with the cups-pdf queue "PDF" as default; each print job becomes ~/PDF/<title>-job_<n>.pdf

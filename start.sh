@@ -14,7 +14,7 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
   for _ in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
 fi
 if ! (exec 3<>/dev/tcp/127.0.0.1/587) 2>/dev/null; then
-  python3 -m aiosmtpd -n -l 127.0.0.1:587 > /tmp/smtp-standin.log 2>&1 &
+  /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:587 > /tmp/smtp-standin.log 2>&1 &
 fi
 exe=002_CompanyInfoEditor/bin/Debug/net48/CompanyInfoEditor.exe
 if [ -n "${DISPLAY:-}" ]; then mono "$exe" "$@"; else xvfb-run -a mono "$exe" "$@"; fi

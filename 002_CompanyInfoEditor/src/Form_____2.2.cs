@@ -226,11 +226,11 @@ namespace CompanyInfoEditor
                 try
                 {
                     errorProvider.Clear();
-                    using (var scope = new System.Transactions.TransactionScope()) //C++等のBeginTrans,CommitTransの代わり(トランザクション開始)
-                    {//using抜けるときscope.Dispose()->Rollback(更新したデータを元に戻す)する(閉じ忘れ防止)
+                    using (var db = UserData.GetJoho2Context())
+                    {
 
-                        using (var db = UserData.GetJoho2Context())
-                        {
+                        using (var scope = new System.Transactions.TransactionScope()) //C++等のBeginTrans,CommitTransの代わり(トランザクション開始)
+                        {//using抜けるときscope.Dispose()->Rollback(更新したデータを元に戻す)する(閉じ忘れ防止)
                             // Checkbox flags are stored as short -1 when checked and 0 when not.
                             SS事業名小 job00 = new SS事業名小
                             {
@@ -261,7 +261,7 @@ namespace CompanyInfoEditor
                             // scope is disposed without it and the insert is undone.
                             scope.Complete();
                         }
-                    } // using(var scope)
+                    } // using(var db)
                 }
                 catch (System.Transactions.TransactionAbortedException ex)
                 {

@@ -124,7 +124,8 @@ namespace CompanyInfoEditor
 
                         var q1 =
                             from info in dataClasses.SS企業情報設備
-                            where info.中分類 == (short)row.Cells[(int)セルID.中分類名].Value
+                            // By the shown names: Mono's combo cell keeps the shown text as its value, not the ValueMember.
+                            where info.中分類名 == row.Cells[(int)セルID.中分類名].FormattedValue.ToString()
                                 && info.設備名称 == row.Cells[(int)セルID.設備名称].FormattedValue.ToString()
                             select info;
 
@@ -152,7 +153,7 @@ namespace CompanyInfoEditor
                         l.Cells[(int)セルID.設備コード].Value = sS企業情報設備.設備コード;
                         // The hidden 中分類 column keeps the category code. RowEnter uses it to
                         // reload the equipment list.
-                        l.Cells[(int)セルID.中分類].Value = row.Cells[(int)セルID.中分類名].Value;
+                        l.Cells[(int)セルID.中分類].Value = sS企業情報設備.中分類;
                     }
                     catch (Exception ex)
                     {
@@ -313,12 +314,13 @@ namespace CompanyInfoEditor
         /// <summary>セル編集完了イベント</summary>
         private void dataGridView設定_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == (int)セルID.中分類名)
+            // Mono's grid also raises CellEndEdit while it begins the first combo edit, before EditingControlShowing.
+            if (e.ColumnIndex == (int)セルID.中分類名 && this.dataGridViewComboBox中分類名 != null)
             {
                 this.dataGridViewComboBox中分類名.SelectedIndexChanged -= new EventHandler(dataGridViewComboBox中分類名_SelectedIndexChanged);
                 this.dataGridViewComboBox中分類名 = null;
             }
-            else if (e.ColumnIndex == (int)セルID.設備名称)
+            else if (e.ColumnIndex == (int)セルID.設備名称 && this.dataGridViewComboBox設備名称 != null)
             {
                 this.dataGridViewComboBox設備名称.SelectedIndexChanged -= new EventHandler(dataGridViewComboBox設備名称_SelectedIndexChanged);
                 this.dataGridViewComboBox設備名称 = null;

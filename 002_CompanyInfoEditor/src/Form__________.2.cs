@@ -136,10 +136,11 @@ namespace CompanyInfoEditor {
                     // The setting grid always has exactly one row, added in Load. Users cannot add
                     // or delete rows there.
                     DataGridViewRow row = dataGridViewEx設定.Rows[0];
-                    // Finds the master row by category value and displayed name. If none matches,
+                    // Finds the master row by displayed category and name. If none matches,
                     // First throws, and the catch below reports it.
                     var q = (from info in joho2.SS企業情報計測器
-                             where info.中分類 == (short)row.Cells[(int)セルID.中分類名].Value
+                             // By the shown names: Mono's combo cell keeps the shown text as its value, not the ValueMember.
+                             where info.中分類名 == row.Cells[(int)セルID.中分類名].FormattedValue.ToString()
                                    && info.計測器名称 == row.Cells[(int)セルID.計測器名称].FormattedValue.ToString()
                              select info).First();
                     // リストの行インデックス取得
@@ -165,7 +166,7 @@ namespace CompanyInfoEditor {
                     // 計測器コード
                     lis2.Cells[(int)セルID.計測器コード].Value = q.計測器コード;
                     // 中分類
-                    lis2.Cells[(int)セルID.中分類].Value = row.Cells[(int)セルID.中分類名].Value;
+                    lis2.Cells[(int)セルID.中分類].Value = q.中分類;
 
 
                 } catch (Exception ex) {
@@ -321,14 +322,15 @@ namespace CompanyInfoEditor {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void dataGridView設定_CellEndEdit(object sender, DataGridViewCellEventArgs e) {
+            // Mono's grid also raises CellEndEdit while it begins the first combo edit, before EditingControlShowing.
             // 中分類名
-            if (e.ColumnIndex == 0) {
+            if (e.ColumnIndex == 0 && dataGridViewComboBox中分類名 != null) {
                 // Removing with a new delegate works because delegates compare equal by target and
                 // method.
                 dataGridViewComboBox中分類名.SelectedIndexChanged -= new EventHandler(dataGridViewComboBox中分類名_SelectedIndexChanged);
                 dataGridViewComboBox中分類名 = null;
                 // 計測器名称
-            } else if (e.ColumnIndex == 1) {
+            } else if (e.ColumnIndex == 1 && dataGridViewComboBox計測器名称 != null) {
                 dataGridViewComboBox計測器名称.SelectedIndexChanged -= new EventHandler(dataGridViewComboBox計測器名称_SelectedIndexChanged);
                 dataGridViewComboBox計測器名称 = null;
             }

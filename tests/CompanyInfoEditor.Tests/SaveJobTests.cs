@@ -1,0 +1,381 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using CustomControlLib;
+using Xunit;
+
+namespace CompanyInfoEditor.Tests
+{
+    /// <summary>
+    /// TransactionScope の中で保存するフォーム（最初のコミットのもの）を、利用者と同じハンドラで動かし、
+    /// 保存された行を DataContext で読み直す。
+    /// </summary>
+    [Collection("db")]
+    public class SaveJobTests
+    {
+        #region 補助
+        /// <summary>
+        /// 開いた MessageBox を閉じて見出しと本文を残す（保存の失敗はどのフォームも MessageBox で知らせる）
+        /// </summary>
+        private sealed class メッセージ監視 : IDisposable
+        {
+            public readonly List<string> 閉じた = new List<string>();
+            private readonly Timer timer = new Timer { Interval = 50 };
+
+            public メッセージ監視()
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        閉じた.Add(box.Text + ": " + text?.GetValue(box));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>次に表示されたモーダルダイアログ T を操作する</summary>
+        private static void OnNextDialog<T>(Action<T> act) where T : Form
+        {
+            EventHandler h = null;
+            h = (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                Application.Idle -= h;
+                act(f);
+            };
+            Application.Idle += h;
+        }
+
+        private static T F<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static void Click(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        private static IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
+        /// <summary>設定行のコンボセルを編集して値を選ぶ（選択時のハンドラが次の一覧を読み直す）</summary>
+        private static void コンボで選ぶ(DataGridView grid, int col, object value)
+        {
+            grid.CurrentCell = grid.Rows[0].Cells[col];
+            grid.BeginEdit(true);
+            // Mono では最初の編集開始が BindingContext を作る途中で終わるので、利用者と同じくもう一度開く
+            if (grid.EditingControl == null) grid.BeginEdit(true);
+            ((ComboBox)grid.EditingControl).SelectedValue = value;
+            grid.EndEdit();
+        }
+        #endregion
+
+        #region 顧客基本情報２
+        [Fact]
+        public void 顧客基本情報２_既存企業の編集を更新すると行が書き換わり変更履歴が残る()
+        {
+            const int cid = 7100;
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                db.ST企業基本.InsertOnSubmit(new ST企業基本 { 企業ID = cid, 企業名 = "保存試験工業", 取引銀行 = "旧銀行", 実績 = "旧実績", 特色 = "変えない" });
+                db.SubmitChanges();
+            }
+
+            using (var 監視 = new メッセージ監視())
+            using (var form = new Form顧客基本情報２(cid))
+            {
+                form.Show();
+                Click(form, "編集ToolStripMenuItem_Click");
+                F<TextBoxEx>(form, "textBoxEx取引銀行").Text = "青葉銀行 本店";
+                F<TextBoxEx>(form, "textBoxEx実績").Text = "金型 300 件";
+                Click(form, "更新ToolStripMenuItem_Click");
+
+                Assert.Empty(監視.閉じた);
+                Assert.Equal("閲覧", F<Label>(form, "labelStatus").Text);
+            }
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                ST企業基本 row = db.ST企業基本.Single(r => r.企業ID == cid);
+                Assert.Equal("青葉銀行 本店", row.取引銀行);
+                Assert.Equal("金型 300 件", row.実績);
+                Assert.Equal("変えない", row.特色);
+                Assert.Equal((short)1, row.更新職員ID);
+                var 履歴 = db.ST変更履歴.Where(r => r.企業ID == cid && r.更新処理ID == 2010).ToList();
+                Assert.Equal(new[] { "更新" }, 履歴.Select(r => r.更新区分));
+                Assert.Equal(",取引銀行,実績", 履歴[0].変更内容);
+                // 同じ職員・区分・分の履歴は主キーが重なるので消しておく
+                db.ST変更履歴.DeleteAllOnSubmit(履歴);
+                db.SubmitChanges();
+            }
+        }
+
+        [Fact]
+        public void 顧客基本情報２_新規に入力して更新すると新しい企業IDで登録される()
+        {
+            int cid;
+            using (var 監視 = new メッセージ監視())
+            using (var form = new Form顧客基本情報２())
+            {
+                form.Show();
+                F<TextBoxEx>(form, "textBoxEx取引銀行").Text = "若葉信用金庫";
+                F<TextBoxEx>(form, "textBoxEx生産品目").Text = "精密プレス部品";
+                F<TextBoxEx>(form, "textBoxEx登録日").Text = "2024/04/01";
+                Click(form, "更新ToolStripMenuItem_Click");
+
+                Assert.Empty(監視.閉じた);
+                Assert.Equal("閲覧", F<Label>(form, "labelStatus").Text);
+                cid = int.Parse(F<TextBoxEx>(form, "textBoxEx企業ID").Text);
+            }
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                ST企業基本 row = db.ST企業基本.Single(r => r.企業ID == cid);
+                Assert.Equal("若葉信用金庫", row.取引銀行);
+                Assert.Equal("精密プレス部品", row.生産品目);
+                Assert.Equal(new DateTime(2024, 4, 1), row.登録日);
+                var 履歴 = db.ST変更履歴.Where(r => r.企業ID == cid && r.更新処理ID == 2010).ToList();
+                Assert.Equal(new[] { "新規" }, 履歴.Select(r => r.更新区分));
+                db.ST変更履歴.DeleteAllOnSubmit(履歴);
+                db.SubmitChanges();
+            }
+        }
+        #endregion
+
+        #region 事業名編集
+        [Fact]
+        public void 事業名編集_追加で事業名中が登録されフォームが閉じる()
+        {
+            int no;
+            using (var 監視 = new メッセージ監視())
+            using (var form = new Form事業名編集())
+            {
+                form.Show();
+                no = int.Parse(F<TextBoxEx>(form, "textBoxEx事業名中No").Text);
+                F<TextBoxEx>(form, "textBoxEx事業名大No").Text = "2";
+                F<TextBoxEx>(form, "textBoxEx表示順").Text = "7";
+                F<TextBoxEx>(form, "textBoxEx事業名中").Text = "販路開拓事業";
+                F<TextBoxEx>(form, "textBoxEx内容").Text = "展示会出展の支援";
+                Click(form, "button追加_Click");
+
+                Assert.Empty(監視.閉じた);
+                Assert.True(form.IsDisposed);   // 保存できたときだけ閉じる
+            }
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                SS事業名中 row = db.SS事業名中.Single(r => r.事業名中No == no);
+                Assert.Equal(2, row.事業名大No);
+                Assert.Equal(7, row.表示順);
+                Assert.Equal("販路開拓事業", row.事業名中);
+                Assert.Equal("展示会出展の支援", row.内容);
+            }
+        }
+
+        [Fact]
+        public void 事業名編集2_追加で事業名小が選んだ事業名中の下に登録されフォームが閉じる()
+        {
+            int no;
+            using (var 監視 = new メッセージ監視())
+            using (var form = new Form事業名編集2())
+            {
+                form.Show();
+                no = int.Parse(F<TextBoxEx>(form, "textBoxEx事業名小No").Text);
+                F<ComboBoxEx>(form, "comboBoxEx事業名中選択").SelectedValue = 2;
+                F<TextBoxEx>(form, "textBoxEx表示順").Text = "8";
+                F<TextBoxEx>(form, "textBoxEx事業名小").Text = "商談会";
+                F<CheckBoxEx>(form, "checkBoxEx取引あっせん").Checked = true;
+                Click(form, "button追加_Click");
+
+                Assert.Empty(監視.閉じた);
+                Assert.True(form.IsDisposed);
+            }
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                SS事業名小 row = db.SS事業名小.Single(r => r.事業名小No == no);
+                Assert.Equal(2, row.事業名中No);
+                Assert.Equal(8, row.表示順);
+                Assert.Equal("商談会", row.事業名小);
+                Assert.Equal((short)-1, row.入力取引あっせん);
+                Assert.Equal((short)0, row.入力研究開発);
+            }
+        }
+        #endregion
+
+        #region グループ登録詳細
+        [Fact]
+        public void グループ登録詳細_新しいグループを更新しメンバーを選んで更新メンバで保存する()
+        {
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                foreach (short sid in new short[] { 170, 171, 172 })
+                {
+                    db.SM職員.InsertOnSubmit(new SM職員 { 職員ID = sid, 表示順 = sid, 職員名 = "職員" + sid, LoginName = "staff" + sid });
+                }
+                db.SubmitChanges();
+            }
+
+            short gid;
+            string year = DateTime.Now.Year.ToString();
+            using (var 監視 = new メッセージ監視())
+            using (var form = new Formグループ登録詳細())
+            {
+                form.Show();
+                F<TextBoxEx>(form, "textBoxEx年度").Text = year;
+                F<TextBoxEx>(form, "textBoxEx表示順").Text = "5";
+                F<TextBoxEx>(form, "textBoxExグループ名").Text = "試作支援グループ";
+                Click(form, "button更新_Click");
+                Assert.Equal("グループ追加済み", F<Label>(form, "labelMessage").Text);
+                gid = short.Parse(F<Label>(form, "labelグループID").Text);
+
+                OnNextDialog<Formグループ職員リスト>(f =>
+                {
+                    var grid = F<DataGridView>(f, "dataGridView職員リスト");
+                    foreach (DataGridViewRow r in grid.Rows)
+                    {
+                        r.Selected = (short)r.Cells[0].Value == 170 || (short)r.Cells[0].Value == 172;
+                    }
+                    Click(f, "button追加_Click");
+                });
+                Click(form, "button追加_Click");
+                Click(form, "button更新メンバ_Click");
+
+                Assert.Empty(監視.閉じた);
+                Assert.Equal("正常更新済み", F<Label>(form, "labelMessage").Text);
+            }
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                SMグループ g = db.SMグループ.Single(r => r.グループID == gid);
+                Assert.Equal("試作支援グループ", g.グループ名);
+                Assert.Equal(short.Parse(year), g.年度);
+                Assert.Equal((short)5, g.表示順);
+                Assert.Equal(new short[] { 170, 172 },
+                    db.SM職員所属グループ.Where(r => r.グループID == gid).Select(r => r.職員ID).OrderBy(x => x).ToArray());
+            }
+        }
+        #endregion
+
+        #region 企業情報_設備編集／計測器編集
+        /// <summary>保存済みの1行（コード1）に、設定行で選んだ1行を足して更新する（二つのフォームは同じ作り）</summary>
+        public static IEnumerable<object[]> 主要設備計測器 => new[]
+        {
+            new object[] { "設備", 7200, (short)2, 3, "油圧プレス" },
+            new object[] { "計測器", 7300, (short)2, 3, "硬さ試験機" },
+        };
+
+        [Theory]
+        [MemberData(nameof(主要設備計測器))]
+        public void 企業情報_設備計測器編集_追加した行を更新で企業の主要一覧に保存する(string 種類, int cid, short 中分類, int コード, string 名称)
+        {
+            bool 設備 = 種類 == "設備";
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                db.ST企業基本.InsertOnSubmit(new ST企業基本 { 企業ID = cid, 企業名 = 種類 + "試験工業" });
+                if (設備) db.ST企業主要設備.InsertOnSubmit(new ST企業主要設備 { 企業ID = cid, 行No = 0, 表示順 = 0, 設備コード = 1, 規格型式 = "LB-300", 台数 = 2, メーカー名 = "大隈" });
+                else db.ST企業主要計測器.InsertOnSubmit(new ST企業主要計測器 { 企業ID = cid, 行No = 0, 表示順 = 0, 計測器コード = 1, 規格型式 = "CMM-500", 台数 = 2, メーカー名 = "東京精密" });
+                db.SubmitChanges();
+            }
+
+            using (var 監視 = new メッセージ監視())
+            using (Form form = 設備 ? (Form)new Form企業情報_設備編集(cid) : new Form企業情報_計測器編集(cid))
+            {
+                form.Show();
+                var 設定 = F<DataGridView>(form, "dataGridViewEx設定");
+                var リスト = F<DataGridView>(form, "dataGridViewExリスト");
+                Assert.Equal(1, リスト.Rows.Count);
+
+                コンボで選ぶ(設定, 0, 中分類);
+                コンボで選ぶ(設定, 1, コード);
+                設定.Rows[0].Cells[2].Value = "X-10";
+                設定.Rows[0].Cells[3].Value = "3";
+                設定.Rows[0].Cells[4].Value = "試験機械";
+                Click(form, "button追加_Click");
+                Assert.Equal(名称, リスト.Rows[1].Cells[1].Value?.ToString());
+
+                Click(form, "button更新_Click");
+                Assert.Empty(監視.閉じた);
+            }
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                var rows = 設備
+                    ? db.ST企業主要設備.Where(r => r.企業ID == cid).OrderBy(r => r.行No).Select(r => new { r.行No, コード = r.設備コード, r.規格型式, r.台数, r.メーカー名 }).ToList()
+                    : db.ST企業主要計測器.Where(r => r.企業ID == cid).OrderBy(r => r.行No).Select(r => new { r.行No, コード = r.計測器コード, r.規格型式, r.台数, r.メーカー名 }).ToList();
+                Assert.Equal(new[] { "0:1:2", "1:" + コード + ":3" }, rows.Select(r => r.行No + ":" + r.コード + ":" + r.台数));
+                Assert.Equal("X-10", rows[1].規格型式);
+                Assert.Equal("試験機械", rows[1].メーカー名);
+            }
+        }
+        #endregion
+
+        #region CSV取り込み
+        [Fact]
+        public void CSV取り込み_選んだファイルの列を項目に割り当てて登録すると企業が追加される()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "取込_" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(path, "企業名,取引銀行\r\n北斗精機,北斗銀行\r\n南風製作所,南風信金\r\n", Encoding.GetEncoding("Shift_JIS"));
+            try
+            {
+                using (var 監視 = new メッセージ監視())
+                using (var form = new FormCSVImport())
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    form.Show();
+                    // 取り込みファイル参照ダイアログにファイル名を入れて「開く」を押す
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "取り込みファイル参照");
+                        if (dlg == null) return;
+                        timer.Stop();
+                        All(dlg).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                        ((Button)dlg.AcceptButton).PerformClick();
+                    };
+                    timer.Start();
+                    Click(form, "buttonCSV_Click");
+
+                    var grid = F<DataGridView>(form, "dataGridViewExCSV");
+                    Assert.Equal("企業名", grid.Rows[0].Cells[0].Value);
+                    grid.Rows[0].Cells[1].Value = "[企業名]";
+                    grid.Rows[1].Cells[1].Value = "[取引銀行]";
+                    F<CheckBoxEx>(form, "checkBoxExTitle").Checked = true;
+                    Click(form, "button登録_Click");
+
+                    Assert.Empty(監視.閉じた);
+                    Assert.EndsWith("登録レコード数 = 2", F<Label>(form, "labelItemNumber").Text);
+                }
+
+                using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+                {
+                    var rows = db.ST企業基本.Where(r => r.企業名 == "北斗精機" || r.企業名 == "南風製作所").OrderBy(r => r.企業ID).ToList();
+                    Assert.Equal(new[] { "北斗精機:北斗銀行", "南風製作所:南風信金" }, rows.Select(r => r.企業名 + ":" + r.取引銀行));
+                    Assert.Equal(rows[1].企業ID, db.SC基礎情報.Single().企業ID);   // 次の取り込みは続きの番号から
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+        #endregion
+    }
+}

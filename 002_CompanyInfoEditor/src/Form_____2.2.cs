@@ -326,10 +326,10 @@ namespace CompanyInfoEditor
                     //エラーを消す
                     errorProvider.Clear();
 
-                    using (var scope = new System.Transactions.TransactionScope()) //C++等のBeginTrans,CommitTransの代わり(トランザクション開始)
-                    {//using抜けるときscope.Dispose()->Rollback(更新したデータを元に戻す)する(閉じ忘れ防止)
-                        using (var db = UserData.GetJoho2Context())
-                        {
+                    using (var db = UserData.GetJoho2Context())
+                    {
+                        using (var scope = new System.Transactions.TransactionScope()) //C++等のBeginTrans,CommitTransの代わり(トランザクション開始)
+                        {//using抜けるときscope.Dispose()->Rollback(更新したデータを元に戻す)する(閉じ忘れ防止)
                             // The confirmation is shown inside the scope, so the transaction stays
                             // open while the dialog waits.
                             DialogResult result =
@@ -457,10 +457,10 @@ namespace CompanyInfoEditor
                 //エラーを消す
                 errorProvider.Clear();
 
-                using (var scope = new System.Transactions.TransactionScope()) //C++等のBeginTrans,CommitTransの代わり(トランザクション開始)
-                {//using抜けるときscope.Dispose()->Rollback(更新したデータを元に戻す)する(閉じ忘れ防止)
-                    using (var db = UserData.GetJoho2Context())
-                    {
+                using (var db = UserData.GetJoho2Context())
+                {
+                    using (var scope = new System.Transactions.TransactionScope()) //C++等のBeginTrans,CommitTransの代わり(トランザクション開始)
+                    {//using抜けるときscope.Dispose()->Rollback(更新したデータを元に戻す)する(閉じ忘れ防止)
                         var queryData = from info in db.SS事業名小
                                         where info.事業名小No == System.Int32.Parse(this.textBoxEx事業名小No.Text)
                                         select info;

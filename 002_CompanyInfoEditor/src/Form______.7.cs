@@ -207,9 +207,9 @@ namespace CompanyInfoEditor
                 this.errorProvider.Clear();
                 // The ID allocation and the SM職員 write share one transaction. Leaving the scope
                 // without reaching Complete, by the early return or the catch, rolls both back.
-                using (System.Transactions.TransactionScope txScope = new System.Transactions.TransactionScope())
+                using (DataClassesJoho2DataContext dataContextM = UserData.GetJoho2Context())
                 {
-                    using (DataClassesJoho2DataContext dataContextM = UserData.GetJoho2Context())
+                    using (System.Transactions.TransactionScope txScope = new System.Transactions.TransactionScope())
                     {
                         try
                         {
@@ -402,9 +402,9 @@ namespace CompanyInfoEditor
             if (chkError == 0)
             {
                 this.errorProvider.Clear();
-                using (System.Transactions.TransactionScope txScope = new System.Transactions.TransactionScope())
+                using (DataClassesJoho2DataContext dataContextM = UserData.GetJoho2Context())
                 {
-                    using (DataClassesJoho2DataContext dataContextM = UserData.GetJoho2Context())
+                    using (System.Transactions.TransactionScope txScope = new System.Transactions.TransactionScope())
                     {
                         try
                         {

@@ -76,19 +76,28 @@ namespace CompanyInfoEditor.DataSets
             if (ClearBeforeFill) table.Clear();
             int 先頭 = table.Rows.Count;
             int 件数;
-            using (var con = new SqlConnection(Settings.Default.ConnectionString))
-            using (var adapter = new SqlDataAdapter(sql, con))
+            // 行は表に入るときに補完する（結び付いた一覧は Fill の終わりに読み直すので、その時には補完済み）
+            DataRowChangeEventHandler 補完 = (s, e) =>
             {
-                引数設定(adapter.SelectCommand, 引数);
-                件数 = adapter.Fill(table);
-            }
-            if (table is 型付きテーブル 型付き)
+                if (e.Action == DataRowAction.Add || e.Action == DataRowAction.ChangeCurrentAndOriginal) ((型付きテーブル)table).補完(e.Row);
+            };
+            if (table is 型付きテーブル) table.RowChanged += 補完;
+            try
             {
-                for (int i = 先頭; i < table.Rows.Count; i++)
+                using (var con = new SqlConnection(Settings.Default.ConnectionString))
+                using (var adapter = new SqlDataAdapter(sql, con))
                 {
-                    型付き.補完(table.Rows[i]);
-                    table.Rows[i].AcceptChanges();
+                    引数設定(adapter.SelectCommand, 引数);
+                    件数 = adapter.Fill(table);
                 }
+            }
+            finally
+            {
+                table.RowChanged -= 補完;
+            }
+            for (int i = 先頭; i < table.Rows.Count; i++)
+            {
+                table.Rows[i].AcceptChanges();
             }
             return 件数;
         }

@@ -245,7 +245,7 @@ public string strParam1
                 // Setting the value raises comboBoxEx入力年度_SelectedValueChanged, which loads the
                 // login's group. The help string on the year combo defines the year as 1 January
                 // to 31 December.
-                this.comboBoxEx入力年度.SelectedValue = Utility.ToYearAsInteger(DateTime.Now);
+                this.comboBoxEx入力年度.SelectedValue = (short)Utility.ToYearAsInteger(DateTime.Now);
                 // The staff combo has a selection only when the login was found for the year.
                 // Otherwise the list stays unloaded.
                 if (this.comboBoxEx入力職員.SelectedIndex != -1)

@@ -286,6 +286,10 @@ namespace CompanyInfoEditor
                     dateTimePickerイベント_年月日S.Checked = false;
                     this.comboBoxExイベント_事業名中.SelectedIndex = -1;
                     this.comboBoxExイベント_事業名.SelectedIndex = -1;
+
+                    // 相談区分は選んでいない（Mono の ComboBox は結び付いた一覧の選択を外しても
+                    // SelectedIndexChanged を出さず、読み込み時の位置 0 が条件として残るため）
+                    this.intcombo打合せ_相談区分 = this.intcombo発注開拓_相談区分 = this.intcombo窓口相談_相談区分 = -1;
                 }
                 catch (Exception ex)
                 {

@@ -1,5 +1,7 @@
 // Part of the SQL Server stand-in: SQL Server functions registered as SQLite functions.
 using System.Globalization;
+using System.Text;
+using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
 static class Functions
@@ -17,6 +19,33 @@ static class Functions
 		c.CreateFunction("DATEDIFF", (string part, object a, object b) => a == null || b == null ? null : (object)DateDiff(part, Date(a), Date(b)));
 		c.CreateFunction("CONVERT", (string type, object v) => Convert_(type, v));
 		c.CreateFunction("CONVERT", (string type, object v, object style) => Convert_(type, v));
+		// x LIKE p [ESCAPE e] reaches SQLite as like(p, x[, e])
+		c.CreateFunction("like", (object p, object x) => Like(p, x, null));
+		c.CreateFunction("like", (object p, object x, object e) => Like(p, x, e));
+	}
+
+	/// <summary>LIKE as SQL Server matches it: % and _, sets such as [ア-オ] and [^0-9], case ignored.</summary>
+	static object Like(object pattern, object value, object escape)
+	{
+		if (pattern == null || value == null) return null;
+		string p = Convert.ToString(pattern, inv), e = Convert.ToString(escape, inv);
+		var re = new StringBuilder("^");
+		for (int i = 0; i < p.Length; i++)
+		{
+			int close = p[i] == '[' ? p.IndexOf(']', i + 2) : -1;
+			if (!string.IsNullOrEmpty(e) && p[i] == e[0] && i + 1 < p.Length) re.Append(Regex.Escape(p[++i].ToString()));
+			else if (p[i] == '%') re.Append(".*");
+			else if (p[i] == '_') re.Append('.');
+			else if (close > 0)
+			{
+				string set = p.Substring(i + 1, close - i - 1);
+				bool not = set[0] == '^';
+				re.Append(not ? "[^" : "[").Append(Regex.Replace(not ? set.Substring(1) : set, @"[\\\[\]^]", @"\$0")).Append(']');
+				i = close;
+			}
+			else re.Append(Regex.Escape(p[i].ToString()));
+		}
+		return Regex.IsMatch(Convert.ToString(value, inv), re.Append('$').ToString(), RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant) ? 1L : 0L;
 	}
 
 	/// <summary>Dates are kept as text "yyyy-MM-dd HH:mm:ss.fff", rounded to 1/300 s as DATETIME keeps them, so

@@ -109,7 +109,7 @@ sealed class Database : IDisposable
 			for (int i = 0; i < columns.Count; i++)
 			{
 				var c = columns[i];
-				if (c.Type == null && expressions != null && expressions.Count == columns.Count) c.Type = Sql.Infer(expressions[i], ps);
+				if (c.Type == null && expressions != null && expressions.Count == columns.Count) c.Type = Sql.Infer(expressions[i], ps, statement);
 				c.Type ??= FromValues(rows, i);
 				foreach (var row in rows) row[i] = FromSqlite(c.Type, row[i]);
 				foreach (var row in rows)
@@ -348,8 +348,9 @@ static class Sql
 		return items;
 	}
 
-	/// <summary>The SQL Server type of a computed select-list expression (T-SQL, literals masked), or null.</summary>
-	public static string Infer(string e, Dictionary<string, Param> ps)
+	/// <summary>The SQL Server type of a computed select-list expression (T-SQL, literals masked), or null.
+	/// A column of a subquery (… AS [value]) has the type of the plain column it names in the statement.</summary>
+	public static string Infer(string e, Dictionary<string, Param> ps, string statement = null)
 	{
 		e = e.Trim();
 		while (e.StartsWith('(') && ScopeEnd(e, 1) == e.Length - 1) e = e.Substring(1, e.Length - 2).Trim();
@@ -363,14 +364,19 @@ static class Sql
 		if (Regex.IsMatch(e, @"^(SUBSTRING|LTRIM|RTRIM|UPPER|LOWER|REPLACE|STUFF|NCHAR|REPLICATE|REVERSE)\s*\(", I)) return "nvarchar";
 		if ((m = Regex.Match(e, @"^(MAX|MIN|SUM|AVG|ABS|ROUND|ISNULL|COALESCE)\s*\((.*)\)$", I | RegexOptions.Singleline)).Success)
 		{
-			string t = Infer(TopLevel(m.Groups[2].Value, ",")[0], ps);
+			string t = Infer(TopLevel(m.Groups[2].Value, ",")[0], ps, statement);
 			bool widen = Regex.IsMatch(m.Groups[1].Value, "^(SUM|AVG)$", I) && (t == "tinyint" || t == "smallint" || t == "bit");
 			return widen ? "int" : t;
 		}
 		if ((m = Regex.Match(e, @"^CASE\s.*?\sTHEN\s(.*)$", I | RegexOptions.Singleline)).Success)
-			return Infer(Regex.Split(m.Groups[1].Value, @"\s(?:WHEN|ELSE|END)\b", I)[0], ps);
+			return Infer(Regex.Split(m.Groups[1].Value, @"\s(?:WHEN|ELSE|END)\b", I)[0], ps, statement);
 		if ((m = Regex.Match(e, @"^(?:(?:\[[^\]]+\]|\w+)\.)?(?:\[([^\]]+)\]|(\w+))$")).Success && !Regex.IsMatch(e, @"^\d"))
-			return columnTypes.GetValueOrDefault(m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value);
+		{
+			string name = m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value;
+			string source = statement == null ? null : Regex.Matches(statement, @"((?:\[\w+\]\.)?\[[^\]]+\])\s+AS\s+\[" + Regex.Escape(name) + @"\]", I)
+				.Select(a => a.Groups[1].Value).FirstOrDefault(a => a != e);
+			return columnTypes.GetValueOrDefault(name) ?? (source == null ? null : Infer(source, ps));
+		}
 		if (Regex.IsMatch(e, @"^@\w+$")) return ps.TryGetValue(e, out var p) ? p.Type : null;
 		if (Regex.IsMatch(e, @"^-?\d+$")) return "int";
 		if (Regex.IsMatch(e, @"^-?\d*\.\d+$")) return "decimal";
@@ -378,7 +384,7 @@ static class Sql
 		var operands = TopLevel(e, "+-*/%");
 		if (operands.Count > 1 && operands[0].Trim().Length > 0)
 		{
-			string t = Infer(operands[0], ps);
+			string t = Infer(operands[0], ps, statement);
 			return t == "tinyint" || t == "smallint" || t == "bit" ? "int" : t;
 		}
 		return null;

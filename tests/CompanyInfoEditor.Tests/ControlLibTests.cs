@@ -137,5 +137,52 @@ namespace CompanyInfoEditor.Tests
             b.Checked = true;
             Assert.True(group.ModifyFlag);
         }
+        private sealed class ComboProbe : ComboBoxEx
+        {
+            public bool Press(Keys key, char ch)
+            {
+                var down = new KeyEventArgs(key);
+                OnKeyDown(down);
+                if (down.Handled) return true;
+                var press = new KeyPressEventArgs(ch);
+                OnKeyPress(press);
+                return press.Handled;
+            }
+        }
+
+        [Fact]
+        public void ReadOnlyComboBox_BlocksTypingAndListKeys()
+        {
+            using (var form = new Form())
+            {
+            var combo = new ComboProbe();
+            form.Controls.Add(combo);
+            combo.Items.AddRange(new object[] { "A", "B" });
+            combo.ReadOnly = true;
+            Assert.True(combo.Press(Keys.Down, '\0'));
+            Assert.True(combo.Press(Keys.V, 'v'));
+            Assert.False(combo.Press(Keys.Tab, '\t'));
+            combo.ReadOnly = false;
+            Assert.False(combo.Press(Keys.Down, '\0'));
+
+            }
+        }
+
+        [Fact]
+        public void DataGridViewExAndListViewEx_RowAndItemChangesSetTheModifyFlag()
+        {
+            var grid = new DataGridViewEx();
+            grid.Columns.Add("a", "a");
+            grid.ClearModifyFlag();
+            grid.Rows.Add("x");
+            Assert.True(grid.ModifyFlag);
+
+            var list = new ListViewEx();
+            list.Items.Add(new ListViewItem("x"));
+            Assert.True(list.Items.ModifyFlag);
+            list.Items.ClearModifyFlag();
+            list.Items.Clear();
+            Assert.True(list.Items.ModifyFlag);
+        }
     }
 }

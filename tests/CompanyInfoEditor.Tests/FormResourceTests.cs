@@ -8,6 +8,7 @@ using Xunit;
 
 namespace CompanyInfoEditor.Tests
 {
+    [Collection("db")]
     public class FormResourceTests
     {
         /// <summary>
@@ -25,6 +26,9 @@ namespace CompanyInfoEditor.Tests
             {
                 var set = new ComponentResourceManager(form).GetResourceSet(CultureInfo.InvariantCulture, true, false);
                 Assert.All(set.Cast<DictionaryEntry>(), e => Assert.NotNull(e.Value));
+                // 画面を作ると designer がリソースを読む
+                if (form.GetConstructor(Type.EmptyTypes) != null)
+                    ((IDisposable)Activator.CreateInstance(form)).Dispose();
             }
             Assert.NotNull(Properties.Resources.dandori);
             Assert.NotNull(Properties.Resources.虫眼鏡2);

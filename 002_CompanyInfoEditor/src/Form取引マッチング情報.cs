@@ -708,30 +708,7 @@ namespace CompanyInfoEditor
         /// </summary>
         private void 変更履歴_issu(String _cng_kind, int _jigyouno, String _cng_text)
         {
-            using (DataClassesJoho2DataContext joho3 = UserData.GetJoho2Context())
-            {
-                try
-                {
-                    ST変更履歴 newHI = new ST変更履歴();
-                    newHI.更新日時 = DateTime.Now;
-                    newHI.更新職員ID = UserData.GetLoginID(joho3);
-                    newHI.更新区分 = _cng_kind;
-                    newHI.更新処理ID = cng_kousin_id;
-                    newHI.企業ID = (cid != -1) ? cid : 発注側企業ID;
-                    newHI.取引あっせんID = id;
-                    newHI.職員ID = newHI.更新職員ID;
-                    newHI.グループID = 0;
-                    newHI.処理ID = 0;
-                    newHI.事業名No = _jigyouno;
-                    newHI.変更内容 = _cng_text;
-                    joho3.ST変更履歴.InsertOnSubmit(newHI);
-                    joho3.SubmitChanges();
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(ex.Message, "変更履歴更新エラー");
-                }
-            }
+            記録フォーム共通.変更履歴_issu(new ST変更履歴 { 企業ID = (cid != -1) ? cid : 発注側企業ID, 取引あっせんID = id, 事業名No = _jigyouno }, cng_kousin_id, _cng_kind, _cng_text);
         }
         #endregion
     }

@@ -356,7 +356,7 @@ namespace CompanyInfoEditor
                     else
                     {
                         r = joho2.ST窓口相談.First(i1 => i1.企業ID == id && i1.行No == no);
-                        cng_text = 変更項目();
+                        cng_text = 記録フォーム共通.変更項目(this);
                     }
 
                     DateTime? 復命年月日 = dateTimePickerEx復命年月日.Value as DateTime?;
@@ -410,51 +410,11 @@ namespace CompanyInfoEditor
             return true;
         }
 
-        /// <summary>
-        /// 変更した入力欄の項目名を「,項目」の形で並べる（例: ",内容,金額"）。項目名はコントロール名の Ex より後ろ
-        /// </summary>
-        private String 変更項目()
-        {
-            String text = String.Empty;
-            foreach (Control c in this.Controls)
-            {
-                if ((c is TextBoxEx && ((TextBoxEx)c).ModifyFlag)
-                    || (c is ComboBoxEx && ((ComboBoxEx)c).ModifyFlag)
-                    || (c is DateTimePickerEx && ((DateTimePickerEx)c).ModifyFlag))
-                {
-                    text += "," + c.Name.Substring(c.Name.IndexOf("Ex") + 2);
-                }
-            }
-            return text;
-        }
 
         //変更履歴
         private void 変更履歴_issu(String _cng_kind, int _jigyouno, String _cng_text)
         {
-            using (DataClassesJoho2DataContext joho3 = UserData.GetJoho2Context())
-            {
-                try
-                {
-                    ST変更履歴 newHI = new ST変更履歴();
-                    newHI.更新日時 = DateTime.Now;
-                    newHI.更新職員ID = UserData.GetLoginID(joho3);
-                    newHI.更新区分 = _cng_kind;
-                    newHI.更新処理ID = cng_kousin_id;
-                    newHI.企業ID = id;
-                    newHI.行No = no;
-                    newHI.職員ID = newHI.更新職員ID;
-                    newHI.グループID = 0;
-                    newHI.処理ID = 0;
-                    newHI.事業名No = _jigyouno;
-                    newHI.変更内容 = _cng_text;
-                    joho3.ST変更履歴.InsertOnSubmit(newHI);
-                    joho3.SubmitChanges();
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(ex.Message, "変更履歴更新エラー");
-                }
-            }
+            記録フォーム共通.変更履歴_issu(new ST変更履歴 { 企業ID = id, 行No = no, 事業名No = _jigyouno }, cng_kousin_id, _cng_kind, _cng_text);
         }
         #endregion
     }

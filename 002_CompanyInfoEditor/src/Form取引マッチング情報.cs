@@ -76,43 +76,6 @@ namespace CompanyInfoEditor
         #endregion
 
         #region 企業選択
-        /// <summary>
-        /// 企業検索ミニでダブルクリックされた企業を、kindの側の企業にする。
-        /// </summary>
-        class Form取引マッチング情報Listener : Form検索ミニ.Form検索Listener
-        {
-            private 種類 kind;
-
-            public Form取引マッチング情報Listener(Form取引マッチング情報 _form, 種類 _kind)
-                : base(_form)
-            {
-                kind = _kind;
-            }
-
-            public override void OnLoad(Form検索ミニ _sender)
-            {
-            }
-
-            public override bool OnSelected(Form検索ミニ _sender, Form検索ミニ.Form検索Listener.SelectedEventArgs _event)
-            {
-                if (_event.Selected == Form検索ミニ.Form検索Listener.Selected.DoubleClick
-                    && _event.ID != -1)
-                {
-                    Form取引マッチング情報 f = TargetForm as Form取引マッチング情報;
-                    using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
-                    {
-                        f.Set企業(joho2, kind, _event.ID);
-                    }
-                    return true;
-                }
-                return false;
-            }
-
-            public override void OnClose(Form検索ミニ _sender)
-            {
-            }
-        }
-
         private void Set企業(DataClassesJoho2DataContext _context, 種類 _kind, int _id)
         {
             string name = Form取引マッチング一覧.get_企業名(_context, _id);
@@ -137,7 +100,7 @@ namespace CompanyInfoEditor
             {
                 searchForm.Close();
             }
-            searchForm = new Form検索ミニ(new Form取引マッチング情報Listener(this, side));
+            searchForm = new Form検索ミニ(new 記録フォーム共通.企業選択Listener(this, (joho2, _id) => Set企業(joho2, side, _id)));
             searchForm.Show(this);
         }
         #endregion

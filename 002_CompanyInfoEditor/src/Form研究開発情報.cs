@@ -65,40 +65,6 @@ namespace CompanyInfoEditor
         #endregion
 
         #region 企業選択
-        /// <summary>
-        /// 企業検索ミニでダブルクリックされた企業を、追加待ちの参画企業にする。
-        /// </summary>
-        class Form研究開発情報Listener : Form検索ミニ.Form検索Listener
-        {
-            public Form研究開発情報Listener(Form研究開発情報 _form)
-                : base(_form)
-            {
-            }
-
-            public override void OnLoad(Form検索ミニ _sender)
-            {
-            }
-
-            public override bool OnSelected(Form検索ミニ _sender, Form検索ミニ.Form検索Listener.SelectedEventArgs _event)
-            {
-                if (_event.Selected == Form検索ミニ.Form検索Listener.Selected.DoubleClick
-                    && _event.ID != -1)
-                {
-                    Form研究開発情報 f = TargetForm as Form研究開発情報;
-                    using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
-                    {
-                        f.Set企業(joho2, _event.ID);
-                    }
-                    return true;
-                }
-                return false;
-            }
-
-            public override void OnClose(Form検索ミニ _sender)
-            {
-            }
-        }
-
         private void Set企業(DataClassesJoho2DataContext _context, int _id)
         {
             ST企業基本 fI = _context.ST企業基本.Where(i => i.企業ID == _id).First();
@@ -110,7 +76,7 @@ namespace CompanyInfoEditor
 
         private void button企業選択_Click(object sender, EventArgs e)
         {
-            searchForm = new Form検索ミニ(new Form研究開発情報Listener(this));
+            searchForm = new Form検索ミニ(new 記録フォーム共通.企業選択Listener(this, Set企業));
             searchForm.Show(this);
         }
 

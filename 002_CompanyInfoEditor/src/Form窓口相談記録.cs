@@ -37,45 +37,11 @@ namespace CompanyInfoEditor
         #endregion
 
         #region 企業選択
-        /// <summary>
-        /// 企業選択で開いた検索画面からの通知を受ける。ダブルクリックした企業をこの記録の企業にする
-        /// </summary>
-        class Form窓口相談記録Listener : Form検索ミニ.Form検索Listener
-        {
-            public Form窓口相談記録Listener(Form窓口相談記録 _form)
-                : base(_form)
-            {
-            }
-
-            public override void OnLoad(Form検索ミニ _sender)
-            {
-            }
-
-            public override bool OnSelected(Form検索ミニ _sender, Form検索ミニ.Form検索Listener.SelectedEventArgs _event)
-            {
-                if (_event.Selected == Form検索ミニ.Form検索Listener.Selected.DoubleClick && _event.ID != -1)
-                {
-                    Form窓口相談記録 f = TargetForm as Form窓口相談記録;
-                    f.id = _event.ID;
-                    using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
-                    {
-                        f.Setup企業(joho2);
-                    }
-                    return true;
-                }
-                return false;
-            }
-
-            public override void OnClose(Form検索ミニ _sender)
-            {
-                Form窓口相談記録 f = TargetForm as Form窓口相談記録;
-                f.searchForm = null;
-            }
-        }
-
         private void button企業選択_Click(object sender, EventArgs e)
         {
-            searchForm = new Form検索ミニ(new Form窓口相談記録Listener(this));
+            searchForm = new Form検索ミニ(new 記録フォーム共通.企業選択Listener(this,
+                (joho2, _id) => { id = _id; Setup企業(joho2); },
+                () => searchForm = null));
             searchForm.Show(this);
         }
         #endregion

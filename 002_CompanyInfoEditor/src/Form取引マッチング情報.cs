@@ -18,10 +18,6 @@ namespace CompanyInfoEditor
 
         #region フィールド
         /// <summary>
-        /// 事業名を手入力したときの事業名小No
-        /// </summary>
-        private const int 手入力事業名小No = 999999;
-        /// <summary>
         /// ST変更履歴に書く更新処理ID
         /// </summary>
         private const short cng_kousin_id = 2030;
@@ -173,16 +169,7 @@ namespace CompanyInfoEditor
                     checkBoxEx発注側満足度調査有り.Checked = info.発注側満足度調査有り.GetValueOrDefault() != 0;
                     checkBoxEx受注側満足度調査有り.Checked = info.受注側満足度調査有り.GetValueOrDefault() != 0;
                     comboBoxEx申出種類.SelectedValue = info.申出種類No_del;
-                    comboBoxEx事業名中.SelectedValue = info.事業名中No;
-                    if (info.事業名小No == 手入力事業名小No)
-                    {
-                        comboBoxEx事業名.SelectedIndex = -1;
-                        comboBoxEx事業名.Text = info.事業名;
-                    }
-                    else
-                    {
-                        comboBoxEx事業名.SelectedValue = info.事業名小No;
-                    }
+                    記録フォーム共通.事業名表示(comboBoxEx事業名中, comboBoxEx事業名, info.事業名中No, info.事業名小No, info.事業名);
                     comboBoxExきっかけ.SelectedValue = info.きっかけNo;
                     textBoxExきっかけ.Text = info.きっかけ;
                     textBoxEx詳細.Text = info.詳細;
@@ -566,8 +553,8 @@ namespace CompanyInfoEditor
                     {
                         info.事業名中No = (int)comboBoxEx事業名中.SelectedValue;
                         info.事業名大No = joho2.SS事業名中.Where(i => i.事業名中No == info.事業名中No).Select(i => i.事業名大No).First();
-                        info.事業名小No = Get事業名小No();
-                        info.事業名 = (info.事業名小No == 手入力事業名小No) ? comboBoxEx事業名.Text : String.Empty;
+                        info.事業名小No = 記録フォーム共通.Get事業名小No(comboBoxEx事業名);
+                        info.事業名 = (info.事業名小No == 記録フォーム共通.手入力事業名小No) ? comboBoxEx事業名.Text : String.Empty;
                         cng_text += ",事業名No";
                     }
                     if (isNew || comboBoxExきっかけ.ModifyFlag)
@@ -650,20 +637,6 @@ namespace CompanyInfoEditor
                 SetupValues(joho2);
             }
             return true;
-        }
-
-        /// <summary>
-        /// 事業名の事業名小No。一覧にない文字は手入力（999999）。
-        /// </summary>
-        private int Get事業名小No()
-        {
-            int n = comboBoxEx事業名.FindStringExact(comboBoxEx事業名.Text);
-            if (n == -1)
-            {
-                return 手入力事業名小No;
-            }
-            comboBoxEx事業名.SelectedIndex = n;
-            return (int)comboBoxEx事業名.SelectedValue;
         }
 
         /// <summary>

@@ -110,17 +110,7 @@ namespace CompanyInfoEditor
                 comboBoxExグループ.SelectedValue = r.担当グループID ?? UserData.InputGroupID;
                 comboBoxEx担当職員.SelectedValue = r.担当職員ID ?? UserData.InputStaffID;
                 textBoxExセンター同行者.Text = r.センター同行者ID;
-                // 事業名小No 999999 は手入力の事業名（Formイベント催事等詳細と同じ）
-                comboBoxEx事業名中.SelectedValue = r.事業名中No;
-                if (r.事業名小No == 999999)
-                {
-                    comboBoxEx事業名.SelectedIndex = -1;
-                    comboBoxEx事業名.Text = r.事業名;
-                }
-                else
-                {
-                    comboBoxEx事業名.SelectedValue = r.事業名小No;
-                }
+                記録フォーム共通.事業名表示(comboBoxEx事業名中, comboBoxEx事業名, r.事業名中No, r.事業名小No, r.事業名);
                 comboBoxEx相談区分.SelectedValue = r.相談区分No;
                 // 相談概要は相談概要Noの空白区切り
                 String[] nos = (r.相談概要 ?? String.Empty).Split(' ');

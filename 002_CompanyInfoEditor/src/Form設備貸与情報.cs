@@ -13,10 +13,6 @@ namespace CompanyInfoEditor
     {
         #region フィールド
         /// <summary>
-        /// 事業名を手入力したときの事業名小No
-        /// </summary>
-        private const int 手入力事業名小No = 999999;
-        /// <summary>
         /// ST変更履歴に書く更新処理ID
         /// </summary>
         private const short cng_kousin_id = 2020;
@@ -128,16 +124,7 @@ namespace CompanyInfoEditor
 
                     dateTimePickerEx年月日.Value = info.年月日;
                     textBoxEx支援相手方担当者.Text = info.支援相手方担当者;
-                    comboBoxEx事業名中.SelectedValue = info.事業名中No;
-                    if (info.事業名小No == 手入力事業名小No)
-                    {
-                        comboBoxEx事業名.SelectedIndex = -1;
-                        comboBoxEx事業名.Text = info.事業名;
-                    }
-                    else
-                    {
-                        comboBoxEx事業名.SelectedValue = info.事業名小No;
-                    }
+                    記録フォーム共通.事業名表示(comboBoxEx事業名中, comboBoxEx事業名, info.事業名中No, info.事業名小No, info.事業名);
                     textBoxEx貸与番号.Text = info.貸与番号;
                     textBoxEx貸与額.Text = info.貸与額.HasValue ? info.貸与額.Value.ToString("#,##0.##") : String.Empty;
                     dateTimePickerEx最終償還日.Value = info.最終償還日;
@@ -457,8 +444,8 @@ namespace CompanyInfoEditor
                     {
                         info.事業名中No = (int)comboBoxEx事業名中.SelectedValue;
                         info.事業名大No = joho2.SS事業名中.Where(i => i.事業名中No == info.事業名中No).Select(i => i.事業名大No).First();
-                        info.事業名小No = Get事業名小No();
-                        info.事業名 = (info.事業名小No == 手入力事業名小No) ? comboBoxEx事業名.Text : String.Empty;
+                        info.事業名小No = 記録フォーム共通.Get事業名小No(comboBoxEx事業名);
+                        info.事業名 = (info.事業名小No == 記録フォーム共通.手入力事業名小No) ? comboBoxEx事業名.Text : String.Empty;
                         cng_text += ",事業名No";
                     }
                     if (isNew || textBoxEx貸与番号.ModifyFlag)
@@ -531,20 +518,6 @@ namespace CompanyInfoEditor
                 SetupValues(joho2);
             }
             return true;
-        }
-
-        /// <summary>
-        /// 事業名の事業名小No。一覧にない文字は手入力（999999）。
-        /// </summary>
-        private int Get事業名小No()
-        {
-            int n = comboBoxEx事業名.FindStringExact(comboBoxEx事業名.Text);
-            if (n == -1)
-            {
-                return 手入力事業名小No;
-            }
-            comboBoxEx事業名.SelectedIndex = n;
-            return (int)comboBoxEx事業名.SelectedValue;
         }
 
         /// <summary>

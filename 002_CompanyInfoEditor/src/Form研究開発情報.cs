@@ -481,23 +481,7 @@ namespace CompanyInfoEditor
         /// </summary>
         private void Form研究開発情報_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (labelStatus.Text == "新規" || labelStatus.Text == "編集")
-            {
-                if (MessageBox.Show("データ更新をしてよろしいですか", "確認",
-                        MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
-                {
-                    if (MessageBox.Show("閉じてよろしいですか", "確認",
-                            MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
-                    {
-                        e.Cancel = true;
-                    }
-                    return;
-                }
-                if (!CheckInput() || !更新())
-                {
-                    e.Cancel = true;
-                }
-            }
+            記録フォーム共通.閉じる前の保存確認(labelStatus, e, () => CheckInput() && 更新());
         }
         #endregion
 

@@ -209,22 +209,7 @@ namespace CompanyInfoEditor
         /// </summary>
         private void button復命書_Click(object sender, EventArgs e)
         {
-            SaveFileDialog dialog = new SaveFileDialog();
-            dialog.FileName = "復命書_" + id + "_" + no + ".xls";
-            dialog.Filter = "EXCELファイル(*.xls)|*.xls|すべてのファイル(*.*)|*.*";
-            dialog.Title = "保存先のファイルを選択してください";
-            dialog.OverwritePrompt = true;
-            if (dialog.ShowDialog(this) == DialogResult.OK)
-            {
-                try
-                {
-                    new Output.Output復命書発注開拓(id, no).出力(dialog.FileName);
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(ex.Message, "復命書出力エラー");
-                }
-            }
+            記録フォーム共通.復命書保存(this, id, no, _fileName => new Output.Output復命書発注開拓(id, no).出力(_fileName));
         }
         #endregion
 

@@ -92,6 +92,55 @@ namespace CompanyInfoEditor
         }
         #endregion
 
+        #region 閉じる・復命書
+        /// <summary>
+        /// 新規・編集中（_status が「新規」「編集」）に閉じるときは保存するかを聞く。_保存 が false なら閉じない。
+        /// </summary>
+        public static void 閉じる前の保存確認(Label _status, FormClosingEventArgs e, Func<bool> _保存)
+        {
+            if (_status.Text == "新規" || _status.Text == "編集")
+            {
+                if (MessageBox.Show("データ更新をしてよろしいですか", "確認",
+                        MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                {
+                    if (MessageBox.Show("閉じてよろしいですか", "確認",
+                            MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                    {
+                        e.Cancel = true;
+                    }
+                    return;
+                }
+                if (!_保存())
+                {
+                    e.Cancel = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 保存先を尋ね、記録(_id, _no)の復命書（.xls）を _出力 で書く
+        /// </summary>
+        public static void 復命書保存(Form _owner, int _id, short _no, Action<String> _出力)
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.FileName = "復命書_" + _id + "_" + _no + ".xls";
+            dialog.Filter = "EXCELファイル(*.xls)|*.xls|すべてのファイル(*.*)|*.*";
+            dialog.Title = "保存先のファイルを選択してください";
+            dialog.OverwritePrompt = true;
+            if (dialog.ShowDialog(_owner) == DialogResult.OK)
+            {
+                try
+                {
+                    _出力(dialog.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "復命書出力エラー");
+                }
+            }
+        }
+        #endregion
+
         #region 変更履歴
         /// <summary>
         /// 変更した入力欄の項目名を「,項目」の形で並べる（例: ",内容,金額"）。項目名はコントロール名の Ex より後ろ

@@ -161,13 +161,6 @@ namespace CompanyInfoEditor
             errorProvider.SetError(comboBoxEx事業名, null);
             return true;
         }
-
-        private bool Check金額()
-        {
-            var result = textBoxEx金額.CheckOfText();
-            errorProvider.SetError(textBoxEx金額, result == null ? null : result.Error);
-            return result == null;
-        }
         #endregion
 
         #region 更新
@@ -201,7 +194,7 @@ namespace CompanyInfoEditor
             int errorFlag = 0;
             errorFlag |= Check企業() ? 0 : 1;
             errorFlag |= Check事業名() ? 0 : 1;
-            errorFlag |= Check金額() ? 0 : 1;
+            errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx金額) ? 0 : 1;
             if (errorFlag == 0 && 更新())
             {
                 EditMode(false);

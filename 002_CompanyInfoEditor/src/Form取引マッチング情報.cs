@@ -268,13 +268,6 @@ namespace CompanyInfoEditor
         #endregion
 
         #region 入力チェック
-        private bool CheckText(TextBoxEx _text)
-        {
-            var result = _text.CheckOfText();
-            errorProvider.SetError(_text, result != null ? result.Error : null);
-            return result == null;
-        }
-
         /// <summary>
         /// 発注側・受注側とも選ばれていて、同じ企業でないこと。
         /// </summary>
@@ -352,7 +345,7 @@ namespace CompanyInfoEditor
             errorFlag |= Check紹介日() ? 0 : 1;
             errorFlag |= Check事業名() ? 0 : 1;
             errorFlag |= Checkきっかけ() ? 0 : 1;
-            errorFlag |= CheckText(textBoxEx成約額) ? 0 : 1;
+            errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx成約額) ? 0 : 1;
             return errorFlag == 0;
         }
 
@@ -364,7 +357,7 @@ namespace CompanyInfoEditor
             }
             if (sender is TextBoxEx)
             {
-                CheckText((TextBoxEx)sender);
+                記録フォーム共通.CheckText(errorProvider, (TextBoxEx)sender);
             }
             else if (sender == comboBoxEx事業名)
             {

@@ -204,13 +204,6 @@ namespace CompanyInfoEditor
         #endregion
 
         #region 入力チェック
-        private bool CheckText(TextBoxEx _text)
-        {
-            var result = _text.CheckOfText();
-            errorProvider.SetError(_text, result != null ? result.Error : null);
-            return result == null;
-        }
-
         private bool Check企業()
         {
             if (id == -1)
@@ -261,7 +254,7 @@ namespace CompanyInfoEditor
             errorFlag |= Check企業() ? 0 : 1;
             errorFlag |= Check支援開始年月日() ? 0 : 1;
             errorFlag |= Check事業名() ? 0 : 1;
-            errorFlag |= CheckText(textBoxEx支援金額) ? 0 : 1;
+            errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx支援金額) ? 0 : 1;
             return errorFlag == 0;
         }
 
@@ -273,7 +266,7 @@ namespace CompanyInfoEditor
             }
             if (sender is TextBoxEx)
             {
-                CheckText((TextBoxEx)sender);
+                記録フォーム共通.CheckText(errorProvider, (TextBoxEx)sender);
             }
             else if (sender == comboBoxEx事業名)
             {

@@ -104,8 +104,8 @@ namespace CompanyInfoEditor
                 errorProvider.SetError(textBox参画企業名, "企業が選択されていません。");
                 errorFlag |= 1;
             }
-            errorFlag |= CheckText(textBoxEx年度) ? 0 : 1;
-            errorFlag |= CheckText(textBoxEx再委託金額) ? 0 : 1;
+            errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx年度) ? 0 : 1;
+            errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx再委託金額) ? 0 : 1;
             if (errorFlag != 0)
             {
                 return;
@@ -324,13 +324,6 @@ namespace CompanyInfoEditor
         #endregion
 
         #region 入力チェック
-        private bool CheckText(TextBoxEx _text)
-        {
-            var result = _text.CheckOfText();
-            errorProvider.SetError(_text, result != null ? result.Error : null);
-            return result == null;
-        }
-
         /// <summary>
         /// 事業名中は一覧から、事業名は一覧か手入力で。
         /// </summary>
@@ -376,7 +369,7 @@ namespace CompanyInfoEditor
         {
             int errorFlag = 0;
             errorFlag |= Check事業名() ? 0 : 1;
-            errorFlag |= CheckText(textBoxEx契約額) ? 0 : 1;
+            errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx契約額) ? 0 : 1;
             errorFlag |= Checkリスト() ? 0 : 1;
             return errorFlag == 0;
         }
@@ -389,7 +382,7 @@ namespace CompanyInfoEditor
             }
             if (sender is TextBoxEx)
             {
-                CheckText((TextBoxEx)sender);
+                記録フォーム共通.CheckText(errorProvider, (TextBoxEx)sender);
             }
             else if (sender == comboBoxEx事業名)
             {

@@ -198,20 +198,6 @@ namespace CompanyInfoEditor
         }
 
         /// <summary>
-        /// 一覧から選ぶ項目（相談形態、相談経緯、事業名中、相談区分）が選ばれているか
-        /// </summary>
-        private bool Check選択(ComboBox _combo, String _name)
-        {
-            if (_combo.SelectedIndex == -1)
-            {
-                errorProvider.SetError(_combo, _name + "が選択されていません。");
-                return false;
-            }
-            errorProvider.SetError(_combo, null);
-            return true;
-        }
-
-        /// <summary>
         /// 事業名は一覧から選ぶか手入力する
         /// </summary>
         private bool Check事業名()
@@ -257,11 +243,11 @@ namespace CompanyInfoEditor
         {
             int errorFlag = 0;
             errorFlag |= Check企業() ? 0 : 1;
-            errorFlag |= Check選択(comboBoxEx相談形態, "相談形態") ? 0 : 1;
-            errorFlag |= Check選択(comboBoxEx相談経緯, "相談経緯") ? 0 : 1;
-            errorFlag |= Check選択(comboBoxEx事業名中, "事業名（中）") ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx相談形態, "相談形態") ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx相談経緯, "相談経緯") ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx事業名中, "事業名（中）") ? 0 : 1;
             errorFlag |= Check事業名() ? 0 : 1;
-            errorFlag |= Check選択(comboBoxEx相談区分, "相談区分") ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx相談区分, "相談区分") ? 0 : 1;
             if (errorFlag == 0 && 更新())
             {
                 EditMode(false);

@@ -212,13 +212,6 @@ namespace CompanyInfoEditor
         #endregion
 
         #region 入力チェック
-        private bool CheckText(TextBoxEx _text)
-        {
-            var result = _text.CheckOfText();
-            errorProvider.SetError(_text, result != null ? result.Error : null);
-            return result == null;
-        }
-
         private bool Check企業()
         {
             if (id == -1)
@@ -280,9 +273,9 @@ namespace CompanyInfoEditor
             errorFlag |= Check企業() ? 0 : 1;
             errorFlag |= Check年月日() ? 0 : 1;
             errorFlag |= Check事業名() ? 0 : 1;
-            errorFlag |= CheckText(textBoxEx貸与額) ? 0 : 1;
+            errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx貸与額) ? 0 : 1;
             errorFlag |= Check償還状況() ? 0 : 1;
-            errorFlag |= CheckText(textBoxEx主な貸与設備名) ? 0 : 1;
+            errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx主な貸与設備名) ? 0 : 1;
             return errorFlag == 0;
         }
 
@@ -294,7 +287,7 @@ namespace CompanyInfoEditor
             }
             if (sender is TextBoxEx)
             {
-                CheckText((TextBoxEx)sender);
+                記録フォーム共通.CheckText(errorProvider, (TextBoxEx)sender);
             }
             else if (sender == comboBoxEx事業名)
             {

@@ -95,21 +95,6 @@ namespace CompanyInfoEditor
         }
 
         /// <summary>
-        /// 値が null なら未選択にする
-        /// </summary>
-        private static void SetSelectedValue(ComboBox _combo, object _value)
-        {
-            if (_value == null)
-            {
-                _combo.SelectedIndex = -1;
-            }
-            else
-            {
-                _combo.SelectedValue = _value;
-            }
-        }
-
-        /// <summary>
         /// 企業と（既存なら）記録を画面に読み込む
         /// </summary>
         private void SetupValues(DataClassesJoho2DataContext _context)
@@ -130,7 +115,7 @@ namespace CompanyInfoEditor
                 textBoxEx同行企業名担当者名.Text = r.同行企業名担当者名;
                 記録フォーム共通.事業名表示(comboBoxEx事業名中, comboBoxEx事業名, r.事業名中No, r.事業名小No, r.事業名);
                 comboBoxEx相談区分.SelectedValue = r.相談区分No;
-                SetSelectedValue(comboBoxEx稼働率, r.稼働率No);
+                記録フォーム共通.SetSelectedValue(comboBoxEx稼働率, r.稼働率No);
                 comboBoxEx業況.SelectedItem = r.業況;
                 comboBoxEx業況見通.SelectedItem = r.業況見通;
                 comboBoxEx採算性.SelectedItem = r.採算性;
@@ -212,20 +197,6 @@ namespace CompanyInfoEditor
         }
 
         /// <summary>
-        /// 一覧から選ぶ項目（接触区分、事業名中、相談区分）が選ばれているか
-        /// </summary>
-        private bool Check選択(ComboBox _combo, String _name)
-        {
-            if (_combo.SelectedIndex == -1)
-            {
-                errorProvider.SetError(_combo, _name + "が選択されていません。");
-                return false;
-            }
-            errorProvider.SetError(_combo, null);
-            return true;
-        }
-
-        /// <summary>
         /// 事業名は一覧から選ぶか手入力する
         /// </summary>
         private bool Check事業名()
@@ -282,10 +253,10 @@ namespace CompanyInfoEditor
             int errorFlag = 0;
             errorFlag |= Check企業() ? 0 : 1;
             errorFlag |= Check日時() ? 0 : 1;
-            errorFlag |= Check選択(comboBoxEx接触区分, "接触区分") ? 0 : 1;
-            errorFlag |= Check選択(comboBoxEx事業名中, "事業名（中）") ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx接触区分, "接触区分") ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx事業名中, "事業名（中）") ? 0 : 1;
             errorFlag |= Check事業名() ? 0 : 1;
-            errorFlag |= Check選択(comboBoxEx相談区分, "相談区分") ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx相談区分, "相談区分") ? 0 : 1;
             if (errorFlag == 0 && 更新())
             {
                 EditMode(false);

@@ -103,21 +103,6 @@ namespace CompanyInfoEditor
         }
 
         /// <summary>
-        /// 値が null なら未選択にする
-        /// </summary>
-        private static void SetSelectedValue(ComboBox _combo, object _value)
-        {
-            if (_value == null)
-            {
-                _combo.SelectedIndex = -1;
-            }
-            else
-            {
-                _combo.SelectedValue = _value;
-            }
-        }
-
-        /// <summary>
         /// 企業と（既存なら）記録を画面に読み込む
         /// </summary>
         private void SetupValues(DataClassesJoho2DataContext _context)
@@ -139,10 +124,10 @@ namespace CompanyInfoEditor
                 記録フォーム共通.事業名表示(comboBoxEx事業名中, comboBoxEx事業名, r.事業名中No, r.事業名小No, r.事業名);
                 comboBoxEx相談区分.SelectedValue = r.相談区分No;
                 comboBoxEx景況.SelectedItem = r.業況;
-                SetSelectedValue(comboBoxEx発注企業の形態, r.発注企業の形態No);
+                記録フォーム共通.SetSelectedValue(comboBoxEx発注企業の形態, r.発注企業の形態No);
                 comboBoxEx距離ハンディ.SelectedItem = r.距離ハンディ;
                 comboBoxEx図面提示の有無.SelectedItem = r.図面提示の有無;
-                SetSelectedValue(comboBoxEx外注内容, r.外注内容No);
+                記録フォーム共通.SetSelectedValue(comboBoxEx外注内容, r.外注内容No);
                 comboBoxEx発注企業の協力度.SelectedItem = r.発注企業の協力度;
                 comboBoxEx再訪の要否.SelectedItem = r.再訪の要否;
                 comboBoxEx商談会参加の有無.SelectedItem = r.商談会参加の有無;
@@ -226,20 +211,6 @@ namespace CompanyInfoEditor
         }
 
         /// <summary>
-        /// 一覧から選ぶ必須の項目（接触区分、事業名中、相談区分、商談会参加可能性）が選ばれているか
-        /// </summary>
-        private bool Check選択(ComboBox _combo, String _name)
-        {
-            if (_combo.SelectedIndex == -1)
-            {
-                errorProvider.SetError(_combo, _name + "が選択されていません。");
-                return false;
-            }
-            errorProvider.SetError(_combo, null);
-            return true;
-        }
-
-        /// <summary>
         /// 事業名は一覧から選ぶか手入力する
         /// </summary>
         private bool Check事業名()
@@ -251,13 +222,6 @@ namespace CompanyInfoEditor
             }
             errorProvider.SetError(comboBoxEx事業名, null);
             return true;
-        }
-
-        private bool Check相談内容()
-        {
-            var result = textBoxEx相談内容.CheckOfText();
-            errorProvider.SetError(textBoxEx相談内容, result == null ? null : result.Error);
-            return result == null;
         }
 
         private bool Check日時()
@@ -303,12 +267,12 @@ namespace CompanyInfoEditor
             int errorFlag = 0;
             errorFlag |= Check企業() ? 0 : 1;
             errorFlag |= Check日時() ? 0 : 1;
-            errorFlag |= Check選択(comboBoxEx接触区分, "接触区分") ? 0 : 1;
-            errorFlag |= Check選択(comboBoxEx事業名中, "事業名（中）") ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx接触区分, "接触区分") ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx事業名中, "事業名（中）") ? 0 : 1;
             errorFlag |= Check事業名() ? 0 : 1;
-            errorFlag |= Check選択(comboBoxEx相談区分, "相談区分") ? 0 : 1;
-            errorFlag |= Check選択(comboBoxEx商談会参加可能性, "商談会参加可能性") ? 0 : 1;
-            errorFlag |= Check相談内容() ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx相談区分, "相談区分") ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx商談会参加可能性, "商談会参加可能性") ? 0 : 1;
+            errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx相談内容) ? 0 : 1;
             if (errorFlag == 0 && 更新())
             {
                 EditMode(false);

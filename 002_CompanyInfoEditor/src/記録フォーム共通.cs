@@ -92,6 +92,47 @@ namespace CompanyInfoEditor
         }
         #endregion
 
+        #region 入力チェック
+        /// <summary>
+        /// 入力欄の書式を確かめ、誤りなら _error に出す
+        /// </summary>
+        public static bool CheckText(ErrorProvider _error, TextBoxEx _text)
+        {
+            var result = _text.CheckOfText();
+            _error.SetError(_text, result != null ? result.Error : null);
+            return result == null;
+        }
+
+        /// <summary>
+        /// 一覧から選ぶ項目が選ばれているか。選ばれていなければ「_name が選択されていません。」を _error に出す
+        /// </summary>
+        public static bool Check選択(ErrorProvider _error, ComboBox _combo, String _name)
+        {
+            if (_combo.SelectedIndex == -1)
+            {
+                _error.SetError(_combo, _name + "が選択されていません。");
+                return false;
+            }
+            _error.SetError(_combo, null);
+            return true;
+        }
+
+        /// <summary>
+        /// 値が null なら未選択にする
+        /// </summary>
+        public static void SetSelectedValue(ComboBox _combo, object _value)
+        {
+            if (_value == null)
+            {
+                _combo.SelectedIndex = -1;
+            }
+            else
+            {
+                _combo.SelectedValue = _value;
+            }
+        }
+        #endregion
+
         #region 閉じる・復命書
         /// <summary>
         /// 新規・編集中（_status が「新規」「編集」）に閉じるときは保存するかを聞く。_保存 が false なら閉じない。

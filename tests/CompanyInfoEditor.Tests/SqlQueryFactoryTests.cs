@@ -26,12 +26,14 @@ namespace CompanyInfoEditor.Tests
                 db.ST企業主要設備.InsertOnSubmit(new ST企業主要設備 { 企業ID = 8103, 行No = 0, 設備コード = code, 規格型式 = "", メーカー名 = "" });
                 db.SubmitChanges();
                 var factory = new SqlQueryFactory(db);
+                // 同じカタログのほかのテストの企業は数えない
+                var mine = db.ST企業基本.Where(c => c.企業ID >= 8101 && c.企業ID <= 8103);
 
                 var and = new SqlQueryFactory.企業検索Filter { 企業名 = "%抽出%", 従業員数合計S = 10, IsAnd = true };
-                Assert.Equal(new[] { 8101 }, factory.MakeQueryByFiltering(and).Select(c => c.企業ID).ToArray());
+                Assert.Equal(new[] { 8101 }, factory.MakeQueryByFiltering(and, mine).Select(c => c.企業ID).ToArray());
 
                 var or = new SqlQueryFactory.企業検索Filter { 住所1 = new HashSet<string> { "%松本%", "%上田%" }, 設備コード = code, IsAnd = false };
-                Assert.Equal(new[] { 8102, 8103 }, factory.MakeQueryByFiltering(or).Select(c => c.企業ID).OrderBy(id => id).ToArray());
+                Assert.Equal(new[] { 8102, 8103 }, factory.MakeQueryByFiltering(or, mine).Select(c => c.企業ID).OrderBy(id => id).ToArray());
             }
         }
     }

@@ -5,6 +5,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+export LANG=ja_JP.UTF-8   # the users run it under Japanese settings: Mono then takes ja-JP (dates 2026/11/20)
 pgrep -x cupsd >/dev/null || cupsd
 data="${DANDORI_DATA:-$HOME/.dandori-db}"
 dotnet build stubs/SqlServer -nologo -v q

@@ -96,7 +96,7 @@ namespace CompanyInfoEditor.Tests
                 var rows = db.ST変更履歴.Where(r => r.更新処理ID == _処理ID).ToList();
                 db.ST変更履歴.DeleteAllOnSubmit(rows);
                 db.SubmitChanges();
-                return string.Join(",", rows.Select(r => r.更新区分 + "(" + r.企業ID + ")").OrderBy(s => s));
+                return string.Join(",", rows.Select(r => r.更新区分 + "(" + r.企業ID + ")").OrderBy(s => s, StringComparer.Ordinal));
             }
         }
 

@@ -615,7 +615,7 @@ namespace CompanyInfoEditor
 		}
 		private void button企業登録_Click(object sender, EventArgs e)
 		{
-			Form顧客基本情報２ _form = new Form顧客基本情報２();
+			Form顧客基本情報１ _form = new Form顧客基本情報１();
 			if (UserData.ExecuteAuthDialog(_form, UserData.処理ID.企業基本情報, UserData.権限Bit.Write))
 			{
 				UpdateView();

@@ -309,7 +309,7 @@ namespace CompanyInfoEditor
 
         private void button企業登録_Click(object sender, EventArgs e)
         {
-            Form顧客基本情報２ form = new Form顧客基本情報２();
+            Form顧客基本情報１ form = new Form顧客基本情報１();
             if
                 (
                     UserData.ExecuteAuthDialog(

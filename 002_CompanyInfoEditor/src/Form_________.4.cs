@@ -62,7 +62,7 @@ namespace CompanyInfoEditor
         private void button編集_Click(object sender, EventArgs e)
         {
             metho = "EDIT";
-            var wwfm = new Form顧客基本情報２(id,metho);	// 顧客基本情報１具象インスタンス
+            var wwfm = new Form顧客基本情報１(id,metho);	// 顧客基本情報１具象インスタンス
             // The form runs through UserData.ExecuteAuthDialog, using the Read bit for 企業基本情報. The
             // screen is refreshed only when that call returns true.
             if (UserData.ExecuteAuthDialog(wwfm, UserData.処理ID.企業基本情報, UserData.権限Bit.Read))

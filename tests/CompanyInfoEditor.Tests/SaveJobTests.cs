@@ -24,6 +24,8 @@ namespace CompanyInfoEditor.Tests
         private sealed class メッセージ監視 : IDisposable
         {
             public readonly List<string> 閉じた = new List<string>();
+            /// <summary>true なら次のメッセージボックスには「はい」と答える（閉じたものには数えない）</summary>
+            public bool はいと答える;
             private readonly Timer timer = new Timer { Interval = 50 };
 
             public メッセージ監視()
@@ -32,6 +34,13 @@ namespace CompanyInfoEditor.Tests
                 {
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
+                        if (はいと答える)
+                        {
+                            はいと答える = false;
+                            // YesNo の最初のボタンが「はい」
+                            box.Controls.OfType<Button>().First().PerformClick();
+                            continue;
+                        }
                         FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         閉じた.Add(box.Text + ": " + text?.GetValue(box));
                         box.Close();
@@ -154,6 +163,124 @@ namespace CompanyInfoEditor.Tests
                 Assert.Equal(new DateTime(2024, 4, 1), row.登録日);
                 var 履歴 = db.ST変更履歴.Where(r => r.企業ID == cid && r.更新処理ID == 2010).ToList();
                 Assert.Equal(new[] { "新規" }, 履歴.Select(r => r.更新区分));
+                db.ST変更履歴.DeleteAllOnSubmit(履歴);
+                db.SubmitChanges();
+            }
+        }
+        #endregion
+
+        #region 顧客基本情報１
+        [Fact]
+        public void 顧客基本情報１_顧客リストの新規顧客登録で空の企業名を拒み入力した企業を登録して一覧に出す()
+        {
+            int cid = -1;
+            string 企業名拒否 = null;
+            int 拒否時の行数 = -1;
+            using (var 監視 = new メッセージ監視())
+            using (var info = new Form顧客情報())
+            using (var search = new Form検索(new Form顧客情報.Form企業情報Listener(info)))
+            {
+                search.Show();
+                OnNextDialog<Form顧客基本情報１>(form =>
+                {
+                    Click(form, "更新ToolStripMenuItem_Click");
+                    企業名拒否 = F<ErrorProvider>(form, "errorProvider").GetError(F<TextBoxEx>(form, "textBoxEx企業名"));
+                    using (DataClassesJoho2DataContext db = UserData.GetJoho2Context()) 拒否時の行数 = db.ST企業基本.Count(r => r.企業名 == "朝日精密");
+
+                    // 企業名に「あさひ」「せいみつ」と打って変換すると、読みがヨミガナに入る
+                    TextBoxEx name = F<TextBoxEx>(form, "textBoxEx企業名");
+                    typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(name, new object[] { EventArgs.Empty });
+                    foreach (string text in new[] { "あ", "あさ", "あさひ", "朝日", "朝日せ", "朝日せいみつ", "朝日精密" }) name.Text = text;
+                    typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(name, new object[] { EventArgs.Empty });
+                    F<ComboBoxEx>(form, "comboBoxEx法人組織名前").Text = "（株）";
+                    F<TextBoxEx>(form, "textBoxEx支店名工場名").Text = "本社";
+                    F<TextBoxEx>(form, "textBoxEx住所1").Text = "仙台市青葉区1-1";
+                    F<TextBoxEx>(form, "textBoxEx電話番号1").Text = "022-111-2222";
+                    F<TextBoxEx>(form, "textBoxEx住所2").Text = "名取市2-2";
+                    F<TextBoxEx>(form, "textBoxEx従業員数合計").Text = "25";
+                    F<TextBoxEx>(form, "textBoxEx創業年月日").Text = "1990/04/01";
+                    F<TextBoxEx>(form, "textBoxEx資本金").Text = "30000";
+                    F<ComboBoxEx>(form, "comboBoxEx経営状況No").SelectedValue = (short)1;
+                    F<CheckBoxEx>(form, "checkBoxEx賛助会員").Checked = true;
+                    OnNextDialog<Form企業情報_業種選択>(dialog =>
+                    {
+                        dialog.業種コード.Add("E2411");
+                        dialog.業種コード.Add("G3911");
+                        dialog.Close();
+                    });
+                    Click(form, "button業種選択_Click");
+                    Click(form, "更新ToolStripMenuItem_Click");
+                    Assert.Equal("閲覧", F<Label>(form, "labelStatus").Text);
+                    cid = int.Parse(F<TextBoxEx>(form, "textBoxEx企業ID").Text);
+                    Assert.True(F<Button>(form, "button設備編集").Enabled);
+                    form.Close();
+                });
+                Click(search, "button企業登録_Click");
+
+                Assert.Empty(監視.閉じた);
+                Assert.Contains("朝日精密 本社", search.listViewカナ.Items.Cast<ListViewItem>().Select(i => i.Text));
+            }
+            Assert.Equal("企業名が入力されていません。", 企業名拒否);
+            Assert.Equal(0, 拒否時の行数);
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                ST企業基本 row = db.ST企業基本.Single(r => r.企業ID == cid);
+                Assert.Equal(new object[] { "（株）", "朝日精密", "アサヒセイミツ", "本社", "仙台市青葉区1-1", "022-111-2222", "名取市2-2", 25, new DateTime(1990, 4, 1), 30000m, (short)1, (short)1, "E2411,G3911," },
+                    new object[] { row.法人組織名前, row.企業名, row.企業名ヨミガナ, row.支店名工場名, row.住所1, row.電話番号1, row.住所2, row.従業員数合計, row.創業年月日, row.資本金, row.経営状況No, row.賛助会員, row.業種CD });
+                var 履歴 = db.ST変更履歴.Where(r => r.企業ID == cid && r.更新処理ID == 2010).ToList();
+                Assert.Equal(new[] { "新規" }, 履歴.Select(r => r.更新区分));
+                db.ST変更履歴.DeleteAllOnSubmit(履歴);
+                db.SubmitChanges();
+            }
+        }
+
+        [Fact]
+        public void 顧客基本情報１_顧客情報の編集で変えた欄だけを更新し履歴に残し削除すると顧客情報から消える()
+        {
+            const int cid = 7110;
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                db.ST企業基本.InsertOnSubmit(new ST企業基本 { 企業ID = cid, 企業名 = "編集試験工業", 住所1 = "旧住所", 電話番号1 = "011-000-0000", 経営状況No = 1, 業種CD = "E2694," });
+                db.SubmitChanges();
+            }
+
+            var 読み込み = new List<string>();
+            string 削除後のID;
+            using (var 監視 = new メッセージ監視())
+            using (var info = new Form顧客情報(cid))
+            {
+                info.Show();
+                OnNextDialog<Form顧客基本情報１>(form =>
+                {
+                    読み込み.Add(F<Label>(form, "labelStatus").Text);
+                    読み込み.Add(F<TextBoxEx>(form, "textBoxEx企業名").Text);
+                    読み込み.AddRange(F<ListView>(form, "listViewEx業種").Items.Cast<ListViewItem>().Select(i => i.Text));
+                    F<TextBoxEx>(form, "textBoxEx住所1").Text = "新住所";
+                    F<ComboBoxEx>(form, "comboBoxEx経営状況No").SelectedValue = (short)2;
+                    Click(form, "更新ToolStripMenuItem_Click");
+                    form.Close();
+                });
+                Click(info, "button編集_Click");
+                Assert.Equal("新住所", F<Label>(info, "label住所1").Text);
+
+                OnNextDialog<Form顧客基本情報１>(form =>
+                {
+                    監視.はいと答える = true;
+                    Click(form, "削除ToolStripMenuItem_Click");
+                });
+                Click(info, "button編集_Click");
+                削除後のID = F<Label>(info, "label企業No").Text;
+                Assert.Empty(監視.閉じた);
+            }
+            Assert.Equal(new[] { "編集", "編集試験工業", "E2694" }, 読み込み);
+            Assert.Equal(string.Empty, 削除後のID);
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                Assert.False(db.ST企業基本.Any(r => r.企業ID == cid));
+                var 履歴 = db.ST変更履歴.Where(r => r.企業ID == cid && r.更新処理ID == 2010).ToList();
+                Assert.Equal(new[] { "更新:,住所1,経営状況No" }, 履歴.Select(r => r.更新区分 + ":" + r.変更内容));
                 db.ST変更履歴.DeleteAllOnSubmit(履歴);
                 db.SubmitChanges();
             }

@@ -1,5 +1,6 @@
 -- Schema of DataClassesJoho2DataContext (T-SQL): one table per entity class, columns, types,
--- nullability and primary keys as its [Table]/[Column] attributes state.
+-- nullability and primary keys as its [Table]/[Column] attributes state; ST変更履歴 has no key
+-- (the program writes several history rows with the same minute, staff and kind).
 
 CREATE TABLE [dbo].[SC基礎情報] (
 	[主キー] SmallInt NOT NULL,
@@ -619,6 +620,5 @@ CREATE TABLE [dbo].[ST変更履歴] (
 	[グループID] SmallInt,
 	[処理ID] SmallInt,
 	[事業名No] Int,
-	[変更内容] NVarChar(4000),
-	PRIMARY KEY ([更新日時], [更新職員ID], [更新区分])
+	[変更内容] NVarChar(4000)
 );

@@ -987,14 +987,14 @@ namespace CompanyInfoEditor
 
                             }
                             //delete & insert
-                            var fourInfo2 = joho2.STイベント参画企業.Where(i1 => i1.イベントID == newEID);
-                            foreach (STイベント参画企業 fI2 in fourInfo2)
-                            {
-                                joho2.STイベント参画企業.DeleteOnSubmit(fI2);
-                            }
-                            joho2.SubmitChanges();
                             if (dataGridViewExリスト.ModifyFlag)
                             {
+                                var fourInfo2 = joho2.STイベント参画企業.Where(i1 => i1.イベントID == newEID);
+                                foreach (STイベント参画企業 fI2 in fourInfo2)
+                                {
+                                    joho2.STイベント参画企業.DeleteOnSubmit(fI2);
+                                }
+                                joho2.SubmitChanges();
                                 // Cells 3, 4 and 5 are read with ToString(). A null in any of them
                                 // throws, and the save stops in the catch.
                                 for (short i = 0; i < dataGridViewExリスト.Rows.Count; ++i)

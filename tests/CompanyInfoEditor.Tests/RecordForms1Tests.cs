@@ -43,7 +43,7 @@ namespace CompanyInfoEditor.Tests
         private const int cid2 = RecordForms1Fixture.相手企業ID;
 
         /// <summary>
-        /// 前のテストが途中で止まって残した変更履歴を消す（主キーが重なると保存でエラー表示が出て止まる）
+        /// 前のテストが途中で止まって残した変更履歴を消す
         /// </summary>
         public RecordForms1Tests()
         {
@@ -87,7 +87,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// 保存で書かれた変更履歴の区分を返して消す（同じ職員・区分・分の履歴は主キーが重なるため）
+        /// 保存で書かれた変更履歴の区分を返して消す
         /// </summary>
         private static string 履歴(short _処理ID)
         {

@@ -54,7 +54,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// 保存で書かれた変更履歴の件数を返して消す（同じ職員・区分・分の履歴は主キーが重なるため）
+        /// 保存で書かれた変更履歴の件数を返して消す
         /// </summary>
         private static int 履歴(short _処理ID)
         {

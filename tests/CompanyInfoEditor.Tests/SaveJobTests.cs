@@ -11,7 +11,7 @@ using Xunit;
 namespace CompanyInfoEditor.Tests
 {
     /// <summary>
-    /// TransactionScope の中で保存するフォーム（最初のコミットのもの）を、利用者と同じハンドラで動かし、
+    /// TransactionScope の中で保存するフォーム（最初のコミットのもの）とイベント催事等詳細を、利用者と同じハンドラで動かし、
     /// 保存された行を DataContext で読み直す。
     /// </summary>
     [Collection("db")]
@@ -122,7 +122,6 @@ namespace CompanyInfoEditor.Tests
                 var 履歴 = db.ST変更履歴.Where(r => r.企業ID == cid && r.更新処理ID == 2010).ToList();
                 Assert.Equal(new[] { "更新" }, 履歴.Select(r => r.更新区分));
                 Assert.Equal(",取引銀行,実績", 履歴[0].変更内容);
-                // 同じ職員・区分・分の履歴は主キーが重なるので消しておく
                 db.ST変更履歴.DeleteAllOnSubmit(履歴);
                 db.SubmitChanges();
             }
@@ -324,6 +323,64 @@ namespace CompanyInfoEditor.Tests
                 Assert.Equal(new[] { "0:1:2", "1:" + コード + ":3" }, rows.Select(r => r.行No + ":" + r.コード + ":" + r.台数));
                 Assert.Equal("X-10", rows[1].規格型式);
                 Assert.Equal("試験機械", rows[1].メーカー名);
+            }
+        }
+        #endregion
+
+        #region イベント催事等詳細
+        [Fact]
+        public void イベント催事等詳細_参画企業2社で保存し二度目の変更でも参画企業と変更履歴が残る()
+        {
+            int[] cids = { 7400, 7401 };
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                foreach (int cid in cids)
+                {
+                    db.ST企業基本.InsertOnSubmit(new ST企業基本 { 企業ID = cid, 企業名 = "催事試験" + cid, 代表者職氏名 = "社長" + cid });
+                }
+                db.SubmitChanges();
+            }
+
+            int eid;
+            using (var 監視 = new メッセージ監視())
+            {
+                using (var form = new Formイベント催事等詳細())
+                {
+                    form.Show();
+                    F<ComboBoxEx>(form, "comboBoxEx事業名中").SelectedValue = 2;
+                    F<ComboBoxEx>(form, "comboBoxEx事業名").SelectedValue = 3;
+                    F<TextBoxEx>(form, "textBoxExイベント名").Text = "秋の展示商談会";
+                    foreach (int cid in cids)
+                    {
+                        // 企業選択が設定行を足し、企業検索ミニのダブルクリックが企業を入れる
+                        F<DataGridView>(form, "dataGridViewEx設定").Rows.Add();
+                        form.GetType().GetMethod("SetupDataGridView", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { cid });
+                        Click(form, "button企業追加_Click");
+                    }
+                    Click(form, "更新ToolStripMenuItem_Click");
+                    Assert.Equal("閲覧", F<Label>(form, "labelStatus").Text);
+                    eid = F<int>(form, "eid");
+                }
+                using (var form = new Formイベント催事等詳細(cids[0], eid))
+                {
+                    form.Show();
+                    foreach (string 備考 in new[] { "一回目", "二回目" })
+                    {
+                        Click(form, "編集ToolStripMenuItem1_Click");
+                        F<TextBoxEx>(form, "textBoxEx概要").Text = 備考;
+                        Click(form, "更新ToolStripMenuItem_Click");
+                    }
+                }
+                Assert.Empty(監視.閉じた);
+            }
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                Assert.Equal("二回目", db.STイベント.Single(r => r.イベントID == eid).備考);
+                Assert.Equal(cids, db.STイベント参画企業.Where(r => r.イベントID == eid).Select(r => r.企業ID).OrderBy(x => x).ToArray());
+                Assert.Equal(new[] { "新規:0", "新規:7400", "新規:7401", "更新:0", "更新:0", "更新:7400", "更新:7401" },
+                    db.ST変更履歴.Where(r => r.イベントID == eid).Select(r => new { r.更新区分, r.企業ID }).ToList()
+                        .Select(r => r.更新区分 + ":" + r.企業ID).OrderBy(s => s, StringComparer.Ordinal));
             }
         }
         #endregion

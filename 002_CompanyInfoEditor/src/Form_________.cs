@@ -130,6 +130,7 @@ namespace CompanyInfoEditor
 
             this.comboBoxEx事業名中.SelectedIndex = -1;
             this.comboBoxEx事業名.SelectedIndex = -1;
+            this.comboBoxEx事業名.Text = string.Empty;
             this.comboBoxEx担当職員.SelectedIndex = -1;
             this.comboBoxEx年度S.SelectedIndex = -1;
             this.comboBoxEx年度E.SelectedIndex = -1;
@@ -412,12 +413,14 @@ namespace CompanyInfoEditor
                         from i1 in context.STイベント参画企業
                         join i2 in context.STイベント on i1.イベントID equals i2.イベントID
                         join i3 in context.ST企業基本 on i1.企業ID equals i3.企業ID
+                        join i4 in context.SS事業名小 on i2.事業名小No equals i4.事業名小No into j4
+                        from i4 in j4.DefaultIfEmpty()
                         select new QueryInfo
                         {
                             イベント = i2,
                             イベント参画企業 = i1,
                             企業基本 = i3,
-                            事業名 = i2.事業名
+                            事業名 = i2.事業名小No == 999999 ? i2.事業名 : i4.事業名小
                         };
 
                     // 年度（開催年月日の年）

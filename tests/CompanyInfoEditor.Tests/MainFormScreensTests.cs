@@ -39,7 +39,7 @@ namespace CompanyInfoEditor.Tests
                 db.ST各種支援.InsertOnSubmit(new ST各種支援 { 企業ID = 企業ID, 行No = 1, 支援開始年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "展示商談会",
                     担当職員ID = 職員, 担当グループID = グループ });
                 db.STセンター以外.InsertOnSubmit(new STセンター以外 { 企業ID = 企業ID, 行No = 1, 年度 = today, 事業名 = "県外展示会", 担当職員ID = 職員, 担当グループID = グループ });
-                db.STイベント.InsertOnSubmit(new STイベント { イベントID = イベントID, 開催年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "展示商談会" });
+                db.STイベント.InsertOnSubmit(new STイベント { イベントID = イベントID, 開催年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "" });   // 一覧から選んだ事業名
                 db.STイベント参画企業.InsertOnSubmit(new STイベント参画企業 { イベントID = イベントID, 企業ID = 企業ID, 担当職員ID = 職員, 担当グループID = グループ });
                 db.ST企業等打合せ.InsertOnSubmit(new ST企業等打合せ { 企業ID = 企業ID, 行No = 1, 打合日時から = today.AddHours(10), 打合日時まで = today.AddHours(11), 打合区分No = 1,
                     事業名大No = 1, 事業名中No = 2, 事業名小No = 2, 事業名 = "取引あっせん", 相談区分No = 1, 担当職員ID = 職員, 担当グループID = グループ });
@@ -273,6 +273,55 @@ namespace CompanyInfoEditor.Tests
             finally
             {
                 if (saved != null) File.WriteAllText(path, saved); else File.Delete(path);
+            }
+        }
+
+        /// <summary>イベント催事等一覧を表示し、企業名 _企業名（null なら条件なし）で抽出した表を返す</summary>
+        private static DataGridView イベント一覧(Formイベント催事等一覧 _list, string _企業名)
+        {
+            _list.Show();
+            if (_企業名 != null) F<TextBox>(_list, "textBoxEx企業名").Text = _企業名;
+            Invoke(_list, "button抽出_Click", null, EventArgs.Empty);
+            return F<DataGridView>(_list, "dataGridView");
+        }
+
+        [Fact]
+        public void イベント一覧_ダブルクリックでイベントを開く()
+        {
+            List<string> texts = null;
+            var messages = 開く(typeof(Formイベント催事等詳細), main =>
+            {
+                using (var list = new Formイベント催事等一覧())
+                {
+                    DataGridView grid = イベント一覧(list, 企業名);
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                }
+            }, f => texts = Texts(f).Concat(Cells(f)).ToList());
+            Assert.Empty(messages);
+            Assert.Contains(texts, t => t.Contains(企業名));
+        }
+
+        [Fact]
+        public void イベント一覧_一覧から選んだ事業名を出す()
+        {
+            using (var list = new Formイベント催事等一覧())
+            {
+                DataGridView grid = イベント一覧(list, 企業名);
+                Assert.Equal("展示商談会", grid.Rows[0].Cells[2].Value);
+            }
+        }
+
+        [Fact]
+        public void イベント一覧_クリアで手入力の事業名も消え抽出が全件を出す()
+        {
+            using (var list = new Formイベント催事等一覧())
+            {
+                list.Show();
+                F<ComboBox>(list, "comboBoxEx事業名").Text = "手入力の事業";
+                Invoke(list, "buttonクリア_Click", null, EventArgs.Empty);
+                Assert.Contains(Cells(イベント一覧(list, null)), t => t.Contains(企業名));
             }
         }
 

@@ -175,6 +175,7 @@ namespace CompanyInfoEditor.Tests
             int cid = -1;
             string 企業名拒否 = null;
             int 拒否時の行数 = -1;
+            var 開いた = new List<Form>();   // ShowDialog の画面は閉じても破棄されないので、終わりに破棄する（Mono のファイナライザーは破棄で落ちる）
             using (var 監視 = new メッセージ監視())
             using (var info = new Form顧客情報())
             using (var search = new Form検索(new Form顧客情報.Form企業情報Listener(info)))
@@ -182,6 +183,7 @@ namespace CompanyInfoEditor.Tests
                 search.Show();
                 OnNextDialog<Form顧客基本情報１>(form =>
                 {
+                    開いた.Add(form);
                     Click(form, "更新ToolStripMenuItem_Click");
                     企業名拒否 = F<ErrorProvider>(form, "errorProvider").GetError(F<TextBoxEx>(form, "textBoxEx企業名"));
                     using (DataClassesJoho2DataContext db = UserData.GetJoho2Context()) 拒否時の行数 = db.ST企業基本.Count(r => r.企業名 == "朝日精密");
@@ -219,6 +221,7 @@ namespace CompanyInfoEditor.Tests
                 Assert.Empty(監視.閉じた);
                 Assert.Contains("朝日精密 本社", search.listViewカナ.Items.Cast<ListViewItem>().Select(i => i.Text));
             }
+            開いた.ForEach(f => f.Dispose());
             Assert.Equal("企業名が入力されていません。", 企業名拒否);
             Assert.Equal(0, 拒否時の行数);
 
@@ -245,6 +248,7 @@ namespace CompanyInfoEditor.Tests
             }
 
             var 読み込み = new List<string>();
+            var 開いた = new List<Form>();
             string 削除後のID;
             using (var 監視 = new メッセージ監視())
             using (var info = new Form顧客情報(cid))
@@ -252,6 +256,7 @@ namespace CompanyInfoEditor.Tests
                 info.Show();
                 OnNextDialog<Form顧客基本情報１>(form =>
                 {
+                    開いた.Add(form);
                     読み込み.Add(F<Label>(form, "labelStatus").Text);
                     読み込み.Add(F<TextBoxEx>(form, "textBoxEx企業名").Text);
                     読み込み.AddRange(F<ListView>(form, "listViewEx業種").Items.Cast<ListViewItem>().Select(i => i.Text));
@@ -265,6 +270,7 @@ namespace CompanyInfoEditor.Tests
 
                 OnNextDialog<Form顧客基本情報１>(form =>
                 {
+                    開いた.Add(form);
                     監視.はいと答える = true;
                     Click(form, "削除ToolStripMenuItem_Click");
                 });
@@ -272,6 +278,7 @@ namespace CompanyInfoEditor.Tests
                 削除後のID = F<Label>(info, "label企業No").Text;
                 Assert.Empty(監視.閉じた);
             }
+            開いた.ForEach(f => f.Dispose());
             Assert.Equal(new[] { "編集", "編集試験工業", "E2694" }, 読み込み);
             Assert.Equal(string.Empty, 削除後のID);
 

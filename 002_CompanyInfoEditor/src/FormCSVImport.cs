@@ -44,7 +44,7 @@ namespace CompanyInfoEditor
             public const string 創業年月日 = "[創業年月日]";
             public const string 敷地面積 = "[敷地面積]";
             public const string 建物面積 = "[建物面積]";
-            public const string 業種CD = "[業種CD]";
+            public const string 業種CD = "[業種CD]（業種コード参照）";
             public const string 資本金 = "[資本金]";
             public const string 年商 = "[年商]";
             public const string 取引銀行 = "[取引銀行]";
@@ -52,11 +52,11 @@ namespace CompanyInfoEditor
             public const string 生産品目 = "[生産品目]";
             public const string 特色 = "[特色]";
             public const string 備考 = "[備考]";
-            public const string 経営状況No = "[経営状況No]";
+            public const string 経営状況No = "[経営状況No]（１：通常２：休業３：倒産）";
             public const string 経営状況 = "[経営状況]";
             public const string 下請登録日 = "[下請登録日]";
-            public const string 受発注登録 = "[受発注登録]";
-            public const string 受発注区分No = "[受発注区分No]";
+            public const string 受発注登録 = "[受発注登録]（１：登録）";
+            public const string 受発注区分No = "[受発注区分No]（１：―２：発注３：受注４：発注共５：受注共）";
             public const string 下請担当者 = "[下請担当者]";
             public const string 賛助会入会日 = "[賛助会入会日]";
             public const string その他会員 = "[その他会員]";
@@ -65,7 +65,7 @@ namespace CompanyInfoEditor
             public const string 加工内容 = "[加工内容]";
             public const string 設計者 = "[設計者]";
             public const string 実績 = "[実績]";
-            public const string 賛助会員 = "[賛助会員]";
+            public const string 賛助会員 = "[賛助会員]（１：会員）";
             public const string 登録日 = "[登録日]";
             public const string 更新日 = "[更新日]";
             public const string 地域1No = "[地域1No]";

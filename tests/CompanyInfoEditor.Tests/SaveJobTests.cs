@@ -76,6 +76,24 @@ namespace CompanyInfoEditor.Tests
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         }
 
+        /// <summary>取り込みファイル参照ダイアログにファイル名を入れて「開く」を押す（グリッドに1行目の項目が並ぶ）</summary>
+        private static void ファイルを選ぶ(FormCSVImport form, string path)
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "取り込みファイル参照");
+                    if (dlg == null) return;
+                    timer.Stop();
+                    All(dlg).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    ((Button)dlg.AcceptButton).PerformClick();
+                };
+                timer.Start();
+                Click(form, "buttonCSV_Click");
+            }
+        }
+
         /// <summary>設定行のコンボセルを編集して値を選ぶ（選択時のハンドラが次の一覧を読み直す）</summary>
         private static void コンボで選ぶ(DataGridView grid, int col, object value)
         {
@@ -338,20 +356,9 @@ namespace CompanyInfoEditor.Tests
             {
                 using (var 監視 = new メッセージ監視())
                 using (var form = new FormCSVImport())
-                using (var timer = new Timer { Interval = 100 })
                 {
                     form.Show();
-                    // 取り込みファイル参照ダイアログにファイル名を入れて「開く」を押す
-                    timer.Tick += (s, e) =>
-                    {
-                        Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "取り込みファイル参照");
-                        if (dlg == null) return;
-                        timer.Stop();
-                        All(dlg).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                        ((Button)dlg.AcceptButton).PerformClick();
-                    };
-                    timer.Start();
-                    Click(form, "buttonCSV_Click");
+                    ファイルを選ぶ(form, path);
 
                     var grid = F<DataGridView>(form, "dataGridViewExCSV");
                     Assert.Equal("企業名", grid.Rows[0].Cells[0].Value);
@@ -369,6 +376,54 @@ namespace CompanyInfoEditor.Tests
                     var rows = db.ST企業基本.Where(r => r.企業名 == "北斗精機" || r.企業名 == "南風製作所").OrderBy(r => r.企業ID).ToList();
                     Assert.Equal(new[] { "北斗精機:北斗銀行", "南風製作所:南風信金" }, rows.Select(r => r.企業名 + ":" + r.取引銀行));
                     Assert.Equal(rows[1].企業ID, db.SC基礎情報.Single().企業ID);   // 次の取り込みは続きの番号から
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void CSV取り込み_業種CDと経営状況Noも登録され顧客検索の既定の一覧に出る()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "取込_" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(path, "アサマ取込工業,アサマトリコミコウギョウ,E2411,1\r\n", Encoding.GetEncoding("Shift_JIS"));
+            try
+            {
+                using (var 監視 = new メッセージ監視())
+                using (var form = new FormCSVImport())
+                {
+                    form.Show();
+                    ファイルを選ぶ(form, path);
+                    var grid = F<DataGridView>(form, "dataGridViewExCSV");
+                    // 取り込み先は利用者と同じく一覧の選択肢から選ぶ
+                    var 選択肢 = F<DataGridViewComboBoxColumn>(form, "outLabel").Items.Cast<string>().ToList();
+                    string[] 項目 = { "[企業名]", "[企業名ヨミガナ]", "[業種CD]", "[経営状況No]" };
+                    for (int i = 0; i < 項目.Length; i++)
+                    {
+                        grid.Rows[i].Cells[1].Value = 選択肢.First(x => x.StartsWith(項目[i]));
+                    }
+                    Click(form, "button登録_Click");
+                    Assert.Empty(監視.閉じた);
+                }
+
+                using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+                {
+                    ST企業基本 row = db.ST企業基本.Single(r => r.企業名 == "アサマ取込工業");
+                    Assert.Equal("E2411", row.業種CD);
+                    Assert.Equal((short)1, row.経営状況No);
+                }
+
+                // 顧客検索は経営状況「通常」（seed の 1）で絞って開く
+                using (var 監視 = new メッセージ監視())
+                using (var info = new Form顧客情報())
+                using (var list = new Form検索(new Form顧客情報.Form企業情報Listener(info)))
+                {
+                    list.Show();
+                    Assert.Empty(監視.閉じた);
+                    Assert.Equal("通常", F<ComboBoxEx>(list, "comboBoxEx経営状況").Text);
+                    Assert.Contains("アサマ取込工業", list.listViewカナ.Items.Cast<ListViewItem>().Select(i => i.Text.Trim()));
                 }
             }
             finally

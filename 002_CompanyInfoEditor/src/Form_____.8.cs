@@ -23,9 +23,9 @@ namespace CompanyInfoEditor
             this.comboBoxEx発注開拓_事業名.TabIndex = 4;
             this.comboBoxEx発注開拓_事業名.ValueMember = "事業名小No";
             this.comboBoxEx発注開拓_事業名.SelectedIndexChanged += new System.EventHandler(this.comboBoxEx発注開拓_事業名_SelectedIndexChanged);
+            this.sS事業名中SS事業名小BindingSource6.DataSource = this.sS事業名中BindingSource6;
             this.sS事業名中SS事業名小BindingSource6.DataMember = "SS事業名中_SS事業名小";
 
-            this.sS事業名中SS事業名小BindingSource6.DataSource = this.sS事業名中BindingSource6;
             //
             // tabPage窓口相談
             //

@@ -194,6 +194,27 @@ namespace CompanyInfoEditor.Tests
             Assert.Contains(cells, t => t.Contains(企業名));
         }
 
+        [Fact]
+        public void 総合検索_タブを替えてから窓口相談の条件で抽出すると記録の企業が出る()
+        {
+            List<string> cells = null;
+            var messages = 開く(typeof(Form串刺し検索), main => Invoke(main, "button_Click", F<Button>(main, "button総合検索"), EventArgs.Empty), f =>
+            {
+                // 利用者がタブを順に開いてから窓口相談で条件を入れる（タブを開くたびに事業名の一覧を読み直す）
+                var tabs = F<TabControl>(f, "tabControl1");
+                foreach (TabPage page in tabs.TabPages.Cast<TabPage>().TakeWhile(p => p.Text != "窓口相談"))
+                {
+                    tabs.SelectedTab = page;
+                }
+                tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(p => p.Text == "窓口相談");
+                F<ComboBoxEx>(f, "comboBoxEx窓口相談_相談経緯").SelectedValue = (short)1;
+                Invoke(f, "button抽出_Click", null, EventArgs.Empty);
+                cells = Cells(f);
+            });
+            Assert.Empty(messages);
+            Assert.Contains(cells, t => t.Contains(企業名));
+        }
+
         [Theory]
         [InlineData("button_Click", "button企業情報")]
         [InlineData("顧客情報ToolStripMenuItem_Click", null)]

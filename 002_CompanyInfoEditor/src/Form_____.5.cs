@@ -874,9 +874,10 @@ namespace CompanyInfoEditor
                 System.Linq.IQueryable<SS企業情報業種> query;
                 using (DataClassesJoho2DataContext dc = UserData.GetJoho2Context())
                 {
-                    HashSet<string> temphash = form業種選択.業種コード;
-                    // temphash is a plain local set, so LINQ to SQL can turn Contains into an IN
-                    // list of the chosen codes when it builds the SQL.
+                    string[] temphash = form業種選択.業種コード.ToArray();
+                    // temphash is a plain local array, so LINQ to SQL can turn Contains into an IN
+                    // list of the chosen codes when it builds the SQL (Contains on a HashSet it
+                    // does not translate).
                     query = dc.SS企業情報業種.Where(info => temphash.Contains(info.業種コード));
                     // The query runs lazily. It must be enumerated inside the using block, before
                     // the data context is disposed.

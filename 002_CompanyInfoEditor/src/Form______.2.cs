@@ -491,11 +491,11 @@ namespace CompanyInfoEditor
             {
                 using (DataClassesJoho2DataContext context = UserData.GetJoho2Context())
                 {
-                    System.Collections.Generic.HashSet<string> set = formOpe.業種コード;
+                    string[] set = formOpe.業種コード.ToArray();
 
-                    // LINQ to SQL translates Contains on a local set into an IN list. Codes the
-                    // dialog returns but the table lacks are dropped from both the list and the
-                    // criterion.
+                    // LINQ to SQL translates Contains on a local array into an IN list (Contains on
+                    // a HashSet it does not translate). Codes the dialog returns but the table
+                    // lacks are dropped from both the list and the criterion.
                     System.Linq.IQueryable<SS企業情報業種> select = context.SS企業情報業種.Where(info => set.Contains(info.業種コード));
 
                     foreach (SS企業情報業種 info in select)

@@ -215,6 +215,52 @@ namespace CompanyInfoEditor.Tests
             Assert.Contains(cells, t => t.Contains(企業名));
         }
 
+        /// <summary>
+        /// 業種選択で業種を一つチェックして確定し、抽出すると、その業種の企業だけが残る
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Form顧客抽出条件), "button業種選択_Click")]
+        [InlineData(typeof(Form串刺し検索), "button業種選択_Click_1")]
+        public void 業種選択_選んだ業種の企業に絞って抽出する(Type _form, string _handler)
+        {
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                if (!db.ST企業基本.Any(c => c.企業ID == 8201))
+                {
+                    db.ST企業基本.InsertAllOnSubmit(new[]
+                    {
+                        new ST企業基本 { 企業ID = 8201, 企業名 = "業種プレス工業", 業種CD = "E2411" },
+                        new ST企業基本 { 企業ID = 8202, 企業名 = "業種ソフト開発", 業種CD = "G3911" },
+                    });
+                    db.SubmitChanges();
+                }
+            }
+
+            List<string> cells;
+            using (var timer = new Timer { Interval = 50 })
+            using (var form = (Form)Activator.CreateInstance(_form))
+            {
+                form.Show();
+                // 業種選択の一覧で E2411 の行のチェック欄をクリックして確定する
+                timer.Tick += (s, e) =>
+                {
+                    Form dlg = Application.OpenForms.OfType<Form企業情報_業種選択>().FirstOrDefault(f => f.Visible);
+                    if (dlg == null) return;
+                    timer.Stop();
+                    var grid = F<DataGridView>(dlg, "dataGridViewEx");
+                    DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "E2411");
+                    Invoke(dlg, "dataGridView_CellClick", grid, new DataGridViewCellEventArgs(0, row.Index));
+                    Invoke(dlg, "button閉じる_Click", null, EventArgs.Empty);
+                };
+                timer.Start();
+                Invoke(form, _handler, null, EventArgs.Empty);
+                Invoke(form, "button抽出_Click", null, EventArgs.Empty);
+                cells = Cells(form);
+            }
+            Assert.Contains(cells, t => t.Contains("業種プレス工業"));
+            Assert.DoesNotContain(cells, t => t.Contains("業種ソフト開発"));
+        }
+
         [Theory]
         [InlineData("button_Click", "button企業情報")]
         [InlineData("顧客情報ToolStripMenuItem_Click", null)]

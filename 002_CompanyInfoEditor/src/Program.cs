@@ -49,7 +49,9 @@ namespace CompanyInfoEditor
                 }
             }
 
-            // Runs only once the registry holds a setting, either found or just entered.
+            // Runs only once the registry holds a setting, either found or just entered; 利用申請
+            // stores none and ends the program, so Main ends here too.
+            if (UserData.IsConnectionStringFromRegistryKey() == false) return;
             UserData.SetConnectionString();
 
             Form段取りノート form = new Form段取りノート();

@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -68,6 +70,57 @@ namespace CompanyInfoEditor.Tests
                 }
                 UserData.SetConnectionString();
             }
+        }
+
+        /// <summary>
+        /// issue 18: 初回起動の Program.Main で利用申請を押すと、申請メールが届きプログラムはエラーなく終わる
+        /// </summary>
+        [Fact]
+        public void 初回起動_利用申請はメールを送りプログラムを終える()
+        {
+            string log = Environment.GetEnvironmentVariable("SMTP_LOG");
+            Assert.True(log != null, "SMTP_LOG が無い（run-tests.sh から実行する）");
+            string address = "apply" + DateTime.Now.Ticks + "@example.com";
+            Type program = typeof(Form段取りノート).Assembly.GetType("CompanyInfoEditor.Program");
+
+            RegistryKey old = Registry.CurrentUser.OpenSubKey(UserData.REG_KEY);
+            var saved = old.GetValueNames().ToDictionary(n => n, n => old.GetValue(n));
+            old.Close();
+            Registry.CurrentUser.DeleteSubKeyTree(UserData.REG_KEY);
+            // Main が開く接続設定の画面で申請欄を埋めて利用申請を押し、送信の知らせは閉じる
+            bool 押した = false;
+            EventHandler 申請 = (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    box.DialogResult = DialogResult.OK;
+                }
+                Formレジストリ編集 form = Application.OpenForms.OfType<Formレジストリ編集>().FirstOrDefault(f => f.Visible);
+                if (form == null || 押した) return;
+                押した = true;
+                Ctl(form, "textBoxExMailAddess").Text = address;
+                Ctl(form, "textBoxExWindowsアカウント名2").Text = "newuser";
+                form.GetType().GetMethod("button1_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            };
+            Application.Idle += 申請;
+            try
+            {
+                program.GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            }
+            finally
+            {
+                Application.Idle -= 申請;
+                // Main が付けた例外の知らせを外す
+                Application.ThreadException -= (ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(ThreadExceptionEventHandler), program.GetMethod("Applicatoin_ThreadException"));
+                AppDomain.CurrentDomain.UnhandledException -= (UnhandledExceptionEventHandler)Delegate.CreateDelegate(typeof(UnhandledExceptionEventHandler), program.GetMethod("Application_UnhandledExcept"));
+                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(UserData.REG_KEY))
+                {
+                    foreach (var v in saved) key.SetValue(v.Key, v.Value);
+                }
+                UserData.SetConnectionString();
+            }
+            Assert.True(押した);
+            Assert.Contains("From: " + address + "\n", File.ReadAllText(log));
         }
     }
 }

@@ -2,7 +2,7 @@
 -- one group for the current year, "RW" on every UserData.処理ID, and a few rows in each code table.
 
 INSERT INTO [dbo].[SC基礎情報] ([主キー], [基礎マスタ更新日時], [職員ID], [グループID], [企業ID], [研究開発ID], [イベントID], [取引あっせんID], [事業目的ID], [事業目標ID], [よび3ID])
-VALUES (1, GETDATE(), 2, 2, 1, 1, 1, 1, 4, 5, 1);
+VALUES (1, GETDATE(), 100, 2, 1, 1, 1, 1, 4, 5, 1);
 
 INSERT INTO [dbo].[SMグループ] ([グループID], [年度], [表示順], [グループ名], [更新職員ID], [更新日時])
 VALUES (1, DATEPART(year, GETDATE()), 1, N'管理グループ', 1, CONVERT(SmallDateTime, GETDATE()));

@@ -424,6 +424,60 @@ namespace CompanyInfoEditor.Tests
                     db.SM職員所属グループ.Where(r => r.グループID == gid).Select(r => r.職員ID).OrderBy(x => x).ToArray());
             }
         }
+
+        /// <summary>
+        /// issue 18: 職員メンテナンスの新規作成（職員処理編集）で登録した職員が、グループの職員リストに出てグループに入る
+        /// </summary>
+        [Fact]
+        public void グループ登録詳細_プログラムで登録した職員を職員リストから選んでグループに入れる()
+        {
+            const short gid = 181;
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                db.SMグループ.InsertOnSubmit(new SMグループ { グループID = gid, 年度 = (short)DateTime.Now.Year, 表示順 = 9, グループ名 = "新人受入グループ", 更新日時 = DateTime.Now });
+                db.SubmitChanges();
+            }
+
+            short sid;
+            Form 開いた = null;   // ShowDialog の画面は閉じても破棄されないので、終わりに破棄する（Mono のファイナライザーは破棄で落ちる）
+            using (var 監視 = new メッセージ監視())
+            {
+                using (var form = new Form職員処理編集())
+                {
+                    form.Show();
+                    F<TextBoxEx>(form, "textBoxEx表示順").Text = "9";
+                    F<TextBoxEx>(form, "textBoxEx職員名").Text = "新人職員";
+                    F<TextBoxEx>(form, "textBoxExログイン名").Text = "newstaff";
+                    Click(form, "button更新職員_Click");
+                    sid = short.Parse(F<TextBoxEx>(form, "textBoxEx職員ID").Text);
+                }
+
+                using (var form = new Formグループ登録詳細(gid))
+                {
+                    form.Show();
+                    OnNextDialog<Formグループ職員リスト>(f =>
+                    {
+                        開いた = f;
+                        var grid = F<DataGridView>(f, "dataGridView職員リスト");
+                        foreach (DataGridViewRow r in grid.Rows)
+                        {
+                            r.Selected = (short)r.Cells[0].Value == sid;
+                        }
+                        // 一覧に無ければ選ばずに閉じる
+                        Click(f, grid.SelectedRows.Count != 0 ? "button追加_Click" : "button閉じる_Click");
+                    });
+                    Click(form, "button追加_Click");
+                    Click(form, "button更新メンバ_Click");
+                }
+                Assert.Empty(監視.閉じた);
+            }
+            開いた?.Dispose();
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                Assert.Equal(new[] { sid }, db.SM職員所属グループ.Where(r => r.グループID == gid).Select(r => r.職員ID).ToArray());
+            }
+        }
         #endregion
 
         #region 企業情報_設備編集／計測器編集

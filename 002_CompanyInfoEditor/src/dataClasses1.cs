@@ -397,7 +397,7 @@ namespace CompanyInfoEditor
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_内容", DbType="NVarChar(1000)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_内容", DbType="NVarChar(1000)")]
 		public string 内容
 		{
 			get

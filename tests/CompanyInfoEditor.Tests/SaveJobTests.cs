@@ -341,6 +341,57 @@ namespace CompanyInfoEditor.Tests
             }
         }
 
+        /// <summary>
+        /// issue 18: 内容なしで追加した事業名中を、事業名一覧から開いて変更し、一覧の削除で消す
+        /// </summary>
+        [Fact]
+        public void 事業名一覧_内容なしで追加した事業名中を変更し削除する()
+        {
+            int no;
+            Form 開いた = null;   // ShowDialog の画面は閉じても破棄されないので、終わりに破棄する（Mono のファイナライザーは破棄で落ちる）
+            using (var 監視 = new メッセージ監視())
+            {
+                using (var form = new Form事業名編集())
+                {
+                    form.Show();
+                    no = int.Parse(F<TextBoxEx>(form, "textBoxEx事業名中No").Text);
+                    F<TextBoxEx>(form, "textBoxEx事業名大No").Text = "1";
+                    F<TextBoxEx>(form, "textBoxEx表示順").Text = "9";
+                    F<TextBoxEx>(form, "textBoxEx事業名中").Text = "内容なし事業";
+                    Click(form, "button追加_Click");
+                }
+
+                using (var list = new Form事業名一覧())
+                {
+                    list.Show();
+                    var grid = F<DataGridView>(list, "dataGridView事業名");
+                    Func<DataGridViewRow> 行 = () => grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[1].Value) == no);
+                    OnNextDialog<Form事業名編集>(f =>
+                    {
+                        開いた = f;
+                        F<TextBoxEx>(f, "textBoxEx事業名中").Text = "内容なし事業（改）";
+                        Click(f, "button更新_Click");
+                        f.Close();   // 保存できなかったときも閉じる
+                    });
+                    list.GetType().GetMethod("dataGridView事業名_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(list, new object[] { null, new DataGridViewCellEventArgs(0, 行().Index) });
+                    Assert.Equal("内容なし事業（改）", 行().Cells[3].Value);
+
+                    grid.ClearSelection();
+                    行().Selected = true;
+                    監視.はいと答える = true;
+                    Click(list, "button削除_Click");
+                }
+                Assert.Empty(監視.閉じた);
+            }
+            開いた?.Dispose();
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                Assert.False(db.SS事業名中.Any(r => r.事業名中No == no));
+            }
+        }
+
         [Fact]
         public void 事業名編集2_追加で事業名小が選んだ事業名中の下に登録されフォームが閉じる()
         {

@@ -141,6 +141,9 @@ namespace CompanyInfoEditor
 
         private void Form事業名編集2_Load(object sender, EventArgs e)
         {
+            // Mono drops the purpose the constructor selected before the form loads, so it is
+            // selected again here; 更新 and 追加 write the combo's value.
+            if (intJigyouCyuNo != -1) this.comboBoxEx事業名中選択.SelectedValue = intJigyouCyuNo;
             using (var db3 = UserData.GetJoho2Context())
             {
                 try

@@ -421,6 +421,46 @@ namespace CompanyInfoEditor.Tests
                 Assert.Equal((short)0, row.入力研究開発);
             }
         }
+
+        /// <summary>
+        /// issue 18: 二つ目の事業名中の下の事業名小を、事業名一覧2から開いて変更しても事業名中はそのまま
+        /// </summary>
+        [Fact]
+        public void 事業名一覧2_二つ目の事業名中の事業名小を編集しても事業名中が変わらない()
+        {
+            const int no = 7400;
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                db.SS事業名小.InsertOnSubmit(new SS事業名小 { 事業名中No = 2, 事業名小No = no, 表示順 = 40, 事業名小 = "見本市", 開始日 = new DateTime(2024, 4, 1), 終了日 = new DateTime(2025, 3, 31), 内容 = "" });
+                db.SubmitChanges();
+            }
+
+            Form 開いた = null;   // ShowDialog の画面は閉じても破棄されないので、終わりに破棄する（Mono のファイナライザーは破棄で落ちる）
+            using (var 監視 = new メッセージ監視())
+            using (var list = new Form事業名一覧2())
+            {
+                list.Show();
+                var grid = F<DataGridView>(list, "dataGridView事業名2");
+                int row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[1].Value) == no).Index;
+                OnNextDialog<Form事業名編集2>(f =>
+                {
+                    開いた = f;
+                    F<TextBoxEx>(f, "textBoxEx事業名小").Text = "見本市（秋）";
+                    Click(f, "button更新_Click");
+                });
+                list.GetType().GetMethod("dataGridView事業名_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(list, new object[] { null, new DataGridViewCellEventArgs(0, row) });
+                Assert.Empty(監視.閉じた);
+            }
+            開いた?.Dispose();
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                SS事業名小 r = db.SS事業名小.Single(x => x.事業名小No == no);
+                Assert.Equal("見本市（秋）", r.事業名小);
+                Assert.Equal(2, r.事業名中No);
+            }
+        }
         #endregion
 
         #region グループ登録詳細

@@ -183,6 +183,7 @@ namespace CompanyInfoEditor
         private System.Windows.Forms.BindingSource sS企業情報計測器BindingSource;
         private CompanyInfoEditor.DataSet企業検索_企業情報計測器 dataSet企業検索_企業情報計測器;
         private System.Windows.Forms.Button buttonClip;
+        private System.Windows.Forms.Button buttonPrint打合せ;
         private System.Windows.Forms.BindingSource sS事業名小BindingSource;
         private CompanyInfoEditor.DataSet事業名TableAdapters.SS事業名小TableAdapter sS事業名小TableAdapter;
         private System.Windows.Forms.Button button確定;

@@ -29,6 +29,7 @@ namespace CompanyInfoEditor
 			this.sS企業情報計測器BindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.dataSet企業検索_企業情報計測器 = new CompanyInfoEditor.DataSet企業検索_企業情報計測器();
 			this.buttonClip = new System.Windows.Forms.Button();
+			this.buttonPrint打合せ = new System.Windows.Forms.Button();
 			this.sS事業名小BindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.sS事業名小TableAdapter = new CompanyInfoEditor.DataSet事業名TableAdapters.SS事業名小TableAdapter();
 			this.button確定 = new System.Windows.Forms.Button();
@@ -580,6 +581,17 @@ namespace CompanyInfoEditor
 			this.buttonClip.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.buttonClip.UseVisualStyleBackColor = true;
 			this.buttonClip.Click += new System.EventHandler(this.buttonClip_Click_1);
+			// 
+			// buttonPrint打合せ
+			// 
+			this.buttonPrint打合せ.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F);
+			this.buttonPrint打合せ.Location = new System.Drawing.Point(999, 607);
+			this.buttonPrint打合せ.Name = "buttonPrint打合せ";
+			this.buttonPrint打合せ.Size = new System.Drawing.Size(99, 25);
+			this.buttonPrint打合せ.TabIndex = 34;
+			this.buttonPrint打合せ.Text = "印刷";
+			this.buttonPrint打合せ.UseVisualStyleBackColor = true;
+			this.buttonPrint打合せ.Click += new System.EventHandler(this.buttonPrint打合せ_Click);
 			// 
 			// sS事業名小TableAdapter
 			// 

@@ -862,6 +862,7 @@ namespace CompanyInfoEditor
 			this.Controls.Add(this.label抽出件数);
 			this.Controls.Add(this.button確定);
 			this.Controls.Add(this.buttonClip);
+			this.Controls.Add(this.buttonPrint打合せ);
 			this.Controls.Add(this.label31);
 			this.Controls.Add(this.dataGridViewEx);
 			this.Controls.Add(this.button抽出);

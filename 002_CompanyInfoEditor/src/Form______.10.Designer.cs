@@ -74,6 +74,7 @@ namespace CompanyInfoEditor
             this.dataSet入力年度BindingSource1 = new System.Windows.Forms.BindingSource(this.components);
             this.sMグループTableAdapter1 = new CompanyInfoEditor.DataSet入力年度TableAdapters.SMグループTableAdapter();
             this.buttonClip = new System.Windows.Forms.Button();
+            this.buttonPrint = new System.Windows.Forms.Button();
             this.dateTimePicker期間からE = new System.Windows.Forms.DateTimePicker();
             this.label14 = new System.Windows.Forms.Label();
             this.dateTimePicker期間からS = new System.Windows.Forms.DateTimePicker();
@@ -558,6 +559,17 @@ namespace CompanyInfoEditor
             this.buttonClip.UseVisualStyleBackColor = true;
             this.buttonClip.Click += new System.EventHandler(this.buttonClip_Click);
             // 
+            // buttonPrint
+            // 
+            this.buttonPrint.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F);
+            this.buttonPrint.Location = new System.Drawing.Point(611, 222);
+            this.buttonPrint.Name = "buttonPrint";
+            this.buttonPrint.Size = new System.Drawing.Size(99, 25);
+            this.buttonPrint.TabIndex = 302;
+            this.buttonPrint.Text = "印刷";
+            this.buttonPrint.UseVisualStyleBackColor = true;
+            this.buttonPrint.Click += new System.EventHandler(this.buttonPrint_Click);
+            // 
             // dateTimePicker期間からE
             // 
             this.dateTimePicker期間からE.Location = new System.Drawing.Point(285, 92);
@@ -782,6 +794,7 @@ namespace CompanyInfoEditor
             this.Controls.Add(this.label23);
             this.Controls.Add(this.dateTimePicker期間からS);
             this.Controls.Add(this.buttonClip);
+            this.Controls.Add(this.buttonPrint);
             this.Controls.Add(this.comboBoxEx年度E);
             this.Controls.Add(this.comboBoxEx年度S);
             this.Controls.Add(this.label6);
@@ -869,6 +882,7 @@ namespace CompanyInfoEditor
         private System.Windows.Forms.BindingSource sMグループBindingSource2;
         private System.Windows.Forms.BindingSource dataSet入力年度BindingSource1;
         private System.Windows.Forms.Button buttonClip;
+        private System.Windows.Forms.Button buttonPrint;
         private System.Windows.Forms.DateTimePicker dateTimePicker期間までE;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.DateTimePicker dateTimePicker期間までS;

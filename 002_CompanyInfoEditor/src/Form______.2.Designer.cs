@@ -121,6 +121,7 @@ namespace CompanyInfoEditor
             this.textBoxEx生産能力 = new CustomControlLib.TextBoxEx();
             this.textBoxEx生産能力5 = new CustomControlLib.TextBoxEx();
             this.buttonClip = new System.Windows.Forms.Button();
+            this.buttonPrint打合せ = new System.Windows.Forms.Button();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.label50 = new System.Windows.Forms.Label();
             this.label51 = new System.Windows.Forms.Label();
@@ -1086,6 +1087,16 @@ namespace CompanyInfoEditor
             this.buttonClip.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.buttonClip.UseVisualStyleBackColor = true;
             this.buttonClip.Click += new System.EventHandler(this.buttonClip_Click_1);
+            // 
+            // buttonPrint打合せ
+            // 
+            this.buttonPrint打合せ.Location = new System.Drawing.Point(718, 613);
+            this.buttonPrint打合せ.Name = "buttonPrint打合せ";
+            this.buttonPrint打合せ.Size = new System.Drawing.Size(80, 23);
+            this.buttonPrint打合せ.TabIndex = 29;
+            this.buttonPrint打合せ.Text = "印刷";
+            this.buttonPrint打合せ.UseVisualStyleBackColor = true;
+            this.buttonPrint打合せ.Click += new System.EventHandler(this.buttonPrint打合せ_Click);
             // 
             // groupBox6
             // 
@@ -2091,6 +2102,7 @@ namespace CompanyInfoEditor
             this.Controls.Add(this.groupBox8);
             this.Controls.Add(this.groupBox7);
             this.Controls.Add(this.buttonClip);
+            this.Controls.Add(this.buttonPrint打合せ);
             this.Controls.Add(this.groupBox5);
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.groupBox1);
@@ -2270,6 +2282,7 @@ namespace CompanyInfoEditor
         private System.Windows.Forms.Label label63;
         private System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.Button buttonClip;
+        private System.Windows.Forms.Button buttonPrint打合せ;
         private DataSet企業検索_企業情報計測器 dataSet企業検索_企業情報計測器;
         private System.Windows.Forms.BindingSource sS企業情報計測器BindingSource;
         private CompanyInfoEditor.DataSet企業検索_企業情報計測器TableAdapters.SS企業情報計測器TableAdapter sS企業情報計測器TableAdapter;

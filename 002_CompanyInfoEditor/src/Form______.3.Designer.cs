@@ -67,6 +67,7 @@ namespace CompanyInfoEditor
             this.textBoxEx企業名 = new CustomControlLib.TextBoxEx();
             this.label13 = new System.Windows.Forms.Label();
             this.buttonClip = new System.Windows.Forms.Button();
+            this.buttonPrint = new System.Windows.Forms.Button();
             this.label7 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
             this.comboBoxEx事業名中 = new CustomControlLib.ComboBoxEx();
@@ -498,6 +499,17 @@ namespace CompanyInfoEditor
             this.buttonClip.UseVisualStyleBackColor = true;
             this.buttonClip.Click += new System.EventHandler(this.buttonClip_Click);
             // 
+            // buttonPrint
+            // 
+            this.buttonPrint.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F);
+            this.buttonPrint.Location = new System.Drawing.Point(625, 177);
+            this.buttonPrint.Name = "buttonPrint";
+            this.buttonPrint.Size = new System.Drawing.Size(99, 25);
+            this.buttonPrint.TabIndex = 204;
+            this.buttonPrint.Text = "印刷";
+            this.buttonPrint.UseVisualStyleBackColor = true;
+            this.buttonPrint.Click += new System.EventHandler(this.buttonPrint_Click);
+            // 
             // label7
             // 
             this.label7.AutoSize = true;
@@ -572,6 +584,7 @@ namespace CompanyInfoEditor
             this.Controls.Add(this.label8);
             this.Controls.Add(this.label7);
             this.Controls.Add(this.buttonClip);
+            this.Controls.Add(this.buttonPrint);
             this.Controls.Add(this.textBoxEx企業名);
             this.Controls.Add(this.label13);
             this.Controls.Add(this.comboBoxEx年度E);
@@ -653,6 +666,7 @@ namespace CompanyInfoEditor
         private CustomControlLib.TextBoxEx textBoxEx企業名;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Button buttonClip;
+        private System.Windows.Forms.Button buttonPrint;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
         private CustomControlLib.ComboBoxEx comboBoxEx事業名中;

@@ -94,6 +94,7 @@ namespace CompanyInfoEditor
 			this.dataSet入力年度2 = new CompanyInfoEditor.DataSet入力年度();
 			this.sMグループTableAdapter = new CompanyInfoEditor.DataSet入力年度TableAdapters.SMグループTableAdapter();
 			this.buttonClip = new System.Windows.Forms.Button();
+			this.buttonPrint = new System.Windows.Forms.Button();
 			this.labelmsg = new System.Windows.Forms.Label();
 			this.dateTimePicker最終償還日E = new System.Windows.Forms.DateTimePicker();
 			this.dateTimePicker最終償還日S = new System.Windows.Forms.DateTimePicker();
@@ -626,6 +627,16 @@ namespace CompanyInfoEditor
 			this.buttonClip.UseVisualStyleBackColor = true;
 			this.buttonClip.Click += new System.EventHandler(this.buttonClip_Click);
 			// 
+			// buttonPrint
+			// 
+			this.buttonPrint.Location = new System.Drawing.Point(765, 433);
+			this.buttonPrint.Name = "buttonPrint";
+			this.buttonPrint.Size = new System.Drawing.Size(99, 25);
+			this.buttonPrint.TabIndex = 53;
+			this.buttonPrint.Text = "印刷";
+			this.buttonPrint.UseVisualStyleBackColor = true;
+			this.buttonPrint.Click += new System.EventHandler(this.buttonPrint_Click);
+			// 
 			// labelmsg
 			// 
 			this.labelmsg.AutoSize = true;
@@ -770,6 +781,7 @@ namespace CompanyInfoEditor
 			this.Controls.Add(this.label3);
 			this.Controls.Add(this.labelmsg);
 			this.Controls.Add(this.buttonClip);
+			this.Controls.Add(this.buttonPrint);
 			this.Controls.Add(this.comboBoxEx年度E);
 			this.Controls.Add(this.checkedListBox償還状況);
 			this.Controls.Add(this.comboBoxEx年度S);
@@ -866,6 +878,7 @@ namespace CompanyInfoEditor
 		private System.Windows.Forms.BindingSource sMグループBindingSource1;
 		private CompanyInfoEditor.DataSet入力年度 dataSet入力年度2;
 		private System.Windows.Forms.Button buttonClip;
+		private System.Windows.Forms.Button buttonPrint;
 		private System.Windows.Forms.Label labelmsg;
 		private System.Windows.Forms.DateTimePicker dateTimePicker最終償還日E;
 		private System.Windows.Forms.DateTimePicker dateTimePicker最終償還日S;

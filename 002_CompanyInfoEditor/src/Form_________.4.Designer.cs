@@ -79,6 +79,7 @@ namespace CompanyInfoEditor
             this.checkBoxExOrder = new CustomControlLib.CheckBoxEx();
             this.checkBoxEx受注側申出 = new CustomControlLib.CheckBoxEx();
             this.buttonClip = new System.Windows.Forms.Button();
+            this.buttonPrint = new System.Windows.Forms.Button();
             this.dateTimePicker紹介日E = new System.Windows.Forms.DateTimePicker();
             this.label14 = new System.Windows.Forms.Label();
             this.dateTimePicker紹介日S = new System.Windows.Forms.DateTimePicker();
@@ -607,6 +608,17 @@ namespace CompanyInfoEditor
             this.buttonClip.UseVisualStyleBackColor = true;
             this.buttonClip.Click += new System.EventHandler(this.buttonClip_Click);
             // 
+            // buttonPrint
+            // 
+            this.buttonPrint.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F);
+            this.buttonPrint.Location = new System.Drawing.Point(763, 303);
+            this.buttonPrint.Name = "buttonPrint";
+            this.buttonPrint.Size = new System.Drawing.Size(99, 25);
+            this.buttonPrint.TabIndex = 512;
+            this.buttonPrint.Text = "印刷";
+            this.buttonPrint.UseVisualStyleBackColor = true;
+            this.buttonPrint.Click += new System.EventHandler(this.buttonPrint_Click);
+            // 
             // dateTimePicker紹介日E
             // 
             this.dateTimePicker紹介日E.Location = new System.Drawing.Point(302, 15);
@@ -798,6 +810,7 @@ namespace CompanyInfoEditor
             this.Controls.Add(this.label18);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.buttonClip);
+            this.Controls.Add(this.buttonPrint);
             this.Controls.Add(this.textBoxEx備考);
             this.Controls.Add(this.label13);
             this.Controls.Add(this.textBoxEx受注側企業);
@@ -886,6 +899,7 @@ namespace CompanyInfoEditor
         private CustomControlLib.CheckBoxEx checkBoxExOrder;
         private CustomControlLib.CheckBoxEx checkBoxEx受注側申出;
         private System.Windows.Forms.Button buttonClip;
+        private System.Windows.Forms.Button buttonPrint;
         private System.Windows.Forms.DateTimePicker dateTimePicker紹介日E;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.DateTimePicker dateTimePicker紹介日S;

@@ -69,6 +69,7 @@ namespace CompanyInfoEditor
             this.textBoxEx企業名 = new CustomControlLib.TextBoxEx();
             this.label13 = new System.Windows.Forms.Label();
             this.buttonClip = new System.Windows.Forms.Button();
+            this.buttonPrint = new System.Windows.Forms.Button();
             this.dateTimePicker年月日E = new System.Windows.Forms.DateTimePicker();
             this.label14 = new System.Windows.Forms.Label();
             this.dateTimePicker年月日S = new System.Windows.Forms.DateTimePicker();
@@ -502,6 +503,17 @@ namespace CompanyInfoEditor
             this.buttonClip.UseVisualStyleBackColor = true;
             this.buttonClip.Click += new System.EventHandler(this.buttonClip_Click);
             // 
+            // buttonPrint
+            // 
+            this.buttonPrint.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F);
+            this.buttonPrint.Location = new System.Drawing.Point(621, 199);
+            this.buttonPrint.Name = "buttonPrint";
+            this.buttonPrint.Size = new System.Drawing.Size(99, 25);
+            this.buttonPrint.TabIndex = 204;
+            this.buttonPrint.Text = "印刷";
+            this.buttonPrint.UseVisualStyleBackColor = true;
+            this.buttonPrint.Click += new System.EventHandler(this.buttonPrint_Click);
+            // 
             // dateTimePicker年月日E
             // 
             this.dateTimePicker年月日E.Location = new System.Drawing.Point(310, 39);
@@ -600,6 +612,7 @@ namespace CompanyInfoEditor
             this.Controls.Add(this.label8);
             this.Controls.Add(this.dateTimePicker年月日S);
             this.Controls.Add(this.buttonClip);
+            this.Controls.Add(this.buttonPrint);
             this.Controls.Add(this.textBoxEx企業名);
             this.Controls.Add(this.label13);
             this.Controls.Add(this.comboBoxEx年度E);
@@ -686,6 +699,7 @@ namespace CompanyInfoEditor
         private CustomControlLib.TextBoxEx textBoxEx企業名;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Button buttonClip;
+        private System.Windows.Forms.Button buttonPrint;
         private System.Windows.Forms.DateTimePicker dateTimePicker年月日E;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.DateTimePicker dateTimePicker年月日S;

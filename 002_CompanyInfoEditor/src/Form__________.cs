@@ -47,6 +47,7 @@ namespace CompanyInfoEditor
         private TextBoxEx textBoxEx企業名;
         private Label label13;
         private Button buttonClip;
+        private Button buttonPrint;
         private Label label6;
         private TextBoxEx textBoxEx事業名;
         private ComboBoxEx comboBoxEx金額;
@@ -236,6 +237,7 @@ namespace CompanyInfoEditor
             this.textBoxEx企業名 = new TextBoxEx();
             this.label13 = new Label();
             this.buttonClip = new Button();
+            this.buttonPrint = new Button();
             this.label6 = new Label();
             this.textBoxEx事業名 = new TextBoxEx();
             this.comboBoxEx金額 = new ComboBoxEx();
@@ -438,6 +440,14 @@ namespace CompanyInfoEditor
             this.buttonClip.TextAlign = ContentAlignment.MiddleRight;
             this.buttonClip.UseVisualStyleBackColor = true;
             this.buttonClip.Click += new EventHandler(this.buttonClip_Click);
+            this.buttonPrint.Font = new Font("ＭＳ ゴシック", 9.75f);
+            this.buttonPrint.Location = new Point(0x227, 0xad);
+            this.buttonPrint.Name = "buttonPrint";
+            this.buttonPrint.Size = new Size(0x63, 0x19);
+            this.buttonPrint.TabIndex = 204;
+            this.buttonPrint.Text = "印刷";
+            this.buttonPrint.UseVisualStyleBackColor = true;
+            this.buttonPrint.Click += new EventHandler(this.buttonPrint_Click);
             this.label6.AutoSize = true;
             this.label6.Location = new Point(6, 1);
             this.label6.Name = "label6";
@@ -498,6 +508,7 @@ namespace CompanyInfoEditor
             base.Controls.Add(this.textBoxEx事業名);
             base.Controls.Add(this.label6);
             base.Controls.Add(this.buttonClip);
+            base.Controls.Add(this.buttonPrint);
             base.Controls.Add(this.textBoxEx企業名);
             base.Controls.Add(this.label13);
             base.Controls.Add(this.comboBoxEx年度E);

@@ -98,6 +98,7 @@ namespace CompanyInfoEditor
             this.textBoxEx企業名 = new CustomControlLib.TextBoxEx();
             this.label10 = new System.Windows.Forms.Label();
             this.buttonClip = new System.Windows.Forms.Button();
+            this.buttonPrint = new System.Windows.Forms.Button();
             this.dateTimePicker接触日時からE = new System.Windows.Forms.DateTimePicker();
             this.label13 = new System.Windows.Forms.Label();
             this.dateTimePicker接触日時からS = new System.Windows.Forms.DateTimePicker();
@@ -720,6 +721,17 @@ namespace CompanyInfoEditor
             this.buttonClip.UseVisualStyleBackColor = true;
             this.buttonClip.Click += new System.EventHandler(this.buttonClip_Click);
             // 
+            // buttonPrint
+            // 
+            this.buttonPrint.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F);
+            this.buttonPrint.Location = new System.Drawing.Point(763, 374);
+            this.buttonPrint.Name = "buttonPrint";
+            this.buttonPrint.Size = new System.Drawing.Size(99, 25);
+            this.buttonPrint.TabIndex = 19;
+            this.buttonPrint.Text = "印刷";
+            this.buttonPrint.UseVisualStyleBackColor = true;
+            this.buttonPrint.Click += new System.EventHandler(this.buttonPrint_Click);
+            // 
             // dateTimePicker接触日時からE
             // 
             this.dateTimePicker接触日時からE.Location = new System.Drawing.Point(306, 41);
@@ -968,6 +980,7 @@ namespace CompanyInfoEditor
             this.Controls.Add(this.dateTimePicker接触日時からS);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.buttonClip);
+            this.Controls.Add(this.buttonPrint);
             this.Controls.Add(this.textBoxEx企業名);
             this.Controls.Add(this.label10);
             this.Controls.Add(this.comboBoxEx年度E);
@@ -1074,6 +1087,7 @@ namespace CompanyInfoEditor
         private CustomControlLib.TextBoxEx textBoxEx企業名;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Button buttonClip;
+        private System.Windows.Forms.Button buttonPrint;
         private System.Windows.Forms.DateTimePicker dateTimePicker接触日時からE;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.DateTimePicker dateTimePicker接触日時からS;

@@ -27,12 +27,27 @@ namespace CompanyInfoEditor.Tests
             }
         }
 
-        [Fact]
-        public void ThePreviewsPrintButtonSendsTheListFormToThePrinter()
+        /// <summary>
+        /// 一覧画面の「印刷」ボタン（エクセルの隣）が印刷プレビューを開き、その印刷ボタンで画面が既定のプリンタに1ページ届く
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Form設備貸与一覧))]
+        [InlineData(typeof(Form取引マッチング一覧))]
+        [InlineData(typeof(Form研究開発一覧))]
+        [InlineData(typeof(Form各種事業一覧))]
+        [InlineData(typeof(Formセンター以外事業一覧))]
+        [InlineData(typeof(Form顧客打合せ一覧))]
+        [InlineData(typeof(Form顧客開拓一覧))]
+        [InlineData(typeof(Form窓口相談一覧))]
+        [InlineData(typeof(Formイベント催事等一覧))]
+        [InlineData(typeof(Form串刺し検索))]
+        [InlineData(typeof(Form顧客抽出条件))]
+        public void ThePrintButtonSendsTheListFormToThePrinter(Type _form)
         {
             string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-            DateTime started = DateTime.Now;
-            using (var form = new Form各種事業一覧())
+            var before = Pdfs(folder);
+            Form shown = null;
+            using (var form = (Form)Activator.CreateInstance(_form))
             {
                 form.Show();
                 Application.DoEvents();
@@ -42,6 +57,7 @@ namespace CompanyInfoEditor.Tests
                     var preview = Application.OpenForms.OfType<印刷プレビュー>().FirstOrDefault();
                     if (preview == null) return;
                     timer.Stop();
+                    shown = preview;
                     var bar = preview.Controls.OfType<ToolBar>().Single();
                     var print = bar.Buttons.Cast<ToolBarButton>().Single(b => Equals(b.Tag, 0));
                     typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -49,19 +65,20 @@ namespace CompanyInfoEditor.Tests
                     preview.Close();
                 };
                 timer.Start();
-                typeof(Form各種事業一覧).GetMethod("buttonPrint_Click", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(form, new object[] { null, EventArgs.Empty });
+                form.Controls.OfType<Button>().Single(b => b.Text == "印刷").PerformClick();
                 timer.Dispose();
+                shown?.Dispose();   // 閉じたプレビューを一覧より先に片付ける
             }
             // cups-pdf は印刷ジョブごとに PDF を書く
-            for (int i = 0; i < 100 && !NewPdf(folder, started); i++) Thread.Sleep(200);
-            Assert.True(NewPdf(folder, started), "no PDF in " + folder);
+            for (int i = 0; i < 100 && !Pdfs(folder).Except(before).Any(); i++) Thread.Sleep(200);
+            Assert.True(Pdfs(folder).Except(before).Any(), "no PDF in " + folder);
         }
 
-        private static bool NewPdf(string _folder, DateTime _since)
+        private static string[] Pdfs(string _folder)
         {
             return Directory.Exists(_folder)
-                && new DirectoryInfo(_folder).GetFiles("*.pdf").Any(f => f.LastWriteTime >= _since.AddSeconds(-1) && f.Length > 0);
+                ? new DirectoryInfo(_folder).GetFiles("*.pdf").Where(f => f.Length > 0).Select(f => f.Name).ToArray()
+                : new string[0];
         }
     }
 }

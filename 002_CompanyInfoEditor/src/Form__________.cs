@@ -277,7 +277,7 @@ namespace CompanyInfoEditor
             this.dataGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView.Size = new Size(0x2e0, 0x196);
             this.dataGridView.TabIndex = 0x213;
-            this.dataGridView.CellContentDoubleClick += new DataGridViewCellEventHandler(this.dataGridView_CellContentDoubleClick);
+            this.dataGridView.CellDoubleClick += new DataGridViewCellEventHandler(this.dataGridView_CellContentDoubleClick);
             this.dataGridView.CellFormatting += new DataGridViewCellFormattingEventHandler(this.dataGridView_CellFormatting);
             this.Column1.HeaderText = "年度";
             this.Column1.Name = "Column1";
@@ -587,7 +587,7 @@ namespace CompanyInfoEditor
                     }
                     if (this.textBoxEx概要.Text.Length != 0)
                     {
-                        builder.BuildLikeMethod(centerMember, "概要", "%" + this.textBoxEx概要.Text + "%", false);
+                        builder.BuildLikeMethod(centerMember, "内容", "%" + this.textBoxEx概要.Text + "%", false);
                     }
                     // A listed amount range takes precedence over typed text.
                     if (this.comboBoxEx金額.SelectedIndex != -1)

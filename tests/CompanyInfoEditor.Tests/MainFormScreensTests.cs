@@ -16,6 +16,7 @@ namespace CompanyInfoEditor.Tests
     {
         public const string 企業名 = "アオバ画面工業";
         public const string 宛名 = "画面テスト所長";
+        public const string 内容 = "県外見本市に出展";
         public readonly int 企業ID;
 
         public MainFormScreensData()
@@ -38,7 +39,7 @@ namespace CompanyInfoEditor.Tests
                 db.ST研究開発参画企業.InsertOnSubmit(new ST研究開発参画企業 { 研究開発ID = 研究開発ID, 企業ID = 企業ID, 年度 = (short)today.Year, 担当職員ID = 職員, 担当グループID = グループ });
                 db.ST各種支援.InsertOnSubmit(new ST各種支援 { 企業ID = 企業ID, 行No = 1, 支援開始年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "展示商談会",
                     担当職員ID = 職員, 担当グループID = グループ });
-                db.STセンター以外.InsertOnSubmit(new STセンター以外 { 企業ID = 企業ID, 行No = 1, 年度 = today, 事業名 = "県外展示会", 担当職員ID = 職員, 担当グループID = グループ });
+                db.STセンター以外.InsertOnSubmit(new STセンター以外 { 企業ID = 企業ID, 行No = 1, 年度 = today, 事業名 = "県外展示会", 内容 = 内容, 担当職員ID = 職員, 担当グループID = グループ });
                 db.STイベント.InsertOnSubmit(new STイベント { イベントID = イベントID, 開催年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "" });   // 一覧から選んだ事業名
                 db.STイベント参画企業.InsertOnSubmit(new STイベント参画企業 { イベントID = イベントID, 企業ID = 企業ID, 担当職員ID = 職員, 担当グループID = グループ });
                 db.ST企業等打合せ.InsertOnSubmit(new ST企業等打合せ { 企業ID = 企業ID, 行No = 1, 打合日時から = today.AddHours(10), 打合日時まで = today.AddHours(11), 打合区分No = 1,
@@ -154,6 +155,45 @@ namespace CompanyInfoEditor.Tests
                 Assert.Equal(new[] { "その他事業", "イベント", "各種支援", "取引あっせん", "研究開発", "窓口相談", "設備貸与", "企業等打合せ", "顧客開拓記録" }.OrderBy(s => s),
                     種類.OrderBy(s => s));
             }
+        }
+
+        /// <summary>
+        /// その他事業一覧：概要で抽出すると内容の合う記録が出て、その行をダブルクリックするとセンター以外事業情報が記録を読んで開く
+        /// </summary>
+        [Fact]
+        public void センター以外事業一覧_概要で抽出しダブルクリックで記録を開く()
+        {
+            var messages = new List<string>();
+            List<string> opened = null;
+            Form record = null;
+            using (var form = new Formセンター以外事業一覧())
+            using (var timer = new Timer { Interval = 50 })
+            {
+                form.Show();
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                    {
+                        if (f.GetType().Name == "MessageBoxForm") { messages.Add(f.Text); f.Close(); }
+                        if (f is Formセンター以外事業情報) { record = f; opened = Texts(f); f.Close(); }
+                    }
+                };
+                timer.Start();
+                F<TextBoxEx>(form, "textBoxEx概要").Text = "見本市";
+                Invoke(form, "button抽出_Click", null, EventArgs.Empty);
+                var grid = F<DataGridView>(form, "dataGridView");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[2].Value) == 企業名);
+                Assert.Equal(MainFormScreensData.内容, row.Cells[3].Value);
+                grid.CurrentCell = row.Cells[1];
+                // Mono の DataGridView はセルのダブルクリックで CellDoubleClick を起こす
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, row.Index) });
+                timer.Stop();
+                record?.Dispose();   // 閉じた記録画面を一覧より先に片付ける
+            }
+            Assert.Empty(messages);
+            Assert.NotNull(opened);
+            Assert.Contains(opened, t => t.Contains(企業名));
         }
 
         /// <summary>

@@ -441,11 +441,13 @@ namespace CompanyInfoEditor
                         join i2 in db.ST企業基本 on i1.企業ID equals i2.企業ID
                         join i3 in db.SM職員 on i1.担当職員ID equals (short?)i3.職員ID into j3
                         from i3 in j3.DefaultIfEmpty()
+                        join i4 in db.SS事業名小 on i1.事業名小No equals i4.事業名小No into j4
+                        from i4 in j4.DefaultIfEmpty()
                         select new QueryInfo
                         {
                             各種支援 = i1,
                             企業基本 = i2,
-                            事業名 = i1.事業名,
+                            事業名 = i4.事業名小 ?? i1.事業名,
                             職員 = i3,
                             職員名 = i3.職員名
                         };

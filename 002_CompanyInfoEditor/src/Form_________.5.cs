@@ -426,12 +426,14 @@ namespace CompanyInfoEditor
                         join i3 in context.ST企業基本 on i1.受注側企業ID equals i3.企業ID
                         join i4 in context.SM職員 on i1.担当職員ID equals (short?)i4.職員ID into j4
                         from i4 in j4.DefaultIfEmpty()
+                        join i5 in context.SS事業名小 on i1.事業名小No equals i5.事業名小No into j5
+                        from i5 in j5.DefaultIfEmpty()
                         select new QueryInfo
                         {
                             取引あっせん = i1,
                             発注企業 = i2,
                             受注企業 = i3,
-                            事業名 = i1.事業名,
+                            事業名 = i5.事業名小 ?? i1.事業名,
                             職員 = i4,
                             職員名 = i4.職員名
                         };

@@ -34,11 +34,11 @@ namespace CompanyInfoEditor.Tests
                 db.ST設備貸与等.InsertOnSubmit(new ST設備貸与等 { 企業ID = 企業ID, 行No = 1, 年月日 = today, 事業名大No = 1, 事業名中No = 1, 事業名小No = 1, 事業名 = "設備貸与",
                     償還状況No = 1, 主な貸与設備名 = "旋盤", 担当職員ID = 職員, 担当グループID = グループ });
                 db.ST取引あっせん.InsertOnSubmit(new ST取引あっせん { 取引あっせんID = 取引あっせんID, 紹介日 = today, 受注側申出1 = 1, 発注側申出 = 2, 発注側企業ID = 企業ID, 受注側企業ID = 企業ID,
-                    事業名大No = 1, 事業名中No = 2, 事業名小No = 2, 事業名 = "取引あっせん", きっかけNo = 1, 申出種類No_del = 1, 担当職員ID = 職員, 担当グループID = グループ });
+                    事業名大No = 1, 事業名中No = 2, 事業名小No = 2, 事業名 = "", きっかけNo = 1, 申出種類No_del = 1, 担当職員ID = 職員, 担当グループID = グループ });   // 一覧から選んだ事業名
                 db.ST研究開発.InsertOnSubmit(new ST研究開発 { 研究開発ID = 研究開発ID, 事業名大No = 2, 事業名中No = 3, 事業名小No = 4, 事業名 = "共同研究", 期間から = today });
                 db.ST研究開発参画企業.InsertOnSubmit(new ST研究開発参画企業 { 研究開発ID = 研究開発ID, 企業ID = 企業ID, 年度 = (short)today.Year, 担当職員ID = 職員, 担当グループID = グループ });
-                db.ST各種支援.InsertOnSubmit(new ST各種支援 { 企業ID = 企業ID, 行No = 1, 支援開始年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "展示商談会",
-                    担当職員ID = 職員, 担当グループID = グループ });
+                db.ST各種支援.InsertOnSubmit(new ST各種支援 { 企業ID = 企業ID, 行No = 1, 支援開始年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "",
+                    担当職員ID = 職員, 担当グループID = グループ });   // 一覧から選んだ事業名
                 db.STセンター以外.InsertOnSubmit(new STセンター以外 { 企業ID = 企業ID, 行No = 1, 年度 = today, 事業名 = "県外展示会", 内容 = 内容, 担当職員ID = 職員, 担当グループID = グループ });
                 db.STイベント.InsertOnSubmit(new STイベント { イベントID = イベントID, 開催年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "" });   // 一覧から選んだ事業名
                 db.STイベント参画企業.InsertOnSubmit(new STイベント参画企業 { イベントID = イベントID, 企業ID = 企業ID, 担当職員ID = 職員, 担当グループID = グループ });
@@ -154,6 +154,25 @@ namespace CompanyInfoEditor.Tests
                     .Where(r => (string)r.Cells["件名"].Value == 企業名).Select(r => (string)r.Cells["種類"].Value);
                 Assert.Equal(new[] { "その他事業", "イベント", "各種支援", "取引あっせん", "研究開発", "窓口相談", "設備貸与", "企業等打合せ", "顧客開拓記録" }.OrderBy(s => s),
                     種類.OrderBy(s => s));
+            }
+        }
+
+        /// <summary>
+        /// 一覧から選んだ事業名（記録には事業名小Noだけが残り、事業名は空）を、一覧の事業名の欄に事業名小で出す
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Form各種事業一覧), "展示商談会")]
+        [InlineData(typeof(Form取引マッチング一覧), "取引あっせん")]
+        public void 一覧画面_一覧から選んだ事業名を出す(Type _form, string _事業名)
+        {
+            using (var form = (Form)Activator.CreateInstance(_form))
+            {
+                form.Show();
+                foreach (Control box in form.Controls.Find("textBoxEx企業名", true)) box.Text = 企業名;
+                Invoke(form, "button抽出_Click", null, EventArgs.Empty);
+                DataGridViewRow row = F<DataGridView>(form, "dataGridView").Rows.Cast<DataGridViewRow>()
+                    .Single(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == 企業名));
+                Assert.Contains(_事業名, row.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)));
             }
         }
 

@@ -106,23 +106,23 @@ namespace CompanyInfoEditor
             // 
             // labelStatus
             // 
+            this.labelStatus.AutoSize = true;
             this.labelStatus.Location = new System.Drawing.Point(12, 12);
             this.labelStatus.Name = "labelStatus";
-            this.labelStatus.Size = new System.Drawing.Size(60, 12);
             this.labelStatus.Text = "閲覧";
             // 
             // label企業名
             // 
+            this.label企業名.AutoSize = true;
             this.label企業名.Location = new System.Drawing.Point(80, 12);
             this.label企業名.Name = "label企業名";
-            this.label企業名.Size = new System.Drawing.Size(420, 12);
             this.label企業名.Text = "";
             // 
             // labelテストログ
             // 
+            this.labelテストログ.AutoSize = true;
             this.labelテストログ.Location = new System.Drawing.Point(80, 30);
             this.labelテストログ.Name = "labelテストログ";
-            this.labelテストログ.Size = new System.Drawing.Size(420, 12);
             this.labelテストログ.Text = "";
             // 
             // button企業選択
@@ -232,7 +232,7 @@ namespace CompanyInfoEditor
             this.textBoxEx金額.Name = "textBoxEx金額";
             this.textBoxEx金額.TabIndex = 7;
             this.textBoxEx金額.MaxLength = 20;
-            this.textBoxEx金額.CheckList.Add(new CustomControlLib.TextBoxEx.CheckInfo() { Check = CustomControlLib.TextBoxEx.TCheck.CHECK_RANGE_OF_DECIMAL, Error = "{0}～{1}の数値を入力してください。" });
+            this.textBoxEx金額.CheckList.Add(new CustomControlLib.TextBoxEx.CheckInfo() { Check = CustomControlLib.TextBoxEx.TCheck.CHECK_RANGE_OF_DECIMAL, Error = "金額は数値で入力してください。" });
             this.textBoxEx金額.Size = new System.Drawing.Size(160, 19);
             // 
             // label5

@@ -233,23 +233,23 @@ namespace CompanyInfoEditor
             // 
             // labelStatus
             // 
+            this.labelStatus.AutoSize = true;
             this.labelStatus.Location = new System.Drawing.Point(12, 12);
             this.labelStatus.Name = "labelStatus";
-            this.labelStatus.Size = new System.Drawing.Size(60, 12);
             this.labelStatus.Text = "閲覧";
             // 
             // label企業名
             // 
+            this.label企業名.AutoSize = true;
             this.label企業名.Location = new System.Drawing.Point(80, 12);
             this.label企業名.Name = "label企業名";
-            this.label企業名.Size = new System.Drawing.Size(420, 12);
             this.label企業名.Text = "";
             // 
             // labelテストログ
             // 
+            this.labelテストログ.AutoSize = true;
             this.labelテストログ.Location = new System.Drawing.Point(80, 30);
             this.labelテストログ.Name = "labelテストログ";
-            this.labelテストログ.Size = new System.Drawing.Size(420, 12);
             this.labelテストログ.Text = "";
             // 
             // button企業選択

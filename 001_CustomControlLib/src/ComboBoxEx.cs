@@ -22,8 +22,9 @@ namespace CustomControlLib {
             set {
                 isReadOnly = value;
                 SetStyle( ControlStyles.Selectable, !isReadOnly );
-                // UserMouse lets this control handle mouse input itself. The handle is recreated
-                // so the new styles reach the native window.
+                // UserMouse lets this control handle mouse input itself (Mono ignores it, so
+                // OnMouseDown drops the click). The handle is recreated so the new styles reach the
+                // native window.
                 SetStyle( ControlStyles.UserMouse, isReadOnly );
                 UpdateStyles();
                 RecreateHandle();
@@ -41,6 +42,10 @@ namespace CustomControlLib {
 
         public void ClearModifyFlag() {
             modifyFlag = false;
+            // The index and text shown now become the original, so picking any other item counts
+            // as a change.
+            oriIndex = SelectedIndex;
+            oriText = Text;
         }
 
         protected override void OnTextChanged( EventArgs e ) {
@@ -70,8 +75,9 @@ namespace CustomControlLib {
         protected override void OnKeyDown( KeyEventArgs e ) {
             if( isReadOnly ) {
                 // Backspace, X and V are remembered so that the key press that follows is dropped.
-                // Delete, F4, the arrows and the page keys are stopped here, which blocks
-                // deleting, opening the list and moving the selection.
+                // Delete, F4, the arrows and the page keys are stopped here and not passed to the
+                // base (Mono's ComboBox acts on the KeyDown event), which blocks deleting, opening
+                // the list and moving the selection.
                 switch( e.KeyCode ) {
                     case Keys.Back:
                     case Keys.X:
@@ -91,7 +97,16 @@ namespace CustomControlLib {
                         break;
                 }
             }
-            base.OnKeyDown( e );
+            if( !e.Handled ) {
+                base.OnKeyDown( e );
+            }
+        }
+
+        protected override void OnMouseDown( MouseEventArgs e ) {
+            // In read-only mode a click neither opens the list nor picks an item.
+            if( !isReadOnly ) {
+                base.OnMouseDown( e );
+            }
         }
 
         protected override void OnKeyPress( KeyPressEventArgs e ) {

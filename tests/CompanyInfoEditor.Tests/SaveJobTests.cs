@@ -309,6 +309,48 @@ namespace CompanyInfoEditor.Tests
                 db.SubmitChanges();
             }
         }
+
+        /// <summary>issue 22.4: 空の経営状況で最初の項目を選んだ編集も保存され履歴に残る</summary>
+        [Fact]
+        public void 顧客基本情報１_空のコンボで最初の項目を選ぶと保存され履歴に残る()
+        {
+            const int cid = 7111;
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                db.ST企業基本.InsertOnSubmit(new ST企業基本 { 企業ID = cid, 企業名 = "最初項目工業" });
+                db.SubmitChanges();
+            }
+
+            Form 開いた = null;
+            object 選んだ値 = null;
+            using (var 監視 = new メッセージ監視())
+            using (var info = new Form顧客情報(cid))
+            {
+                info.Show();
+                OnNextDialog<Form顧客基本情報１>(form =>
+                {
+                    開いた = form;
+                    ComboBoxEx combo = F<ComboBoxEx>(form, "comboBoxEx経営状況No");
+                    combo.SelectedIndex = 0;
+                    選んだ値 = combo.SelectedValue;
+                    Click(form, "更新ToolStripMenuItem_Click");
+                    form.Close();
+                });
+                Click(info, "button編集_Click");
+                Assert.Empty(監視.閉じた);
+            }
+            開いた.Dispose();
+
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                Assert.NotNull(選んだ値);
+                Assert.Equal((short?)選んだ値, db.ST企業基本.Single(r => r.企業ID == cid).経営状況No);
+                var 履歴 = db.ST変更履歴.Where(r => r.企業ID == cid && r.更新処理ID == 2010).ToList();
+                Assert.Equal(new[] { ",経営状況No" }, 履歴.Select(r => r.変更内容));
+                db.ST変更履歴.DeleteAllOnSubmit(履歴);
+                db.SubmitChanges();
+            }
+        }
         #endregion
 
         #region 事業名編集

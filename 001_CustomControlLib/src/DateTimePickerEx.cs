@@ -36,6 +36,10 @@ namespace CustomControlLib
 		/// </summary>
 		private bool isNull;
 		/// <summary>
+		/// null値がセットされたときの日時
+		/// </summary>
+		private DateTime nullDate;
+		/// <summary>
 		/// null値の表示文字列
 		/// </summary>
 		private string nullValue;
@@ -64,7 +68,8 @@ namespace CustomControlLib
 
 		/// <summary>
 		/// Read-only turns off selection and standard clicks and sets UserMouse, which leaves mouse
-		/// messages to the control. Keys are filtered in OnKeyDown and OnKeyPress.
+		/// messages to the control (Mono ignores it, so OnMouseDown drops the click). Keys are
+		/// filtered in OnKeyDown and OnKeyPress.
 		/// </summary>
 		public bool ReadOnly
 		{
@@ -287,8 +292,12 @@ namespace CustomControlLib
 		{
 			// null値がセットされたことを示すフラグ
 			this.isNull = true;
+			// その時の日時を保存
+			this.nullDate = base.Value;
 			// 空白かnull値文字列をくくって表示文字列として指定
 			base.CustomFormat = (this.nullValue == null || this.nullValue == string.Empty) ? " " : "'" + this.nullValue + "'";
+			// 描き直す（Mono は表示文字列の変更だけでは描き直さない）
+			this.Invalidate();
 		}
 
 		/// <summary>
@@ -311,6 +320,15 @@ namespace CustomControlLib
 		/// <param name="eventargs"></param>
 		protected override void OnValueChanged(EventArgs eventargs)
 		{
+			// null値のときにカレンダーで日付が選ばれた場合は、非nullな値に移行させる
+			// （Mono は CloseUp を発生させない）
+			if (this.isNull && base.Value != this.nullDate)
+			{
+				// 書式指定を戻す
+				this.SetFormat();
+				// null値がセットされていないことを示すフラグ
+				this.isNull = false;
+			}
 			// Set on every value change, programmatic ones included.
 			modifyFlag = true;
 
@@ -364,6 +382,11 @@ namespace CustomControlLib
 						break;
 				}
 			}
+			else
+			{
+				// 継承元を呼び出し（Mono の DateTimePicker は KeyDown イベントで日付を編集する）
+				base.OnKeyDown(e);
+			}
 		}
 		/// <summary>
 		/// キー押下イベント発生時の処理
@@ -376,8 +399,8 @@ namespace CustomControlLib
 			{
 				// クリア
 				isKey = false;
-
-				// When editable, no key press is blocked.
+				// 継承元を呼び出し（Mono の DateTimePicker は KeyPress イベントで日付を編集する）
+				base.OnKeyPress(e);
 				return;
 			}
 			else
@@ -441,6 +464,19 @@ namespace CustomControlLib
 			}
 			// 継承元を呼び出し
 			base.OnCloseUp(e);
+		}
+		/// <summary>
+		/// マウスボタンが押されたときの処理
+		/// </summary>
+		/// <param name="e"></param>
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			// 読み取り専用の場合は、カレンダーを開かず日付も選ばせない
+			if (!this.isReadOnly)
+			{
+				// 継承元を呼び出し
+				base.OnMouseDown(e);
+			}
 		}
 
 		protected override void Dispose(bool disposing)

@@ -112,6 +112,76 @@ namespace CompanyInfoEditor.Tests
             }
         }
 
+        private sealed class PickerProbe : DateTimePickerEx
+        {
+            public void Key(Keys key, char ch = '\0')
+            {
+                OnKeyDown(new KeyEventArgs(key));
+                if (ch != '\0') OnKeyPress(new KeyPressEventArgs(ch));
+                OnKeyUp(new KeyEventArgs(key));
+            }
+
+            public void Click(int x)
+            {
+                OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, Height / 2, 0));
+                OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, x, Height / 2, 0));
+            }
+        }
+
+        private static PickerProbe ShownPicker(Form form)
+        {
+            var picker = new PickerProbe { Format = DateTimePickerFormat.Short, Width = 200 };
+            form.Controls.Add(picker);
+            form.Show();
+            picker.Value = new DateTime(2012, 4, 1);
+            // 描くと日付の各部分の位置が決まり、クリックで選べる
+            picker.Refresh();
+            return picker;
+        }
+
+        /// <summary>issue 23.1, 23.3: 編集できる日付欄は数字と上下キーで日付が変わり、読み取り専用では変わらずカレンダーも開かない</summary>
+        [Fact]
+        public void DateTimePickerEx_TakesTypedDigitsAndUpDownUnlessReadOnly()
+        {
+            using (var form = new Form())
+            {
+                PickerProbe picker = ShownPicker(form);
+                int 開いた = 0;
+                picker.DropDown += (s, e) => 開いた++;
+                // 年の部分をクリックして選び、上キーと数字
+                picker.Click(5);
+                picker.Key(Keys.Up);
+                Assert.Equal(new DateTime(2013, 4, 1), picker.Value);
+                foreach (char c in "2020") picker.Key(Keys.D0 + (c - '0'), c);
+                Assert.Equal(new DateTime(2020, 4, 1), picker.Value);
+
+                picker.ReadOnly = true;
+                picker.Click(5);
+                picker.Key(Keys.Down);
+                picker.Key(Keys.D1, '1');
+                picker.Click(picker.Width - 5);
+                Assert.Equal(new DateTime(2020, 4, 1), picker.Value);
+                Assert.Equal(0, 開いた);
+            }
+        }
+
+        /// <summary>issue 23.2: Delete で消した日付欄にカレンダーで日を選ぶと、その日付が値になる</summary>
+        [Fact]
+        public void DateTimePickerEx_DayPickedAfterDeleteBecomesTheValue()
+        {
+            using (var form = new Form())
+            {
+                PickerProbe picker = ShownPicker(form);
+                picker.Key(Keys.Delete);
+                Assert.Null(picker.Value);
+                picker.ClearModifyFlag();
+                // カレンダーで選んだ日は、Mono のカレンダーが基底の Value に入れる
+                ((DateTimePicker)picker).Value = new DateTime(2012, 4, 20);
+                Assert.Equal(new DateTime(2012, 4, 20), picker.Value);
+                Assert.True(picker.ModifyFlag);
+            }
+        }
+
         [Fact]
         public void ListBoxEx_ItemChangesSetTheModifyFlag()
         {
@@ -148,6 +218,12 @@ namespace CompanyInfoEditor.Tests
                 OnKeyPress(press);
                 return press.Handled;
             }
+
+            public void Click()
+            {
+                OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, Width - 5, Height / 2, 0));
+                OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, Width - 5, Height / 2, 0));
+            }
         }
 
         [Fact]
@@ -155,13 +231,19 @@ namespace CompanyInfoEditor.Tests
         {
             using (var form = new Form())
             {
-            var combo = new ComboProbe();
+            var combo = new ComboProbe { DropDownStyle = ComboBoxStyle.DropDownList };
             form.Controls.Add(combo);
+            form.Show();
             combo.Items.AddRange(new object[] { "A", "B" });
+            combo.SelectedIndex = 0;
             combo.ReadOnly = true;
             Assert.True(combo.Press(Keys.Down, '\0'));
             Assert.True(combo.Press(Keys.V, 'v'));
             Assert.False(combo.Press(Keys.Tab, '\t'));
+            // issue 23.3: 下キーでもクリックでも選択は変わらず、一覧も開かない
+            combo.Click();
+            Assert.Equal(0, combo.SelectedIndex);
+            Assert.False(combo.DroppedDown);
             combo.ReadOnly = false;
             Assert.False(combo.Press(Keys.Down, '\0'));
 

@@ -661,6 +661,9 @@ namespace CompanyInfoEditor
                     //イベント催事等用
                     sS事業名小TableAdapter1.FillBy_イベント催事等(dataSet事業名親子.SS事業名小);
                     sS事業名中TableAdapter.FillBy_イベント催事等(dataSet事業名親子.SS事業名中);
+                    // Under Mono the 事業名中 list shows its first row after the fill but selects
+                    // none; the row shown is selected, since 更新 and 複写 store its SelectedValue.
+                    comboBoxEx事業名中.SelectedIndex = sS事業名中BindingSource.Position;
 
                     dateTimePickerEx年月日.Value = DateTime.Now;
 

@@ -127,6 +127,10 @@ namespace CompanyInfoEditor
 
             this.comboBoxEx年度S.SelectedIndex = -1;
             this.comboBoxEx年度E.SelectedIndex = -1;
+            // Under Mono a bound combo cleared while on a later row goes to its first row instead,
+            // so both lists are put on their first row before the selections are cleared.
+            this.sS事業名中BindingSource.Position = 0;
+            this.sS事業名中SS事業名小BindingSource.Position = 0;
             this.comboBoxEx事業名中.SelectedIndex = -1;
             this.comboBoxEx事業名.SelectedIndex = -1;
             this.comboBoxEx担当職員.SelectedIndex = -1;

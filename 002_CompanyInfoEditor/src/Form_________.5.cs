@@ -84,6 +84,10 @@ namespace CompanyInfoEditor
             dateTimePicker結果日S.Checked = false;
             checkBoxExOrder.Checked = false;
             checkBoxEx受注側申出.Checked = false;
+            // Under Mono a bound combo cleared while on a later row goes to its first row instead,
+            // so both lists are put on their first row before the selections are cleared.
+            sS事業名中BindingSource.Position = 0;
+            sS事業名中SS事業名小BindingSource.Position = 0;
             comboBoxEx事業名中.SelectedIndex = -1;
             comboBoxEx事業名.SelectedIndex = -1;
             comboBoxExきっかけ.SelectedIndex = -1;

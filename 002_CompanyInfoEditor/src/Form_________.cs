@@ -128,6 +128,10 @@ namespace CompanyInfoEditor
             this.dateTimePicker年月日E.Value = System.DateTime.Now.AddYears(5).AddDays(-1);
             this.dateTimePicker年月日S.Checked = false;
 
+            // Under Mono a bound combo cleared while on a later row goes to its first row instead,
+            // so both lists are put on their first row before the selections are cleared.
+            this.sS事業名中BindingSource1.Position = 0;
+            this.sS事業名中SS事業名小BindingSource1.Position = 0;
             this.comboBoxEx事業名中.SelectedIndex = -1;
             this.comboBoxEx事業名.SelectedIndex = -1;
             this.comboBoxEx事業名.Text = string.Empty;

@@ -10,7 +10,7 @@ namespace CompanyInfoEditor.Tests
 {
     /// <summary>
     /// issue 22: Mono の一覧に結び付いたコンボボックス（埋めた直後は選択なし、選択を外すと先頭行へ戻る）でも、
-    /// 新規イベントが表示のままの事業名で保存される
+    /// 新規イベントが表示のままの事業名で保存され、一覧のクリアが事業名の条件を残さない
     /// </summary>
     [Collection("db")]
     public class BoundComboTests
@@ -68,6 +68,54 @@ namespace CompanyInfoEditor.Tests
                 STイベント row = db.STイベント.Single(r => r.イベントID == eid);
                 Assert.Equal("表示のままの催事", row.イベント名);
                 Assert.Equal(new[] { 1, 1 }, new[] { row.事業名中No, row.事業名小No });
+            }
+        }
+
+        /// <summary>
+        /// 一覧画面：取引振興事業／展示商談会で抽出してからクリアすると、条件なしの抽出が
+        /// 事業名中が先頭行（設備貸与事業）でない記録も出す
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Formイベント催事等一覧))]
+        [InlineData(typeof(Form各種事業一覧))]
+        [InlineData(typeof(Form取引マッチング一覧))]
+        public void 一覧画面_事業名で抽出してクリアすると事業名の条件が残らない(Type _form)
+        {
+            const string 企業名 = "クリア試験工業";
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                if (!db.ST企業基本.Any(r => r.企業名 == 企業名))
+                {
+                    DateTime today = DateTime.Today;
+                    int cid = UserData.MakeBasicID(db, UserData.基礎ID.企業ID);
+                    db.ST企業基本.InsertOnSubmit(new ST企業基本 { 企業ID = cid, 企業名 = 企業名 });
+                    db.SubmitChanges();
+                    int イベントID = UserData.MakeBasicID(db, UserData.基礎ID.イベントID);
+                    int 取引あっせんID = UserData.MakeBasicID(db, UserData.基礎ID.取引あっせんID);
+                    // どれも取引振興事業（事業名中No 2）／展示商談会（事業名小No 3）
+                    db.STイベント.InsertOnSubmit(new STイベント { イベントID = イベントID, 開催年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "" });
+                    db.STイベント参画企業.InsertOnSubmit(new STイベント参画企業 { イベントID = イベントID, 企業ID = cid, 担当職員ID = 1, 担当グループID = 1 });
+                    db.ST各種支援.InsertOnSubmit(new ST各種支援 { 企業ID = cid, 行No = 1, 支援開始年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "",
+                        担当職員ID = 1, 担当グループID = 1 });
+                    db.ST取引あっせん.InsertOnSubmit(new ST取引あっせん { 取引あっせんID = 取引あっせんID, 紹介日 = today, 受注側申出1 = 1, 発注側申出 = 2, 発注側企業ID = cid, 受注側企業ID = cid,
+                        事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "", きっかけNo = 1, 申出種類No_del = 1, 担当職員ID = 1, 担当グループID = 1 });
+                    db.SubmitChanges();
+                }
+            }
+
+            using (var form = (Form)Activator.CreateInstance(_form))
+            {
+                form.Show();
+                var grid = F<DataGridView>(form, "dataGridView");
+                Func<bool> 出た = () => grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == 企業名));
+                F<ComboBoxEx>(form, "comboBoxEx事業名中").SelectedValue = 2;
+                F<ComboBoxEx>(form, "comboBoxEx事業名").SelectedValue = 3;
+                Invoke(form, "button抽出_Click");
+                Assert.True(出た(), "取引振興事業／展示商談会で抽出した記録が出ない");
+
+                Invoke(form, "buttonクリア_Click");
+                Invoke(form, "button抽出_Click");
+                Assert.True(出た(), "クリアの後の抽出に記録が出ない（事業名中 " + F<ComboBoxEx>(form, "comboBoxEx事業名中").Text + "）");
             }
         }
     }

@@ -86,9 +86,6 @@ namespace CompanyInfoEditor
                                     // row does not undo earlier ones.
                                     db.SubmitChanges();
                                 }
-
-                                //表示上から削除
-                                dataGridView事業名.Rows.Remove(dr);
                             }
                         }
                     }
@@ -98,6 +95,11 @@ namespace CompanyInfoEditor
                     // An exception ends the loop, so the remaining selected rows are left
                     // untouched.
                     MessageBox.Show(ex.Message, "削除エラー");
+                }
+                finally
+                {
+                    //削除したものを反映して再表示する
+                    this.sS事業名中TableAdapter.Fill(this.dataSet事業名中.SS事業名中);
                 }
             }
         }

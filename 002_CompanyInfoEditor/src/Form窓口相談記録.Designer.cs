@@ -515,6 +515,7 @@ namespace CompanyInfoEditor
             this.checkedListBox相談概要.CheckOnClick = true;
             this.checkedListBox相談概要.FormattingEnabled = true;
             this.checkedListBox相談概要.Size = new System.Drawing.Size(330, 80);
+            this.checkedListBox相談概要.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.checkedListBox相談概要_ItemCheck);
             // 
             // label14
             // 

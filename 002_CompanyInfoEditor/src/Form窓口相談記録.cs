@@ -17,6 +17,7 @@ namespace CompanyInfoEditor
         private int id;     //企業ID（-1:未選択）
         private short no;   //行No（-1:新規）
         private Form検索ミニ searchForm;
+        private bool 閲覧中;    //閲覧中は相談概要のチェックを変えさせない
 
         #region コンストラクタ
         // 新規
@@ -152,6 +153,18 @@ namespace CompanyInfoEditor
                 searchForm = null;
             }
             ControlUtility.EnableControlOnForm(this, _enable);
+            閲覧中 = !_enable;
+        }
+
+        /// <summary>
+        /// 相談概要は Ex の入力欄ではなく ControlUtility が閲覧に切り替えないので、閲覧中のチェックはここで戻す
+        /// </summary>
+        private void checkedListBox相談概要_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+            if (閲覧中)
+            {
+                e.NewValue = e.CurrentValue;
+            }
         }
 
         private void comboBoxExグループ_SelectedValueChanged(object sender, EventArgs e)
@@ -313,7 +326,13 @@ namespace CompanyInfoEditor
                     r.相談区分No = Utility.ToShort(comboBoxEx相談区分.SelectedValue).Value;
                     r.相談区分 = comboBoxEx相談区分.Text;
                     // 相談概要はチェックした相談概要Noを空白区切りで持つ
-                    r.相談概要 = String.Join(" ", checkedListBox相談概要.CheckedItems.Cast<DataRowView>().Select(i1 => i1["相談概要No"].ToString()));
+                    String 相談概要 = String.Join(" ", checkedListBox相談概要.CheckedItems.Cast<DataRowView>().Select(i1 => i1["相談概要No"].ToString()));
+                    // 相談概要は変更項目（Ex の ModifyFlag）に出ないので、保存済みの値と比べて変更履歴に加える
+                    if (no != -1 && (r.相談概要 ?? String.Empty) != 相談概要)
+                    {
+                        cng_text += ",相談概要";
+                    }
+                    r.相談概要 = 相談概要;
                     r.相談概要自由入力 = textBoxEx相談概要自由入力.Text;
                     r.相談内容 = textBoxEx相談内容.Text;
                     r.対応内容 = textBoxEx対応内容.Text;

@@ -18,10 +18,11 @@ namespace CompanyInfoEditor
 
             /// <summary>
             /// 開き始め通知：顧客情報画面を検索一覧の横に表示する
+            /// （Mono の ShowDialog は Load と Shown の後でそれまでに開いた画面を使えなくするので、メッセージループで開く）
             /// </summary>
             public override void OnLoad(Form検索 _sender)
             {
-                TargetForm.Show(_sender);
+                _sender.BeginInvoke(new MethodInvoker(() => TargetForm.Show(_sender)));
             }
 
             /// <summary>

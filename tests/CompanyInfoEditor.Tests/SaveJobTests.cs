@@ -310,6 +310,27 @@ namespace CompanyInfoEditor.Tests
             }
         }
 
+        /// <summary>顧客リスト（ShowDialog）の横に開く顧客情報は、一覧を開いている間もクリックを受ける（編集へ進める）</summary>
+        [Fact]
+        public void 顧客リスト_横に開いた顧客情報は一覧を開いている間も操作できる()
+        {
+            // Mono が使えなくした画面（EnableWindow(false)）はクリックを受けない
+            MethodInfo isEnabled = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI")
+                .GetMethod("IsEnabled", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            bool? 操作できる = null;
+            using (var info = new Form顧客情報())
+            using (var search = new Form検索(new Form顧客情報.Form企業情報Listener(info)))
+            {
+                OnNextDialog<Form顧客情報>(f =>
+                {
+                    操作できる = (bool)isEnabled.Invoke(null, new object[] { f.Handle });
+                    search.Close();
+                });
+                search.ShowDialog();
+            }
+            Assert.True(操作できる);
+        }
+
         /// <summary>issue 22.4: 空の経営状況で最初の項目を選んだ編集も保存され履歴に残る</summary>
         [Fact]
         public void 顧客基本情報１_空のコンボで最初の項目を選ぶと保存され履歴に残る()

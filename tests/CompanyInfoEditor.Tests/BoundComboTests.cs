@@ -25,32 +25,13 @@ namespace CompanyInfoEditor.Tests
             _form.GetType().GetMethod(_handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(_form, new object[] { null, EventArgs.Empty });
         }
 
-        /// <summary>_act の間に出たメッセージボックスを閉じ、見出しと本文を返す</summary>
-        private static List<string> メッセージを閉じながら(Action _act)
-        {
-            var messages = new List<string>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        messages.Add(box.Text + "：" + box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box));
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                _act();
-            }
-            return messages;
-        }
-
         [Fact]
         public void イベント催事等詳細_新規で事業名を表示のまま更新すると表示の事業名中と事業名で保存される()
         {
             int eid = -1;
             string 表示 = null;
-            var messages = メッセージを閉じながら(() =>
+            var 監視 = new SaveJobTests.メッセージ監視();
+            using (監視)
             {
                 using (var form = new Formイベント催事等詳細())
                 {
@@ -60,8 +41,8 @@ namespace CompanyInfoEditor.Tests
                     Invoke(form, "更新ToolStripMenuItem_Click");
                     eid = F<int>(form, "eid");
                 }
-            });
-            Assert.Empty(messages);
+            }
+            Assert.Empty(監視.閉じた);
             Assert.Equal("設備貸与事業/設備貸与", 表示);
             using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
             {

@@ -17,42 +17,6 @@ namespace CompanyInfoEditor.Tests
         private const int cid = 2401;
 
         #region 補助
-        /// <summary>
-        /// 開いた MessageBox に答える（はいと答える が true なら「はい」、それ以外は閉じて見出しと本文を残す）
-        /// </summary>
-        private sealed class メッセージ監視 : IDisposable
-        {
-            public readonly List<string> 閉じた = new List<string>();
-            public bool はいと答える;
-            private readonly Timer timer = new Timer { Interval = 50 };
-
-            public メッセージ監視()
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        if (はいと答える)
-                        {
-                            はいと答える = false;
-                            // YesNo の最初のボタンが「はい」
-                            box.Controls.OfType<Button>().First().PerformClick();
-                            continue;
-                        }
-                        FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        閉じた.Add(box.Text + ": " + text?.GetValue(box));
-                        box.Close();
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose()
-            {
-                timer.Dispose();
-            }
-        }
-
         private static T F<T>(Form form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
@@ -90,7 +54,7 @@ namespace CompanyInfoEditor.Tests
                 db.SubmitChanges();
             }
 
-            using (var 監視 = new メッセージ監視())
+            using (var 監視 = new SaveJobTests.メッセージ監視())
             using (var form = new Form窓口相談記録(cid, no))
             {
                 form.Show();
@@ -128,7 +92,7 @@ namespace CompanyInfoEditor.Tests
                 db.SubmitChanges();
             }
 
-            using (var 監視 = new メッセージ監視())
+            using (var 監視 = new SaveJobTests.メッセージ監視())
             using (var list = new Form事業名一覧())
             {
                 list.Show();

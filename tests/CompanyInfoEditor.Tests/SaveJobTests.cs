@@ -21,7 +21,7 @@ namespace CompanyInfoEditor.Tests
         /// <summary>
         /// 開いた MessageBox を閉じて見出しと本文を残す（保存の失敗はどのフォームも MessageBox で知らせる）
         /// </summary>
-        private sealed class メッセージ監視 : IDisposable
+        internal sealed class メッセージ監視 : IDisposable
         {
             public readonly List<string> 閉じた = new List<string>();
             /// <summary>true なら次のメッセージボックスには「はい」と答える（閉じたものには数えない）</summary>

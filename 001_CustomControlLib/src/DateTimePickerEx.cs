@@ -40,6 +40,10 @@ namespace CustomControlLib
 		/// </summary>
 		private DateTime nullDate;
 		/// <summary>
+		/// カレンダーが開かれたか
+		/// </summary>
+		private bool isDroppedDown;
+		/// <summary>
 		/// null値の表示文字列
 		/// </summary>
 		private string nullValue;
@@ -214,6 +218,8 @@ namespace CustomControlLib
 			this.NullValue = " ";
 			// デフォルトの書式指定
 			this.Format = DateTimePickerFormat.Long;
+			// カレンダーが開かれたことを覚える（Mono は OnDropDown を通さずに DropDown イベントを発生させる）
+			this.DropDown += new EventHandler(this.DateTimePickerEx_DropDown);
 		}
 		/// <summary>
 		/// 指定の書式でのテキストを返す
@@ -462,8 +468,40 @@ namespace CustomControlLib
 				// null値がセットされていないことを示すフラグ
 				this.isNull = false;
 			}
+			// カレンダーは閉じられた
+			this.isDroppedDown = false;
 			// 継承元を呼び出し
 			base.OnCloseUp(e);
+		}
+		/// <summary>
+		/// カレンダーが開かれたときの処理
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void DateTimePickerEx_DropDown(object sender, EventArgs e)
+		{
+			// カレンダーが開かれたことを示すフラグ
+			this.isDroppedDown = true;
+		}
+		/// <summary>
+		/// フォーカスを得たときの処理
+		/// </summary>
+		/// <param name="e"></param>
+		protected override void OnGotFocus(EventArgs e)
+		{
+			// Mono は CloseUp を発生させず、カレンダーを閉じるとこのコントロールにフォーカスを戻す。
+			// 日付を選んだときはマウスボタンを離してから、カレンダーの外のクリックでは押したまま閉じる
+			if (this.isDroppedDown && Control.MouseButtons == MouseButtons.None && this.isNull)
+			{
+				// マウスでの値の選択が行われた場合は、前と同じ日でも非nullな値に移行させる
+				this.SetDateTimeToValue();
+				// 変更フラグを立てる
+				modifyFlag = true;
+			}
+			// カレンダーは閉じられた
+			this.isDroppedDown = false;
+			// 継承元を呼び出し
+			base.OnGotFocus(e);
 		}
 		/// <summary>
 		/// マウスボタンが押されたときの処理

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using CustomControlLib;
 using Xunit;
@@ -178,6 +179,23 @@ namespace CompanyInfoEditor.Tests
                 // カレンダーで選んだ日は、Mono のカレンダーが基底の Value に入れる
                 ((DateTimePicker)picker).Value = new DateTime(2012, 4, 20);
                 Assert.Equal(new DateTime(2012, 4, 20), picker.Value);
+                Assert.True(picker.ModifyFlag);
+            }
+        }
+
+        /// <summary>issue 28.1: 空の日付欄でカレンダーから消す前と同じ日を選ぶと（Mono は値を変えず CloseUp も出さない）、その日付が値になる</summary>
+        [Fact]
+        public void DateTimePickerEx_SameDayPickedFromTheCalendarWhileEmptyBecomesTheValue()
+        {
+            using (var form = new Form())
+            {
+                PickerProbe picker = ShownPicker(form);
+                picker.Key(Keys.Delete);
+                picker.ClearModifyFlag();
+                // カレンダーのボタンで開き、日を選ぶ（Mono のカレンダーはマウスボタンを離すと閉じ、日付欄にフォーカスを戻す）
+                picker.Click(picker.Width - 5);
+                typeof(DateTimePicker).GetMethod("HideMonthCalendar", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picker, null);
+                Assert.Equal(new DateTime(2012, 4, 1), picker.Value);
                 Assert.True(picker.ModifyFlag);
             }
         }

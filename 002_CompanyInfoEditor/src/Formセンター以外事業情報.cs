@@ -193,6 +193,7 @@ namespace CompanyInfoEditor
         {
             int errorFlag = 0;
             errorFlag |= Check企業() ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check日付(errorProvider, dateTimePickerEx年度, "年度") ? 0 : 1;
             errorFlag |= Check事業名() ? 0 : 1;
             errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx金額) ? 0 : 1;
             if (errorFlag == 0 && 更新())

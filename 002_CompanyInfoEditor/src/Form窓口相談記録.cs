@@ -256,6 +256,7 @@ namespace CompanyInfoEditor
         {
             int errorFlag = 0;
             errorFlag |= Check企業() ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check日付(errorProvider, dateTimePickerEx相談年月日, "相談年月日") ? 0 : 1;
             errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx相談形態, "相談形態") ? 0 : 1;
             errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx相談経緯, "相談経緯") ? 0 : 1;
             errorFlag |= 記録フォーム共通.Check選択(errorProvider, comboBoxEx事業名中, "事業名（中）") ? 0 : 1;

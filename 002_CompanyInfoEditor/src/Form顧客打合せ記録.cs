@@ -212,6 +212,12 @@ namespace CompanyInfoEditor
 
         private bool Check日時()
         {
+            // （から）（まで）とも必須。両方のエラーを出すため & で両方を調べる
+            if (!(記録フォーム共通.Check日付(errorProvider, dateTimePickerEx打合日時から, "打合日時（から）")
+                & 記録フォーム共通.Check日付(errorProvider, dateTimePickerEx打合日時まで, "打合日時（まで）")))
+            {
+                return false;
+            }
             if ((DateTime)dateTimePickerEx打合日時まで.Value < (DateTime)dateTimePickerEx打合日時から.Value)
             {
                 errorProvider.SetError(dateTimePickerEx打合日時まで, "終了日時が開始日時より前です。");

@@ -226,6 +226,12 @@ namespace CompanyInfoEditor
 
         private bool Check日時()
         {
+            // （から）（まで）とも必須。両方のエラーを出すため & で両方を調べる
+            if (!(記録フォーム共通.Check日付(errorProvider, dateTimePickerEx訪問日時から, "訪問日時（から）")
+                & 記録フォーム共通.Check日付(errorProvider, dateTimePickerEx訪問日時まで, "訪問日時（まで）")))
+            {
+                return false;
+            }
             if ((DateTime)dateTimePickerEx訪問日時まで.Value < (DateTime)dateTimePickerEx訪問日時から.Value)
             {
                 errorProvider.SetError(dateTimePickerEx訪問日時まで, "終了日時が開始日時より前です。");

@@ -118,6 +118,20 @@ namespace CompanyInfoEditor
         }
 
         /// <summary>
+        /// 必須の日付が入っているか。空（Delete で消した）なら「_name が入力されていません。」を _error に出す
+        /// </summary>
+        public static bool Check日付(ErrorProvider _error, DateTimePickerEx _date, String _name)
+        {
+            if (_date.Value == null)
+            {
+                _error.SetError(_date, _name + "が入力されていません。");
+                return false;
+            }
+            _error.SetError(_date, null);
+            return true;
+        }
+
+        /// <summary>
         /// 値が null なら未選択にする
         /// </summary>
         public static void SetSelectedValue(ComboBox _combo, object _value)

@@ -186,6 +186,35 @@ namespace CompanyInfoEditor.Tests
             Assert.Equal(1, 履歴(2083));
         }
 
+        /// <summary>
+        /// issue 28.2: Delete で消した必須の日付は、更新で例外にならずその欄のエラーとして拒まれ、何も保存されない
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Form顧客打合せ記録), "dateTimePickerEx打合日時から")]
+        [InlineData(typeof(Form顧客開拓記録), "dateTimePickerEx訪問日時まで")]
+        [InlineData(typeof(Form窓口相談記録), "dateTimePickerEx相談年月日")]
+        [InlineData(typeof(Formセンター以外事業情報), "dateTimePickerEx年度")]
+        public void 記録フォーム_消した必須の日付を拒む(Type _form, string _日付)
+        {
+            const int 企業 = cid + 2;
+            var 監視 = new SaveJobTests.メッセージ監視();
+            using (監視)
+            using (var form = (Form)Activator.CreateInstance(_form, 企業))
+            {
+                form.Show();
+                var 日付 = F<DateTimePickerEx>(form, _日付);
+                日付.Value = null;
+                更新(form);
+                Assert.EndsWith("が入力されていません。", F<ErrorProvider>(form, "errorProvider").GetError(日付));
+                Assert.Equal("新規", F<Label>(form, "labelStatus").Text);
+            }
+            Assert.Empty(監視.閉じた);
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                Assert.Empty(db.ST変更履歴.Where(r => r.企業ID == 企業));
+            }
+        }
+
         [Fact]
         public void 復命書_記録の値を決められたセルに書く()
         {

@@ -290,6 +290,8 @@ namespace CompanyInfoEditor
                     // 相談区分は選んでいない（Mono の ComboBox は結び付いた一覧の選択を外しても
                     // SelectedIndexChanged を出さず、読み込み時の位置 0 が条件として残るため）
                     this.intcombo打合せ_相談区分 = this.intcombo発注開拓_相談区分 = this.intcombo窓口相談_相談区分 = -1;
+                    // 事業名（中・小）も選んでいない（位置 0 のままではタブを開くと先頭行が出るが、条件にはならない）
+                    this.clearComboJigyouIndex();
                 }
                 catch (Exception ex)
                 {

@@ -804,12 +804,29 @@ namespace CompanyInfoEditor
             {
                 combo.SelectedIndex = -1;
             }
+            // 他のタブの事業名の覚えた位置と値も消す（次にタブを開いたときに出す位置）
+            this.clearComboJigyouIndex();
 
             // 抽出企業と抽出件数
             this.dataGridViewEx.Rows.Clear();
             // The count label is reset to zero along with the cleared grid. The space before 件 is
             // a full-width space, matching the label's format.
             this.label抽出件数.Text = "0　件";
+        }
+
+        /// <summary>
+        /// 各タブの事業名（中・小）の覚えた位置と値を、選んでいない（-1）にする
+        /// </summary>
+        private void clearComboJigyouIndex()
+        {
+            this.intcombo設備貸与_中 = this.intcombo設備貸与_小 = this.intcombo取引あっせん_中 = this.intcombo取引あっせん_小 = -1;
+            this.intcombo研究開発_中 = this.intcombo研究開発_小 = this.intcombo各種支援_中 = this.intcombo各種支援_小 = -1;
+            this.intcombo打合せ_中 = this.intcombo打合せ_小 = this.intcombo発注開拓_中 = this.intcombo発注開拓_小 = -1;
+            this.intcombo窓口相談_中 = this.intcombo窓口相談_小 = this.intcomboイベント_中 = this.intcomboイベント_小 = -1;
+            this.intcombo設備貸与_中_Value = this.intcombo設備貸与_小_Value = this.intcombo取引あっせん_中_Value = this.intcombo取引あっせん_小_Value = -1;
+            this.intcombo研究開発_中_Value = this.intcombo研究開発_小_Value = this.intcombo各種支援_中_Value = this.intcombo各種支援_小_Value = -1;
+            this.intcombo打合せ_中_Value = this.intcombo打合せ_小_Value = this.intcombo発注開拓_中_Value = this.intcombo発注開拓_小_Value = -1;
+            this.intcombo窓口相談_中_Value = this.intcombo窓口相談_小_Value = this.intcomboイベント_中_Value = this.intcomboイベント_小_Value = -1;
         }
 
         /// <summary>

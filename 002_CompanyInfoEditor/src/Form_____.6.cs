@@ -423,7 +423,7 @@ namespace CompanyInfoEditor
             }
 
             /// <summary>
-            /// 事業名。中・小は選んだ値（intcombo～_Value、未選択は -1、一度も選んでいなければ 0）、
+            /// 事業名。中・小は選んだ値（intcombo～_Value、未選択は -1）、
             /// 小を選ばずに手入力した事業名はその文字列を含むもの
             /// </summary>
             public void 事業名(Expression<Func<T, int>> _中, Expression<Func<T, int>> _小, Expression<Func<T, string>> _名, int _中Value, int _小Value, ComboBox _小Combo)

@@ -63,8 +63,9 @@ namespace CompanyInfoEditor
         {
             this.sS事業名中TableAdapter.Fill(this.dataSet事業名中.SS事業名中);
 
-            // 事業名指定無し
+            // 事業名指定無し（Mono は選んでいなくても先頭行の文字を残すので消す）
             this.comboBoxEx事業名中選択.SelectedIndex = -1;
+            this.comboBoxEx事業名中選択.Text = string.Empty;
             this.setDetail();
 
             // 下記処理は、他のボタンが押され有効化されていた場合に、書き込み権限が無い場合は無効化する。

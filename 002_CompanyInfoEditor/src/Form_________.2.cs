@@ -886,6 +886,9 @@ namespace CompanyInfoEditor
         private void 更新(String _proc)
         {
             cng_text = String.Empty;
+            // Mono は事業名中を替えると事業名に新しい一覧の先頭行を出すが選ばないので、出ている事業名を一覧から選ぶ
+            //（一覧に無い文字は手入力のまま）
+            記録フォーム共通.Get事業名小No(comboBoxEx事業名);
             int newEID = eid;
             using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())
             {
@@ -1574,6 +1577,9 @@ namespace CompanyInfoEditor
         private void 複写(String _proc)
         {
             cng_text = String.Empty;
+            // Mono は事業名中を替えると事業名に新しい一覧の先頭行を出すが選ばないので、出ている事業名を一覧から選ぶ
+            //（一覧に無い文字は手入力のまま）
+            記録フォーム共通.Get事業名小No(comboBoxEx事業名);
             int newEID = eid;
 
             using (DataClassesJoho2DataContext joho2 = UserData.GetJoho2Context())

@@ -48,6 +48,8 @@ namespace CompanyInfoEditor
                 // through the SS事業名中_SS事業名小 relation.
                 comboBoxEx事業名中.SelectedIndex = -1;
                 comboBoxEx事業名.SelectedIndex = -1;
+                // Mono leaves the first row's text in a combo that had no item selected, so it is cleared.
+                comboBoxEx事業名中.Text = String.Empty;
                 comboBoxExきっかけ.SelectedIndex = -1;
                 comboBoxEx成約額.SelectedIndex = -1;
                 comboBoxEx担当職員.SelectedIndex = -1;

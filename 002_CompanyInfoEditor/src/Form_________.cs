@@ -105,9 +105,11 @@ namespace CompanyInfoEditor
                 this.dateTimePicker年月日S.Checked = false;
 
                 // The data-bound combo boxes show their first row after Fill. Setting the index to
-                // -1 leaves them blank.
+                // -1 leaves them blank; Mono keeps the first row's text in a combo that had no item
+                // selected, so 事業名中's text is cleared as well.
                 this.comboBoxEx事業名中.SelectedIndex = -1;
                 this.comboBoxEx事業名.SelectedIndex = -1;
+                this.comboBoxEx事業名中.Text = string.Empty;
                 this.comboBoxEx担当職員.SelectedIndex = -1;
                 this.comboBoxEx年度S.SelectedIndex = -1;
                 this.comboBoxEx年度E.SelectedIndex = -1;

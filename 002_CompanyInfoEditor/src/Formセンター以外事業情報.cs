@@ -53,8 +53,9 @@ namespace CompanyInfoEditor
                 sMグループTableAdapter.Fill(dataSet担当グループ.SMグループ, UserData.InputYear);
                 sS事業名小TableAdapter.Fill_センター以外(dataSet事業名.SS事業名小);
 
-                // 新規の初期値
+                // 新規の初期値（Mono は選んでいなくても先頭行の文字を残すので消す）
                 comboBoxEx事業名.SelectedIndex = -1;
+                comboBoxEx事業名.Text = String.Empty;
                 dateTimePickerEx年度.Value = DateTime.Today;
                 comboBoxExグループ.SelectedValue = UserData.InputGroupID;
                 comboBoxEx担当職員.SelectedValue = UserData.InputStaffID;

@@ -313,16 +313,9 @@ namespace CompanyInfoEditor
                     int 事業名中No = Utility.ToInt(comboBoxEx事業名中.SelectedValue).Value;
                     r.事業名大No = joho2.SS事業名中.First(i1 => i1.事業名中No == 事業名中No).事業名大No;
                     r.事業名中No = 事業名中No;
-                    if (comboBoxEx事業名.SelectedIndex == -1)
-                    {
-                        r.事業名小No = 999999;
-                        r.事業名 = comboBoxEx事業名.Text;
-                    }
-                    else
-                    {
-                        r.事業名小No = Utility.ToInt(comboBoxEx事業名.SelectedValue).Value;
-                        r.事業名 = String.Empty;
-                    }
+                    // 出ている事業名は選んでいなくても一覧の番号（Mono は事業名中を替えると先頭行を出すが選ばない）
+                    r.事業名小No = 記録フォーム共通.Get事業名小No(comboBoxEx事業名);
+                    r.事業名 = (r.事業名小No == 記録フォーム共通.手入力事業名小No) ? comboBoxEx事業名.Text : String.Empty;
                     cng_jigyouno = 事業名中No;
                     r.相談区分No = Utility.ToShort(comboBoxEx相談区分.SelectedValue).Value;
                     r.相談区分 = comboBoxEx相談区分.Text;

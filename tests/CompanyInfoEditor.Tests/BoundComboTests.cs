@@ -52,6 +52,82 @@ namespace CompanyInfoEditor.Tests
             }
         }
 
+        private static int[] 事業名No(int _eid)
+        {
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                STイベント row = db.STイベント.Single(r => r.イベントID == _eid);
+                return new[] { row.事業名中No, row.事業名小No };
+            }
+        }
+
+        /// <summary>
+        /// issue 27.1: 事業名中だけを選ぶと（Mono は事業名に新しい一覧の先頭行を出すが選ばない）、新規でも編集でも
+        /// 出ている事業名の番号で保存され、一覧に無い手入力の事業名は 999999 とその文字で保存される
+        /// </summary>
+        [Fact]
+        public void イベント催事等詳細_事業名中だけ選ぶと出ている事業名の番号で保存される()
+        {
+            int eid;
+            var 監視 = new SaveJobTests.メッセージ監視();
+            using (監視)
+            using (var form = new Formイベント催事等詳細())
+            {
+                form.Show();
+                var 事業名中 = F<ComboBoxEx>(form, "comboBoxEx事業名中");
+                F<TextBoxEx>(form, "textBoxExイベント名").Text = "事業名中だけの催事";
+                事業名中.SelectedValue = 2;
+                Invoke(form, "更新ToolStripMenuItem_Click");
+                eid = F<int>(form, "eid");
+                // 取引振興事業／取引あっせん
+                Assert.Equal(new[] { 2, 2 }, 事業名No(eid));
+
+                Invoke(form, "編集ToolStripMenuItem1_Click");
+                事業名中.SelectedValue = 1;
+                Invoke(form, "更新ToolStripMenuItem_Click");
+                Assert.Equal(new[] { 1, 1 }, 事業名No(eid));
+
+                Invoke(form, "編集ToolStripMenuItem1_Click");
+                事業名中.SelectedValue = 2;
+                Invoke(form, "更新ToolStripMenuItem_Click");
+                Assert.Equal(new[] { 2, 2 }, 事業名No(eid));
+
+                Invoke(form, "編集ToolStripMenuItem1_Click");
+                F<ComboBoxEx>(form, "comboBoxEx事業名").SelectedIndex = -1;
+                F<ComboBoxEx>(form, "comboBoxEx事業名").Text = "一覧に無い事業";
+                Invoke(form, "更新ToolStripMenuItem_Click");
+                Assert.Equal(new[] { 2, 999999 }, 事業名No(eid));
+
+                // 複写も出ている事業名の番号で写す
+                Invoke(form, "編集ToolStripMenuItem1_Click");
+                事業名中.SelectedValue = 1;
+                事業名中.SelectedValue = 2;
+                Invoke(form, "複写ToolStripMenuItem_Click");
+                Assert.NotEqual(eid, F<int>(form, "eid"));
+                Assert.Equal(new[] { 2, 2 }, 事業名No(F<int>(form, "eid")));
+            }
+            Assert.Equal(new[] { "複写: 複写を正常に処理を終了しました。" }, 監視.閉じた);
+        }
+
+        /// <summary>
+        /// issue 27.2: 一覧と目標一覧は開いたとき事業名中に何も出さない（抽出の条件にしない事業名を見せない）
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Formイベント催事等一覧), "comboBoxEx事業名中")]
+        [InlineData(typeof(Form各種事業一覧), "comboBoxEx事業名中")]
+        [InlineData(typeof(Form取引マッチング一覧), "comboBoxEx事業名中")]
+        [InlineData(typeof(Form事業名一覧2), "comboBoxEx事業名中選択")]
+        public void 一覧画面_開いたときは事業名の条件を見せない(Type _form, string _combo)
+        {
+            using (var form = (Form)Activator.CreateInstance(_form))
+            {
+                form.Show();
+                var combo = F<ComboBoxEx>(form, _combo);
+                Assert.Equal(-1, combo.SelectedIndex);
+                Assert.Equal("", combo.Text);
+            }
+        }
+
         /// <summary>
         /// 一覧画面：取引振興事業／展示商談会で抽出してからクリアすると、条件なしの抽出が
         /// 事業名中が先頭行（設備貸与事業）でない記録も出す

@@ -73,5 +73,38 @@ namespace CompanyInfoEditor.Tests
                 Assert.Equal(new[] { "（セ）事業名" }, grid.Columns.Cast<DataGridViewColumn>().Skip(16).Select(c => c.HeaderText));
             }
         }
+
+        /// <summary>
+        /// issue 27.2: タブを初めて開いたときも、別のタブで選んでからクリアして戻ったときも、事業名中に何も出さない
+        /// （出ていれば抽出の条件になる）
+        /// </summary>
+        [Fact]
+        public void 総合検索_事業名のタブは条件にしない事業名を見せない()
+        {
+            using (var form = new Form串刺し検索())
+            {
+                form.Show();
+                var tabs = F<TabControl>(form, "tabControl1");
+                Action<string> 開く = _text => tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(p => p.Text == _text);
+                var 事業名中 = form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Where(f => f.Name.EndsWith("_事業名中")).Select(f => (ComboBox)f.GetValue(form)).ToList();
+                Assert.Equal(8, 事業名中.Count);
+                foreach (TabPage tab in tabs.TabPages)
+                {
+                    tabs.SelectedTab = tab;
+                    foreach (ComboBox combo in 事業名中.Where(c => tab.Contains(c)))
+                    {
+                        Assert.Equal(combo.Name + ":", combo.Name + ":" + combo.Text);
+                    }
+                }
+
+                開く("取引マッチング");
+                選ぶ(F<ComboBoxEx>(form, "comboBoxEx取引あっせん_事業名中"), "取引振興事業");
+                開く("各種事業");
+                Invoke(form, "buttonクリア_Click");
+                開く("取引マッチング");
+                Assert.Equal("", F<ComboBoxEx>(form, "comboBoxEx取引あっせん_事業名中").Text);
+            }
+        }
     }
 }

@@ -215,6 +215,62 @@ namespace CompanyInfoEditor.Tests
             }
         }
 
+        /// <summary>
+        /// issue 27.1: 事業名中だけを選んで（Mono は事業名に新しい一覧の先頭行を出すが選ばない）保存すると、出ている事業名の番号で保存される
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Form顧客打合せ記録), 3)]
+        [InlineData(typeof(Form顧客開拓記録), 4)]
+        [InlineData(typeof(Form窓口相談記録), 5)]
+        public void 記録フォーム_事業名中だけ選ぶと出ている事業名の番号で保存される(Type _form, int _企業)
+        {
+            int 企業 = cid + _企業;
+            using (var form = (Form)Activator.CreateInstance(_form, 企業))
+            {
+                form.Show();
+                foreach (FieldInfo f in _form.GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(ComboBoxEx)))
+                {
+                    var combo = (ComboBoxEx)f.GetValue(form);
+                    if (combo.SelectedIndex == -1 && combo.Items.Count > 0) combo.SelectedIndex = 0;
+                }
+                F<TextBoxEx>(form, "textBoxEx相談内容").Text = "事業名中だけの相談";
+                // 取引振興事業（事業名は取引あっせんが出る）
+                F<ComboBoxEx>(form, "comboBoxEx事業名中").SelectedValue = 2;
+                更新(form);
+                Assert.Equal("閲覧", F<Label>(form, "labelStatus").Text);
+            }
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                var 保存 = db.ST企業等打合せ.Where(r => r.企業ID == 企業).Select(r => new { r.事業名中No, r.事業名小No, r.事業名 })
+                    .Concat(db.ST発注開拓記録.Where(r => r.企業ID == 企業).Select(r => new { r.事業名中No, r.事業名小No, r.事業名 }))
+                    .Concat(db.ST窓口相談.Where(r => r.企業ID == 企業).Select(r => new { r.事業名中No, r.事業名小No, r.事業名 })).ToList().Single();
+                Assert.Equal(new { 事業名中No = 2, 事業名小No = 2, 事業名 = "" }, 保存);
+            }
+        }
+
+        /// <summary>
+        /// issue 27.3: 新規で事業名を選ばないと、先頭行の文字は出ず、事業名の入力チェックで拒まれる
+        /// </summary>
+        [Fact]
+        public void センター以外事業情報_選んでいない事業名を拒む()
+        {
+            const int 企業 = cid + 6;
+            using (var form = new Formセンター以外事業情報(企業))
+            {
+                form.Show();
+                var 事業名 = F<ComboBoxEx>(form, "comboBoxEx事業名");
+                Assert.Equal("", 事業名.Text);
+                F<TextBoxEx>(form, "textBoxEx金額").Text = "1000";
+                更新(form);
+                Assert.Equal("事業名が空白です。", F<ErrorProvider>(form, "errorProvider").GetError(事業名));
+                Assert.Equal("新規", F<Label>(form, "labelStatus").Text);
+            }
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                Assert.Empty(db.STセンター以外.Where(r => r.企業ID == 企業));
+            }
+        }
+
         [Fact]
         public void 復命書_記録の値を決められたセルに書く()
         {

@@ -287,6 +287,8 @@ namespace CustomControlLib
 				this.SetFormat();
 				// null値がセットされていないことを示すフラグ
 				this.isNull = false;
+				// 描き直す（Mono は表示文字列の変更だけでは描き直さない）
+				this.Invalidate();
 				// 変更イベントを発生させる
 				base.OnValueChanged(new EventArgs());
 			}

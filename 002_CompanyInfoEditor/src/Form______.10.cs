@@ -164,6 +164,8 @@ namespace CompanyInfoEditor
                 dateTimePicker期間までS.Checked = false;
                 comboBoxEx事業名中.SelectedIndex = -1;
                 comboBoxEx事業名.SelectedIndex = -1;
+                // Mono leaves the first row's text in a combo that had no item selected, so it is cleared.
+                comboBoxEx事業名中.Text = string.Empty;
                 comboBoxEx担当職員.SelectedIndex = -1;
                 textBoxEx備考１.Text = string.Empty;
                 textBoxEx備考２.Text = string.Empty;

@@ -317,6 +317,8 @@ namespace CompanyInfoEditor
                 comboBoxEx接触区分.SelectedIndex = -1;
                 comboBoxEx事業名中.SelectedIndex = -1;
                 comboBoxEx事業名.SelectedIndex = -1;
+                // Mono leaves the first row's text in a combo that had no item selected, so it is cleared.
+                comboBoxEx事業名中.Text = String.Empty;
                 comboBoxEx相談区分.SelectedIndex = -1;
                 comboBoxEx担当職員.SelectedIndex = -1;
                 comboBoxEx商談会参加の有無.SelectedIndex = -1;

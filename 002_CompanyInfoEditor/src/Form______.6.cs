@@ -84,6 +84,8 @@ namespace CompanyInfoEditor
                 comboBoxEx接触区分.SelectedIndex = -1;
                 comboBoxEx事業名中.SelectedIndex = -1;
                 comboBoxEx事業名.SelectedIndex = -1;
+                // Mono leaves the first row's text in a combo that had no item selected, so it is cleared.
+                comboBoxEx事業名中.Text = String.Empty;
                 comboBoxEx担当職員.SelectedIndex = -1;
                 comboBoxEx相談形態.SelectedIndex = -1;
                 comboBoxEx相談区分.SelectedIndex = -1;

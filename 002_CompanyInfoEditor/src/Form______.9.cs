@@ -232,6 +232,8 @@ namespace CompanyInfoEditor
 					this.comboBoxEx年度E.SelectedIndex = -1;
 					this.comboBoxEx事業名中.SelectedIndex = -1;
 					this.comboBoxEx事業名.SelectedIndex = -1;
+					// Mono leaves the first row's text in a combo that had no item selected, so it is cleared.
+					this.comboBoxEx事業名中.Text = string.Empty;
 					this.comboBoxEx貸与額.SelectedIndex = -1;
 					this.comboBoxEx担当職員.SelectedIndex = -1;
 

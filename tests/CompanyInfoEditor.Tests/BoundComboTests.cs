@@ -116,6 +116,11 @@ namespace CompanyInfoEditor.Tests
         [InlineData(typeof(Formイベント催事等一覧), "comboBoxEx事業名中")]
         [InlineData(typeof(Form各種事業一覧), "comboBoxEx事業名中")]
         [InlineData(typeof(Form取引マッチング一覧), "comboBoxEx事業名中")]
+        [InlineData(typeof(Form研究開発一覧), "comboBoxEx事業名中")]
+        [InlineData(typeof(Form設備貸与一覧), "comboBoxEx事業名中")]
+        [InlineData(typeof(Form顧客打合せ一覧), "comboBoxEx事業名中")]
+        [InlineData(typeof(Form顧客開拓一覧), "comboBoxEx事業名中")]
+        [InlineData(typeof(Form窓口相談一覧), "comboBoxEx事業名中")]
         [InlineData(typeof(Form事業名一覧2), "comboBoxEx事業名中選択")]
         public void 一覧画面_開いたときは事業名の条件を見せない(Type _form, string _combo)
         {

@@ -313,17 +313,6 @@ namespace CompanyInfoEditor
             return true;
         }
 
-        private bool Check紹介日()
-        {
-            if (dateTimePickerEx紹介日.Value == null)
-            {
-                errorProvider.SetError(dateTimePickerEx紹介日, "紹介日が入力されていません。");
-                return false;
-            }
-            errorProvider.SetError(dateTimePickerEx紹介日, null);
-            return true;
-        }
-
         private bool Checkきっかけ()
         {
             if (comboBoxExきっかけ.SelectedIndex == -1)
@@ -342,7 +331,7 @@ namespace CompanyInfoEditor
         {
             int errorFlag = 0;
             errorFlag |= Check企業() ? 0 : 1;
-            errorFlag |= Check紹介日() ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check日付(errorProvider, dateTimePickerEx紹介日, "紹介日") ? 0 : 1;
             errorFlag |= Check事業名() ? 0 : 1;
             errorFlag |= Checkきっかけ() ? 0 : 1;
             errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx成約額) ? 0 : 1;

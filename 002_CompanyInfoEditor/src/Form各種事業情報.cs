@@ -234,17 +234,6 @@ namespace CompanyInfoEditor
             return true;
         }
 
-        private bool Check支援開始年月日()
-        {
-            if (dateTimePickerEx支援開始年月日.Value == null)
-            {
-                errorProvider.SetError(dateTimePickerEx支援開始年月日, "支援開始年月日が入力されていません。");
-                return false;
-            }
-            errorProvider.SetError(dateTimePickerEx支援開始年月日, null);
-            return true;
-        }
-
         /// <summary>
         /// フラグをORするので、全項目のエラー表示が一度に出る。
         /// </summary>
@@ -252,7 +241,7 @@ namespace CompanyInfoEditor
         {
             int errorFlag = 0;
             errorFlag |= Check企業() ? 0 : 1;
-            errorFlag |= Check支援開始年月日() ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check日付(errorProvider, dateTimePickerEx支援開始年月日, "支援開始年月日") ? 0 : 1;
             errorFlag |= Check事業名() ? 0 : 1;
             errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx支援金額) ? 0 : 1;
             return errorFlag == 0;

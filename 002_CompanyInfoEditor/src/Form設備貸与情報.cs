@@ -242,17 +242,6 @@ namespace CompanyInfoEditor
             return true;
         }
 
-        private bool Check年月日()
-        {
-            if (dateTimePickerEx年月日.Value == null)
-            {
-                errorProvider.SetError(dateTimePickerEx年月日, "年月日が入力されていません。");
-                return false;
-            }
-            errorProvider.SetError(dateTimePickerEx年月日, null);
-            return true;
-        }
-
         private bool Check償還状況()
         {
             if (comboBoxEx償還状況.SelectedIndex == -1)
@@ -271,7 +260,7 @@ namespace CompanyInfoEditor
         {
             int errorFlag = 0;
             errorFlag |= Check企業() ? 0 : 1;
-            errorFlag |= Check年月日() ? 0 : 1;
+            errorFlag |= 記録フォーム共通.Check日付(errorProvider, dateTimePickerEx年月日, "年月日") ? 0 : 1;
             errorFlag |= Check事業名() ? 0 : 1;
             errorFlag |= 記録フォーム共通.CheckText(errorProvider, textBoxEx貸与額) ? 0 : 1;
             errorFlag |= Check償還状況() ? 0 : 1;

@@ -31,6 +31,18 @@ namespace CustomControlLib {
             }
         }
 
+        public override int SelectedIndex {
+            get { return base.SelectedIndex; }
+            set {
+                // Mono moves a bound list that is cleared on a later row to its first row, and the
+                // combo then selects that row. The list is put on its first row before it is cleared.
+                if( value == -1 && DataManager != null && DataManager.Position > 0 ) {
+                    DataManager.Position = 0;
+                }
+                base.SelectedIndex = value;
+            }
+        }
+
         public ComboBoxEx() {
             InitializeComponent();
             modifyFlag = false;

@@ -788,22 +788,6 @@ namespace CompanyInfoEditor
             // 担当職員
             this.comboBoxEx担当職員.SelectedIndex = -1;
 
-            // Under Mono, SelectedIndex = -1 on a combo bound to a list that stands past its first row
-            // moves the list back to the first row, and the combo selects that row again (the change
-            // handlers and 抽出 then take its value as a condition). From the first row the combo is
-            // left with no item selected, so each bound combo is cleared once more here.
-            foreach (ComboBox combo in new ComboBox[] {
-                this.comboBoxEx経営状況, this.comboBoxEx受発注区分, this.comboBoxEx主要設備1, this.comboBoxEx主要計測器,
-                this.comboBoxEx年度S, this.comboBoxEx年度E, this.comboBoxEx担当職員, this.comboBoxExきっかけ,
-                this.comboBoxEx接触区分, this.comboBoxEx相談区分, this.comboBoxEx発注開拓_接触区分, this.comboBoxEx発注開拓_相談区分,
-                this.comboBoxEx窓口相談_相談経緯, this.comboBoxEx窓口相談_相談区分,
-                this.comboBoxEx設備貸与等_事業名中, this.comboBoxEx設備貸与等_事業名, this.comboBoxEx取引あっせん_事業名中, this.comboBoxEx取引あっせん_事業名,
-                this.comboBoxEx研究開発_事業名中, this.comboBoxEx研究開発_事業名, this.comboBoxEx各種支援_事業名中, this.comboBoxEx各種支援_事業名,
-                this.comboBoxEx打合せ_事業名中, this.comboBoxEx打合せ_事業名, this.comboBoxEx発注開拓_事業名中, this.comboBoxEx発注開拓_事業名,
-                this.comboBoxEx窓口相談_事業名中, this.comboBoxEx窓口相談_事業名, this.comboBoxExイベント_事業名中, this.comboBoxExイベント_事業名 })
-            {
-                combo.SelectedIndex = -1;
-            }
             // 他のタブの事業名の覚えた位置と値も消す（次にタブを開いたときに出す位置）
             this.clearComboJigyouIndex();
 

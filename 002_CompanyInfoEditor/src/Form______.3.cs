@@ -129,10 +129,6 @@ namespace CompanyInfoEditor
 
             this.comboBoxEx年度S.SelectedIndex = -1;
             this.comboBoxEx年度E.SelectedIndex = -1;
-            // Under Mono a bound combo cleared while on a later row goes to its first row instead,
-            // so both lists are put on their first row before the selections are cleared.
-            this.sS事業名中BindingSource.Position = 0;
-            this.sS事業名中SS事業名小BindingSource.Position = 0;
             this.comboBoxEx事業名中.SelectedIndex = -1;
             this.comboBoxEx事業名.SelectedIndex = -1;
             this.comboBoxEx担当職員.SelectedIndex = -1;
@@ -469,7 +465,7 @@ namespace CompanyInfoEditor
                         short? yearE = Utility.ToShort(this.comboBoxEx年度E.SelectedValue);
                         query = query.Where(info => info.各種支援.支援開始年月日.Year <= yearE);
                     }
-                    // 事業名：一覧から選べば事業名小No、手入力なら記録された事業名の部分一致
+                    // 事業名：一覧から選べば事業名小No、選ばずに出ている名前なら一覧の名前か手入力の名前の部分一致
                     if (this.comboBoxEx事業名中.SelectedIndex != -1)
                     {
                         int? chuNo = Utility.ToInt(this.comboBoxEx事業名中.SelectedValue);
@@ -483,7 +479,7 @@ namespace CompanyInfoEditor
                     else if (this.comboBoxEx事業名.Text.Length != 0)
                     {
                         string name = this.comboBoxEx事業名.Text;
-                        query = query.Where(info => info.各種支援.事業名.Contains(name));
+                        query = query.Where(info => info.事業名.Contains(name));
                     }
                     if (this.textBoxEx企業名.Text.Length != 0)
                     {

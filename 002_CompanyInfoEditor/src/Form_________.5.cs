@@ -86,10 +86,6 @@ namespace CompanyInfoEditor
             dateTimePicker結果日S.Checked = false;
             checkBoxExOrder.Checked = false;
             checkBoxEx受注側申出.Checked = false;
-            // Under Mono a bound combo cleared while on a later row goes to its first row instead,
-            // so both lists are put on their first row before the selections are cleared.
-            sS事業名中BindingSource.Position = 0;
-            sS事業名中SS事業名小BindingSource.Position = 0;
             comboBoxEx事業名中.SelectedIndex = -1;
             comboBoxEx事業名.SelectedIndex = -1;
             comboBoxExきっかけ.SelectedIndex = -1;
@@ -485,7 +481,7 @@ namespace CompanyInfoEditor
                         DateTime dateE = dateTimePicker結果日E.Value.Date;
                         query = query.Where(info => dateS <= info.取引あっせん.結果日 && info.取引あっせん.結果日 <= dateE);
                     }
-                    // 事業名：一覧から選べば事業名小No、手入力なら記録された事業名の部分一致
+                    // 事業名：一覧から選べば事業名小No、選ばずに出ている名前なら一覧の名前か手入力の名前の部分一致
                     if (comboBoxEx事業名中.SelectedIndex != -1)
                     {
                         int? chuNo = Utility.ToInt(comboBoxEx事業名中.SelectedValue);
@@ -499,7 +495,7 @@ namespace CompanyInfoEditor
                     else if (comboBoxEx事業名.Text.Length != 0)
                     {
                         string name = comboBoxEx事業名.Text;
-                        query = query.Where(info => info.取引あっせん.事業名.Contains(name));
+                        query = query.Where(info => info.事業名.Contains(name));
                     }
                     if (comboBoxExきっかけ.SelectedIndex != -1)
                     {

@@ -130,10 +130,6 @@ namespace CompanyInfoEditor
             this.dateTimePicker年月日E.Value = System.DateTime.Now.AddYears(5).AddDays(-1);
             this.dateTimePicker年月日S.Checked = false;
 
-            // Under Mono a bound combo cleared while on a later row goes to its first row instead,
-            // so both lists are put on their first row before the selections are cleared.
-            this.sS事業名中BindingSource1.Position = 0;
-            this.sS事業名中SS事業名小BindingSource1.Position = 0;
             this.comboBoxEx事業名中.SelectedIndex = -1;
             this.comboBoxEx事業名.SelectedIndex = -1;
             this.comboBoxEx事業名.Text = string.Empty;
@@ -447,7 +443,7 @@ namespace CompanyInfoEditor
                         System.DateTime dateE = dateTimePicker年月日E.Value.Date;
                         query = query.Where(info => dateS <= info.イベント.開催年月日 && info.イベント.開催年月日 <= dateE);
                     }
-                    // 事業名：一覧から選べば事業名小No、手入力なら記録された事業名の部分一致
+                    // 事業名：一覧から選べば事業名小No、選ばずに出ている名前なら一覧の名前か手入力の名前の部分一致
                     if (comboBoxEx事業名中.SelectedIndex != -1)
                     {
                         int? chuNo = Utility.ToInt(comboBoxEx事業名中.SelectedValue);
@@ -461,7 +457,7 @@ namespace CompanyInfoEditor
                     else if (comboBoxEx事業名.Text.Length != 0)
                     {
                         string name = comboBoxEx事業名.Text;
-                        query = query.Where(info => info.イベント.事業名.Contains(name));
+                        query = query.Where(info => info.事業名.Contains(name));
                     }
                     if (textBoxExイベント名.Text.Length != 0)
                     {

@@ -133,6 +133,31 @@ namespace CompanyInfoEditor.Tests
             }
         }
 
+        /// <summary>イベント・各種事業・取引マッチングの記録を、取引振興事業（事業名中No 2）の事業名小No で1件ずつ作る</summary>
+        private static void 記録を作る(string _企業名, int _事業名小No)
+        {
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                if (!db.ST企業基本.Any(r => r.企業名 == _企業名))
+                {
+                    DateTime today = DateTime.Today;
+                    int cid = UserData.MakeBasicID(db, UserData.基礎ID.企業ID);
+                    db.ST企業基本.InsertOnSubmit(new ST企業基本 { 企業ID = cid, 企業名 = _企業名 });
+                    db.SubmitChanges();
+                    int イベントID = UserData.MakeBasicID(db, UserData.基礎ID.イベントID);
+                    int 取引あっせんID = UserData.MakeBasicID(db, UserData.基礎ID.取引あっせんID);
+                    // どれも取引振興事業（事業名中No 2）
+                    db.STイベント.InsertOnSubmit(new STイベント { イベントID = イベントID, 開催年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = _事業名小No, 事業名 = "" });
+                    db.STイベント参画企業.InsertOnSubmit(new STイベント参画企業 { イベントID = イベントID, 企業ID = cid, 担当職員ID = 1, 担当グループID = 1 });
+                    db.ST各種支援.InsertOnSubmit(new ST各種支援 { 企業ID = cid, 行No = 1, 支援開始年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = _事業名小No, 事業名 = "",
+                        担当職員ID = 1, 担当グループID = 1 });
+                    db.ST取引あっせん.InsertOnSubmit(new ST取引あっせん { 取引あっせんID = 取引あっせんID, 紹介日 = today, 受注側申出1 = 1, 発注側申出 = 2, 発注側企業ID = cid, 受注側企業ID = cid,
+                        事業名大No = 1, 事業名中No = 2, 事業名小No = _事業名小No, 事業名 = "", きっかけNo = 1, 申出種類No_del = 1, 担当職員ID = 1, 担当グループID = 1 });
+                    db.SubmitChanges();
+                }
+            }
+        }
+
         /// <summary>
         /// 一覧画面：取引振興事業／展示商談会で抽出してからクリアすると、条件なしの抽出が
         /// 事業名中が先頭行（設備貸与事業）でない記録も出す
@@ -144,26 +169,7 @@ namespace CompanyInfoEditor.Tests
         public void 一覧画面_事業名で抽出してクリアすると事業名の条件が残らない(Type _form)
         {
             const string 企業名 = "クリア試験工業";
-            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
-            {
-                if (!db.ST企業基本.Any(r => r.企業名 == 企業名))
-                {
-                    DateTime today = DateTime.Today;
-                    int cid = UserData.MakeBasicID(db, UserData.基礎ID.企業ID);
-                    db.ST企業基本.InsertOnSubmit(new ST企業基本 { 企業ID = cid, 企業名 = 企業名 });
-                    db.SubmitChanges();
-                    int イベントID = UserData.MakeBasicID(db, UserData.基礎ID.イベントID);
-                    int 取引あっせんID = UserData.MakeBasicID(db, UserData.基礎ID.取引あっせんID);
-                    // どれも取引振興事業（事業名中No 2）／展示商談会（事業名小No 3）
-                    db.STイベント.InsertOnSubmit(new STイベント { イベントID = イベントID, 開催年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "" });
-                    db.STイベント参画企業.InsertOnSubmit(new STイベント参画企業 { イベントID = イベントID, 企業ID = cid, 担当職員ID = 1, 担当グループID = 1 });
-                    db.ST各種支援.InsertOnSubmit(new ST各種支援 { 企業ID = cid, 行No = 1, 支援開始年月日 = today, 事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "",
-                        担当職員ID = 1, 担当グループID = 1 });
-                    db.ST取引あっせん.InsertOnSubmit(new ST取引あっせん { 取引あっせんID = 取引あっせんID, 紹介日 = today, 受注側申出1 = 1, 発注側申出 = 2, 発注側企業ID = cid, 受注側企業ID = cid,
-                        事業名大No = 1, 事業名中No = 2, 事業名小No = 3, 事業名 = "", きっかけNo = 1, 申出種類No_del = 1, 担当職員ID = 1, 担当グループID = 1 });
-                    db.SubmitChanges();
-                }
-            }
+            記録を作る(企業名, 3);
 
             using (var form = (Form)Activator.CreateInstance(_form))
             {
@@ -178,6 +184,60 @@ namespace CompanyInfoEditor.Tests
                 Invoke(form, "buttonクリア_Click");
                 Invoke(form, "button抽出_Click");
                 Assert.True(出た(), "クリアの後の抽出に記録が出ない（事業名中 " + F<ComboBoxEx>(form, "comboBoxEx事業名中").Text + "）");
+            }
+        }
+
+        /// <summary>
+        /// issue 31.1: 開いたとき空の結び付いたコンボを一覧の最後の行にしてからクリアすると、どれも空に戻る
+        /// （Mono は後ろの行から外したコンボに先頭行を選ばせ、それが抽出の条件に残っていた）
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Formイベント催事等一覧), null)]
+        [InlineData(typeof(Form各種事業一覧), null)]
+        [InlineData(typeof(Form取引マッチング一覧), null)]
+        [InlineData(typeof(Form研究開発一覧), null)]
+        [InlineData(typeof(Form設備貸与一覧), null)]
+        [InlineData(typeof(Form顧客打合せ一覧), null)]
+        [InlineData(typeof(Form顧客開拓一覧), "発注開拓")]
+        [InlineData(typeof(Form窓口相談一覧), "窓口相談")]
+        [InlineData(typeof(Form顧客抽出条件), null)]
+        [InlineData(typeof(Form串刺し検索), null)]
+        public void 一覧画面_後ろの行を選んでからクリアするとどの条件も空に戻る(Type _form, string _mode)
+        {
+            using (var form = (Form)(_mode == null ? Activator.CreateInstance(_form) : Activator.CreateInstance(_form, _mode)))
+            {
+                form.Show();
+                List<ComboBoxEx> 条件 = form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Select(f => f.GetValue(form)).OfType<ComboBoxEx>()
+                    .Where(c => c.DataSource != null && c.SelectedIndex == -1).ToList();
+                foreach (ComboBoxEx combo in 条件.Where(c => c.Items.Count > 1))
+                {
+                    combo.SelectedIndex = combo.Items.Count - 1;
+                }
+                Invoke(form, "buttonクリア_Click");
+                Assert.Equal(new string[0], 条件.Where(c => c.SelectedIndex != -1).Select(c => c.Name + ":" + c.Text));
+            }
+        }
+
+        /// <summary>
+        /// issue 31.2: 事業名中だけを選ぶと（Mono は事業名に一覧の先頭行を出すが選ばない）、出ている事業名の記録が出る
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(Formイベント催事等一覧))]
+        [InlineData(typeof(Form各種事業一覧))]
+        [InlineData(typeof(Form取引マッチング一覧))]
+        public void 一覧画面_事業名中だけで抽出すると出ている事業名の記録が出る(Type _form)
+        {
+            const string 企業名 = "事業名中だけ工業";
+            // 取引振興事業／取引あっせん（事業名小No 2）
+            記録を作る(企業名, 2);
+            using (var form = (Form)Activator.CreateInstance(_form))
+            {
+                form.Show();
+                F<ComboBoxEx>(form, "comboBoxEx事業名中").SelectedValue = 2;
+                Invoke(form, "button抽出_Click");
+                Assert.Equal("取引あっせん", F<ComboBoxEx>(form, "comboBoxEx事業名").Text);
+                Assert.Contains(F<DataGridView>(form, "dataGridView").Rows.Cast<DataGridViewRow>(), r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == 企業名));
             }
         }
     }

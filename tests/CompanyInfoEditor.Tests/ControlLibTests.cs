@@ -268,6 +268,25 @@ namespace CompanyInfoEditor.Tests
             }
         }
 
+        /// <summary>
+        /// issue 31.1: 一覧に結び付いたコンボを後ろの行から外すと、何も選ばれず、一覧は先頭行に戻る
+        /// </summary>
+        [Fact]
+        public void BoundComboBox_ClearedOnALaterRowSelectsNothing()
+        {
+            using (var form = new Form())
+            {
+                var source = new BindingSource { DataSource = new[] { "来所", "電話", "訪問" } };
+                var combo = new ComboBoxEx { DataSource = source };
+                form.Controls.Add(combo);
+                form.Show();
+                combo.SelectedIndex = 2;
+                combo.SelectedIndex = -1;
+                Assert.Equal(-1, combo.SelectedIndex);
+                Assert.Equal(0, source.Position);
+            }
+        }
+
         [Fact]
         public void DataGridViewExAndListViewEx_RowAndItemChangesSetTheModifyFlag()
         {

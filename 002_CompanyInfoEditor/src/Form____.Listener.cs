@@ -43,10 +43,11 @@ namespace CompanyInfoEditor
             }
 
             /// <summary>
-            /// 終了通知
+            /// 終了通知：横に開いた顧客情報画面も閉じる（Mono は持ち主が閉じても持たれた画面を残す）
             /// </summary>
             public override void OnClose(Form検索 _sender)
             {
+                TargetForm.Close();
             }
         }
         #endregion

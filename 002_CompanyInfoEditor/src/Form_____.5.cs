@@ -999,6 +999,9 @@ namespace CompanyInfoEditor
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Application.Exit();
+            // Mono's Application.Exit ends only the innermost dialog loop; once every form has
+            // closed (none cancelled), the process ends here.
+            if (Application.OpenForms.Count == 0) Environment.Exit(0);
         }
 
         private void 報告宛先登録ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1366,6 +1366,9 @@ namespace CompanyInfoEditor
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Application.Exit();
+            // Mono's Application.Exit ends only the innermost dialog loop; once every form has
+            // closed (none cancelled), the process ends here.
+            if (System.Windows.Forms.Application.OpenForms.Count == 0) Environment.Exit(0);
         }
 
         private void buttonメール送信文内容編集_Click(object sender, EventArgs e)

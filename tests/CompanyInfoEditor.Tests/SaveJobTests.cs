@@ -310,9 +310,9 @@ namespace CompanyInfoEditor.Tests
             }
         }
 
-        /// <summary>顧客リスト（ShowDialog）の横に開く顧客情報は、一覧を開いている間もクリックを受ける（編集へ進める）</summary>
+        /// <summary>顧客リスト（ShowDialog）の横に開く顧客情報は、一覧を開いている間もクリックを受け（編集へ進める）、一覧と一緒に閉じる</summary>
         [Fact]
-        public void 顧客リスト_横に開いた顧客情報は一覧を開いている間も操作できる()
+        public void 顧客リスト_横に開いた顧客情報は一覧を開いている間も操作でき一覧と閉じる()
         {
             // Mono が使えなくした画面（EnableWindow(false)）はクリックを受けない
             MethodInfo isEnabled = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI")
@@ -327,6 +327,8 @@ namespace CompanyInfoEditor.Tests
                     search.Close();
                 });
                 search.ShowDialog();
+                // issue 32.2: 一覧を閉じると横の顧客情報も閉じる（Mono は持ち主が閉じても持たれた画面を残す）
+                Assert.False(info.Visible);
             }
             Assert.True(操作できる);
         }

@@ -158,6 +158,12 @@ namespace CompanyInfoEditor.Tests
             }
         }
 
+        /// <summary>一覧画面の抽出結果に企業名 _企業名 の行があるか</summary>
+        private static bool 出た(Form _form, string _企業名)
+        {
+            return F<DataGridView>(_form, "dataGridView").Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == _企業名));
+        }
+
         /// <summary>
         /// 一覧画面：取引振興事業／展示商談会で抽出してからクリアすると、条件なしの抽出が
         /// 事業名中が先頭行（設備貸与事業）でない記録も出す
@@ -174,16 +180,14 @@ namespace CompanyInfoEditor.Tests
             using (var form = (Form)Activator.CreateInstance(_form))
             {
                 form.Show();
-                var grid = F<DataGridView>(form, "dataGridView");
-                Func<bool> 出た = () => grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == 企業名));
                 F<ComboBoxEx>(form, "comboBoxEx事業名中").SelectedValue = 2;
                 F<ComboBoxEx>(form, "comboBoxEx事業名").SelectedValue = 3;
                 Invoke(form, "button抽出_Click");
-                Assert.True(出た(), "取引振興事業／展示商談会で抽出した記録が出ない");
+                Assert.True(出た(form, 企業名), "取引振興事業／展示商談会で抽出した記録が出ない");
 
                 Invoke(form, "buttonクリア_Click");
                 Invoke(form, "button抽出_Click");
-                Assert.True(出た(), "クリアの後の抽出に記録が出ない（事業名中 " + F<ComboBoxEx>(form, "comboBoxEx事業名中").Text + "）");
+                Assert.True(出た(form, 企業名), "クリアの後の抽出に記録が出ない（事業名中 " + F<ComboBoxEx>(form, "comboBoxEx事業名中").Text + "）");
             }
         }
 
@@ -237,7 +241,7 @@ namespace CompanyInfoEditor.Tests
                 F<ComboBoxEx>(form, "comboBoxEx事業名中").SelectedValue = 2;
                 Invoke(form, "button抽出_Click");
                 Assert.Equal("取引あっせん", F<ComboBoxEx>(form, "comboBoxEx事業名").Text);
-                Assert.Contains(F<DataGridView>(form, "dataGridView").Rows.Cast<DataGridViewRow>(), r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == 企業名));
+                Assert.True(出た(form, 企業名), "事業名中だけの抽出に記録が出ない");
             }
         }
     }

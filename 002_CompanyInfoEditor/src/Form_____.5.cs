@@ -788,6 +788,8 @@ namespace CompanyInfoEditor
             // 担当職員
             this.comboBoxEx担当職員.SelectedIndex = -1;
 
+            // 他のタブの相談区分の覚えた位置も消す（一覧を別のタブが入れ替えた後は上の -1 で変更が出ず、位置が条件に残るため）
+            this.intcombo打合せ_相談区分 = this.intcombo発注開拓_相談区分 = this.intcombo窓口相談_相談区分 = -1;
             // 他のタブの事業名の覚えた位置と値も消す（次にタブを開いたときに出す位置）
             this.clearComboJigyouIndex();
 

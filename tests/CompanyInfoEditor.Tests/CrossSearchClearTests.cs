@@ -106,5 +106,47 @@ namespace CompanyInfoEditor.Tests
                 Assert.Equal("", F<ComboBoxEx>(form, "comboBoxEx取引あっせん_事業名中").Text);
             }
         }
+
+        /// <summary>
+        /// issue 35: 発注開拓・窓口相談のタブで選んだ相談区分は、別の打合せのタブを開いてからクリアしても残らない
+        /// （どのタブでも空で、条件にならない）
+        /// </summary>
+        [Fact]
+        public void 総合検索_クリアは他のタブで選んだ相談区分を残さない()
+        {
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                if (!db.ST企業基本.Any(c => c.企業ID == 8303))
+                {
+                    db.ST企業基本.InsertOnSubmit(new ST企業基本 { 企業ID = 8303, 企業名 = "クリア相談工業", 企業名ヨミガナ = "クリアソウダンコウギョウ", 経営状況No = 3 });
+                    db.SubmitChanges();
+                }
+            }
+
+            using (var form = new Form串刺し検索())
+            {
+                form.Show();
+                var tabs = F<TabControl>(form, "tabControl1");
+                var 相談区分 = new[] { "comboBoxEx相談区分", "comboBoxEx発注開拓_相談区分", "comboBoxEx窓口相談_相談区分" }.Select(n => F<ComboBoxEx>(form, n)).ToArray();
+                tabs.SelectedIndex = 7;   // 発注開拓
+                選ぶ(相談区分[1], "発注");
+                tabs.SelectedIndex = 8;   // 窓口相談
+                選ぶ(相談区分[2], "発注");
+                tabs.SelectedIndex = 6;   // 打合せ
+                tabs.SelectedIndex = 0;   // 企業
+                Invoke(form, "buttonクリア_Click");
+
+                for (int i = 0; i < 3; i++)
+                {
+                    tabs.SelectedIndex = 6 + i;
+                    Assert.Equal(相談区分[i].Name + ":", 相談区分[i].Name + ":" + 相談区分[i].Text);
+                }
+                tabs.SelectedIndex = 0;
+                選ぶ(F<ComboBoxEx>(form, "comboBoxEx経営状況"), "倒産");
+                Invoke(form, "button抽出_Click");
+                var grid = F<DataGridView>(form, "dataGridViewEx");
+                Assert.Contains("クリア相談工業", grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[1].Value)));
+            }
+        }
     }
 }

@@ -1365,6 +1365,12 @@ namespace CompanyInfoEditor
 
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Mono's Application.Exit closes the forms opened before this one before it asks this
+            // one, so this form asks first; a cancel keeps every form, and it is not asked again.
+            FormClosingEventArgs closing = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+            this.OnFormClosing(closing);
+            if (closing.Cancel) return;
+            labelStatus.Text = "*****";
             System.Windows.Forms.Application.Exit();
             // Mono's Application.Exit ends only the innermost dialog loop; once every form has
             // closed (none cancelled), the process ends here.

@@ -26,6 +26,8 @@ namespace CompanyInfoEditor.Tests
             public readonly List<string> 閉じた = new List<string>();
             /// <summary>true なら次のメッセージボックスには「はい」と答える（閉じたものには数えない）</summary>
             public bool はいと答える;
+            /// <summary>0 より大きい間、メッセージボックスには「いいえ」と答える（閉じたものに数える）</summary>
+            public int いいえと答える;
             private readonly Timer timer = new Timer { Interval = 50 };
 
             public メッセージ監視()
@@ -43,6 +45,12 @@ namespace CompanyInfoEditor.Tests
                         }
                         FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         閉じた.Add(box.Text + ": " + text?.GetValue(box));
+                        if (いいえと答える > 0)
+                        {
+                            いいえと答える--;
+                            box.Controls.OfType<Button>().ElementAt(1).PerformClick();
+                            continue;
+                        }
                         box.Close();
                     }
                 };
@@ -743,6 +751,28 @@ namespace CompanyInfoEditor.Tests
                 Assert.Equal(new[] { "新規:0", "新規:7400", "新規:7401", "更新:0", "更新:0", "更新:7400", "更新:7401" },
                     db.ST変更履歴.Where(r => r.イベントID == eid).Select(r => new { r.更新区分, r.企業ID }).ToList()
                         .Select(r => r.更新区分 + ":" + r.企業ID).OrderBy(s => s, StringComparer.Ordinal));
+            }
+        }
+
+        /// <summary>
+        /// issue 36.1: 終了で「データ更新」「閉じて」のどちらにも いいえ と答えると、下に開いている一覧も閉じない
+        /// </summary>
+        [Fact]
+        public void イベント催事等詳細_終了を取り消すとどの画面も閉じない()
+        {
+            using (var 監視 = new メッセージ監視 { いいえと答える = 2 })
+            using (var list = new Formイベント催事等一覧())
+            using (var form = new Formイベント催事等詳細())
+            {
+                list.Show();
+                form.Show();
+                F<TextBoxEx>(form, "textBoxExイベント名").Text = "終了を取り消す催事";
+                Click(form, "終了ToolStripMenuItem_Click");
+
+                Assert.Equal(new[] { "確認: データ更新をしてよろしいですか", "確認: 閉じてよろしいですか" }, 監視.閉じた);
+                Assert.False(list.IsDisposed);
+                Assert.False(form.IsDisposed);
+                Assert.Equal("新規", F<Label>(form, "labelStatus").Text);
             }
         }
         #endregion

@@ -996,6 +996,9 @@ namespace CompanyInfoEditor
             {
                 UserData.SetConnectionString();
             }
+            // The lockout and 利用申請 call Application.Exit inside that dialog; Mono ends only its
+            // loop, so the process ends here once every form has closed.
+            if (Application.OpenForms.Count == 0) Environment.Exit(0);
         }
 
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1168,7 +1168,8 @@ namespace CompanyInfoEditor
         /// <summary>
         /// Prompts only while the status is 新規 or 編集. Choosing not to save and then confirming
         /// changes the status before calling Close again, so the re-entered handler skips the
-        /// prompts. Choosing to save runs the same checks as 更新 and saves only if all of them pass.
+        /// prompts; asked from 終了, Application.Exit closes the form instead. Choosing to save runs
+        /// the same checks as 更新 and saves only if all of them pass.
         /// </summary>
         private void Formイベント催事等詳細_Closing(object sender, FormClosingEventArgs e)
         {
@@ -1188,7 +1189,7 @@ namespace CompanyInfoEditor
                     else
                     {
                         labelStatus.Text = "*****";
-                        this.Close();
+                        if (e.CloseReason != CloseReason.ApplicationExitCall) this.Close();
                         return;
                     }
                 }

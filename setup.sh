@@ -16,6 +16,11 @@ for h in sqlserver.example srv.example db-server.example dbserver.example master
   grep -qE "^127\.0\.0\.1[[:space:]]+$h\$" /etc/hosts || echo "127.0.0.1 $h" >> /etc/hosts
 done
 # Printer: cups with the cups-pdf queue "PDF" as default; each print job becomes ~/PDF/<title>-job_<n>.pdf
-pgrep -x cupsd >/dev/null || cupsd
+# (a cupsd still shutting down, as at the end of a session, is waited for and started again)
+for i in $(seq 50); do
+  LC_ALL=C lpstat -r 2>/dev/null | grep -q "is running" && break
+  pgrep -x cupsd >/dev/null || cupsd || true
+  sleep 0.2
+done
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
 lpadmin -d PDF

@@ -7,6 +7,7 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 export LANG=ja_JP.UTF-8   # the users run it under Japanese settings: Mono then takes ja-JP (dates 2026/11/20)
 pgrep -x cupsd >/dev/null || cupsd
+rm -f ~/.mono/mwf_config   # Mono's file dialogs reopen the folder of the last run; when that folder is gone (a removed clone) the save dialog stalls the tests
 data=$(mktemp -d)
 pids=""
 if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then

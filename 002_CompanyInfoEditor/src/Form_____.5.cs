@@ -996,17 +996,14 @@ namespace CompanyInfoEditor
             {
                 UserData.SetConnectionString();
             }
-            // The lockout and 利用申請 call Application.Exit inside that dialog; Mono ends only its
-            // loop, so the process ends here once every form has closed.
-            if (Application.OpenForms.Count == 0) Environment.Exit(0);
+            // The lockout and 利用申請 call Application.Exit inside that dialog.
+            Program.全画面が閉じたら終了する();
         }
 
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Application.Exit();
-            // Mono's Application.Exit ends only the innermost dialog loop; once every form has
-            // closed (none cancelled), the process ends here.
-            if (Application.OpenForms.Count == 0) Environment.Exit(0);
+            Program.全画面が閉じたら終了する();
         }
 
         private void 報告宛先登録ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -786,9 +786,8 @@ public string strParam1
             if (!(f.Success))
             {
                 MessageBox.Show("レジストリの設定に失敗したため終了します。", "エラー");
-                // Formレジストリ編集 may have called Application.Exit (lockout); Mono ends only its
-                // dialog loop, so the process ends here once every form has closed.
-                if (Application.OpenForms.Count == 0) Environment.Exit(0);
+                // Formレジストリ編集 may have called Application.Exit (lockout).
+                Program.全画面が閉じたら終了する();
                 return;
             }
             // This runs only after the registry editor reports success.
@@ -814,9 +813,7 @@ public string strParam1
             }
             // The exit runs even when the restart above failed.
             Application.Exit();
-            // After 利用申請 Formレジストリ編集 has already called Application.Exit and Mono's loops
-            // wait on disposed forms; once every form has closed, the process ends here.
-            if (Application.OpenForms.Count == 0) Environment.Exit(0);
+            Program.全画面が閉じたら終了する();
         }
 
         private void ログインToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1373,9 +1373,7 @@ namespace CompanyInfoEditor
             if (closing.Cancel) return;
             labelStatus.Text = "*****";
             System.Windows.Forms.Application.Exit();
-            // Mono's Application.Exit ends only the innermost dialog loop; once every form has
-            // closed (none cancelled), the process ends here.
-            if (System.Windows.Forms.Application.OpenForms.Count == 0) Environment.Exit(0);
+            Program.全画面が閉じたら終了する();
         }
 
         private void buttonメール送信文内容編集_Click(object sender, EventArgs e)

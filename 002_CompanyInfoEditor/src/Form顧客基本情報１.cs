@@ -379,9 +379,7 @@ namespace CompanyInfoEditor
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Application.Exit();
-            // Mono's Application.Exit ends only the innermost dialog loop; once every form has
-            // closed (none cancelled), the process ends here.
-            if (Application.OpenForms.Count == 0) Environment.Exit(0);
+            Program.全画面が閉じたら終了する();
         }
 
         private void 新規ToolStripMenuItem_Click(object sender, EventArgs e)

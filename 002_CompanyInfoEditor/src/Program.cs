@@ -67,6 +67,16 @@ namespace CompanyInfoEditor
         }
 
         /// <summary>
+        /// Ends the process once every form has closed (none cancelled). Mono's Application.Exit
+        /// ends only the innermost dialog loop, and the loops beneath it wait on closed forms, so
+        /// the callers of Application.Exit, and of the dialogs that call it, end the process here.
+        /// </summary>
+        public static void 全画面が閉じたら終了する()
+        {
+            if (Application.OpenForms.Count == 0) Environment.Exit(0);
+        }
+
+        /// <summary>
         /// ハンドルされない例外
         /// </summary>
         /// <param name="sender"></param>

@@ -122,10 +122,11 @@ namespace CustomControlLib {
         }
 
         protected override void OnKeyPress( KeyPressEventArgs e ) {
-            // The base handler is not called in any branch, so key presses are never passed on to
-            // it.
+            // Editable, key presses are passed on to the base. Read-only, they are not: Mono's
+            // ComboBox picks an item from the typed character even when the key is handled.
             if( !isReadOnly ) {
                 isKey = false;
+                base.OnKeyPress( e );
                 return;
             }
             if( isKey ) {

@@ -64,10 +64,12 @@ namespace CustomControlLib
                 // Read-only mode always shows black text on white.
                 if (base.ReadOnly)
                 {
-                    this.backupForeColor = this.ForeColor;
-                    this.backupBackColor = this.BackColor;
+                    Color foreColor = this.ForeColor;
+                    Color backColor = this.BackColor;
                     this.ForeColor = Color.Black;
                     this.BackColor = Color.White;
+                    this.backupForeColor = foreColor;
+                    this.backupBackColor = backColor;
                 }
                 else
                 {
@@ -300,6 +302,8 @@ namespace CustomControlLib
             {
                 this.isKey = false;
             }
+
+            base.OnKeyPress(e);
         }
 
         protected override void Dispose(bool disposing)

@@ -240,7 +240,7 @@ namespace CompanyInfoEditor
             Int32 id = -1;
             if (this.listView一覧.SelectedIndices.Count > 0)
             {
-                id = Utility.ToInt(this.listView一覧.SelectedItems[0].SubItems[1].Text) ?? -1;
+                id = Utility.ToInt(this.listView一覧.SelectedItems[0].SubItems[8].Text) ?? -1;
             }
             this.UpdateFormInfo(Form検索Listener.Selected.Click, id);
 

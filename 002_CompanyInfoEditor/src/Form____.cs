@@ -261,8 +261,8 @@ namespace CompanyInfoEditor
             }
 
             // Tabs 7 to 14 are hidden at start, so only the edit-mode tabs show. Hiding must come
-            // after the company is loaded or cleared. Selecting tab 0 last makes
-            // SelectedIndexChanged load the first tab's rows.
+            // after the company is loaded or cleared. Selecting tab 0 last, or calling the
+            // SelectedIndexChanged handler when it is already selected, loads the first tab's rows.
             _tabPageManager = new Form顧客基本情報２.TabPageManager(tabControl);
 
             _tabPageManager.ChangeTabPageVisible(7, false);
@@ -276,7 +276,10 @@ namespace CompanyInfoEditor
 
             _tabPageManager.ChangeTabPageVisible(13, false);
             _tabPageManager.ChangeTabPageVisible(14, false);
-            tabControl.SelectedIndex = 0;
+            if (tabControl.SelectedIndex != 0)
+                tabControl.SelectedIndex = 0;
+            else
+                tabControl_SelectedIndexChanged(tabControl, EventArgs.Empty);
         }
 
         /// <summary>

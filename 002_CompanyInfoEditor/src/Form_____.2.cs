@@ -191,6 +191,7 @@ namespace CompanyInfoEditor
                 catch (SqlException)
                 {
                     errorProvider.SetError(textBoxEx事業名中No, "このデータは既に登録済みです");
+                    return;
                 }
                 catch (Exception ex)
                 {
@@ -297,6 +298,7 @@ namespace CompanyInfoEditor
                 catch (SqlException)
                 {
                     errorProvider.SetError(textBoxEx事業名中No, "このデータは既に削除済みです");
+                    return;
                 }
                 catch (Exception ex)
                 {
@@ -460,6 +462,7 @@ namespace CompanyInfoEditor
             catch (SqlException)
             {
                 errorProvider.SetError(textBoxEx事業名中No, "このデータは既に削除済みです");
+                return;
             }
             catch (Exception ex)
             {

@@ -748,6 +748,7 @@ namespace CompanyInfoEditor
             this.comboBoxEx発注開拓_相談区分.SelectedIndex = -1; // 相談区分
             // The 発注開拓 type combo is filled from the same 打合せ種類 table as the other meeting-type
             // combos.
+            this.comboBoxEx発注開拓_種類.Items.Clear();
             foreach (string item in TableData.GetStringTable(TableData.SKind.打合せ種類)) { this.comboBoxEx発注開拓_種類.Items.Add(item); }
             // Index 1 is selected by default, so this combo needs at least two entries.
             this.comboBoxEx発注開拓_種類.SelectedIndex = 1;
@@ -769,6 +770,7 @@ namespace CompanyInfoEditor
             this.comboBoxEx窓口相談_事業名.Text = string.Empty;  // 窓口相談_事業名(アルファ版)
             this.comboBoxEx窓口相談_相談区分.SelectedIndex = -1; // 相談区分
             // The 窓口相談 type combo is filled from the 打合せ種類 table too.
+            this.comboBoxEx窓口相談_種類.Items.Clear();
             foreach (string item in TableData.GetStringTable(TableData.SKind.打合せ種類)) { this.comboBoxEx窓口相談_種類.Items.Add(item); }
             // Index 2 is selected by default, so this combo needs at least three entries.
             this.comboBoxEx窓口相談_種類.SelectedIndex = 2;

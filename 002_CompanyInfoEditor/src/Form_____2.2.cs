@@ -252,10 +252,10 @@ namespace CompanyInfoEditor
                                 入力窓口相談 = checkBoxEx窓口相談.Checked ? (short)-1 : (short)0
                             };
 
-                            // Dates and content are taken from the controls only when their
+                            // Dates are taken from the pickers, and content only when its
                             // ModifyFlag is set; an empty picker falls back to the current time.
-                            job00.開始日 = dateTimePickerEx開始日.ModifyFlag ? (dateTimePickerEx開始日.Value as System.DateTime?) ?? DateTime.Now : System.DateTime.Now;
-                            job00.終了日 = dateTimePickerEx終了日.ModifyFlag ? (dateTimePickerEx終了日.Value as System.DateTime?) ?? DateTime.Now : System.DateTime.Now;
+                            job00.開始日 = (dateTimePickerEx開始日.Value as System.DateTime?) ?? DateTime.Now;
+                            job00.終了日 = (dateTimePickerEx終了日.Value as System.DateTime?) ?? DateTime.Now;
                             job00.内容 = textBoxEx内容.ModifyFlag ? textBoxEx内容.Text : "";
 
                             db.SS事業名小.InsertOnSubmit(job00);
@@ -277,6 +277,7 @@ namespace CompanyInfoEditor
                 catch (System.Data.SqlClient.SqlException)
                 {//Submitの重複キーのエラー
                     errorProvider.SetError(this.textBoxEx事業名小No, "このデータは既に登録済みです");
+                    return;
                 }
                 catch (Exception ex)
                 {
@@ -377,6 +378,7 @@ namespace CompanyInfoEditor
                 catch (System.Data.SqlClient.SqlException)
                 {
                     errorProvider.SetError(this.textBoxEx事業名小No, "このデータは既に削除済みです");
+                    return;
                 }
                 catch (Exception ex)
                 {
@@ -502,8 +504,14 @@ namespace CompanyInfoEditor
                             info2.入力発注開拓 = checkBoxEx発注開拓.Checked ? (short)-1 : (short)0;
                             info2.入力窓口相談 = checkBoxEx窓口相談.Checked ? (short)-1 : (short)0;
 
-                            info2.開始日 = dateTimePickerEx開始日.ModifyFlag ? (dateTimePickerEx開始日.Value as System.DateTime?) ?? DateTime.Now : System.DateTime.Now;
-                            info2.終了日 = dateTimePickerEx終了日.ModifyFlag ? (dateTimePickerEx終了日.Value as System.DateTime?) ?? DateTime.Now : System.DateTime.Now;
+                            if (dateTimePickerEx開始日.ModifyFlag)
+                            {
+                                info2.開始日 = (dateTimePickerEx開始日.Value as System.DateTime?) ?? DateTime.Now;
+                            }
+                            if (dateTimePickerEx終了日.ModifyFlag)
+                            {
+                                info2.終了日 = (dateTimePickerEx終了日.Value as System.DateTime?) ?? DateTime.Now;
+                            }
                             // Content keeps its stored value unless the text box was changed.
                             if (this.textBoxEx内容.ModifyFlag)
                             {
@@ -517,6 +525,7 @@ namespace CompanyInfoEditor
                         else
                         {
                             errorProvider.SetError(this.textBoxEx事業名小No, "このデータは既に削除済みです");
+                            return;
                         }
                     }// using (var db)
                 }// using(var scope)
@@ -532,6 +541,7 @@ namespace CompanyInfoEditor
             catch (System.Data.SqlClient.SqlException)
             {
                 errorProvider.SetError(this.textBoxEx事業名小No, "このデータは既に削除済みです");
+                return;
             }
             catch (Exception ex)
             {

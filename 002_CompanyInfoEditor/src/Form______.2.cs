@@ -415,6 +415,7 @@ namespace CompanyInfoEditor
                                     row.Cells[37].Value = info.主要取引先;
 
                                     row.Cells[38].Value = info.生産品目;
+                                    row.Cells[39].Value = info.特色;
                                     row.Cells[45].Value = info.登録日;
                                     row.Cells[35].Value = info.備考;
                                     row.Cells[34].Value = info.その他会員;

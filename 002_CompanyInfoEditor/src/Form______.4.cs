@@ -12,6 +12,7 @@ namespace CompanyInfoEditor
 
         private bool editMode;
         private bool isNew;
+        private bool updateOk;
 
         private short id = 1;
 
@@ -203,6 +204,10 @@ namespace CompanyInfoEditor
             if (cnt == 0)
             {
                 更新();
+                if (!updateOk)
+                {
+                    return;
+                }
                 this.Close();
                 this.success = true;
             }
@@ -213,6 +218,7 @@ namespace CompanyInfoEditor
         /// </summary>
         private void 更新()
         {
+            updateOk = false;
             //TABLEを取得
             try
             {
@@ -251,6 +257,7 @@ namespace CompanyInfoEditor
                     }
 
                     context.SubmitChanges();
+                    updateOk = true;
                 }
             }
             catch (ApplicationException ex)

@@ -196,7 +196,7 @@ namespace CompanyInfoEditor
         {
             // The position is captured before the dialog because setDetail clears and refills
             // every row afterwards.
-            int currow = dataGridView.CurrentCell.RowIndex;
+            int currow = dataGridView.CurrentCell != null ? dataGridView.CurrentCell.RowIndex : e.RowIndex;
             if (dataGridView.Rows.Count != 0 && e.RowIndex != -1) {
                 DataGridViewRow row = dataGridView.Rows[e.RowIndex];
                 try {

@@ -422,6 +422,14 @@ namespace CompanyInfoEditor
                                 inf職員.入力表示 = -1;
                                 inf職員.更新日時 = DateTime.Now;
                                 inf職員.LoginName = this.textBoxExログイン名.Text;
+                                if (checkBoxEx入力表示.Checked == true)
+                                {
+                                    inf職員.入力表示 = -1;
+                                }
+                                else
+                                {
+                                    inf職員.入力表示 = 0;
+                                }
                                 inf職員.表示順 = short.Parse(this.textBoxEx表示順.Text);
                                 //add ADD_BEGIN 2020/5/30 招待機能追加
                                 inf職員.招待No = this.textBoxEx招待No.Text;
@@ -458,6 +466,16 @@ namespace CompanyInfoEditor
                                     strSql += "LoginName = {" + sqlParams.Count + "}";
                                     sqlParams.Add(this.textBoxExログイン名.Text);
                                     this.textBoxExログイン名.ClearModifyFlag();
+                                }
+                                if (this.checkBoxEx入力表示.ModifyFlag)
+                                {
+                                    if (strSql != null)
+                                    {
+                                        strSql += ",";
+                                    }
+                                    strSql += "入力表示 = {" + sqlParams.Count + "}";
+                                    sqlParams.Add(checkBoxEx入力表示.Checked ? (short)-1 : (short)0);
+                                    this.checkBoxEx入力表示.ClearModifyFlag();
                                 }
                                 if (this.textBoxEx表示順.ModifyFlag)
                                 {
@@ -524,6 +542,7 @@ namespace CompanyInfoEditor
                             if (!update_処理許可(dataContextM, this.staffID, w職員ID, this.listBox処理, permition))
                             {
                                 MessageBox.Show("SM処理許可テーブル追加に不具合発生", "エラー");
+                                return;
                             }
                         }
                         catch (Exception ex)

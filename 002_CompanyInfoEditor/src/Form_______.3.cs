@@ -103,8 +103,10 @@ namespace CompanyInfoEditor {
                     da = new DataClassesJoho2DataContext(strConnectionString);
 
                     //ここで接続してみることで、ユーザーIDのパスワードが正しいかを確認する
+                    da.Connection.Open();
                     if (da.Connection != null) {
                         // 開けたので、コネクションを閉じて、レジストリに保存して、終わる。
+                        da.Connection.Close();
                         RegistryKey oRegKey = Registry.CurrentUser.CreateSubKey(UserData.REG_KEY);
 
                         oRegKey.SetValue(UserData.KEY_DATA_SOURCE, textBoxEx接続先.Text);

@@ -68,7 +68,7 @@ namespace CompanyInfoEditor
             catch (Exception err)
             {
                 // Any failure while loading closes the screen.
-                MessageBox.Show(err.Data.ToString(), "エラー");
+                MessageBox.Show(err.Message, "エラー");
                 this.Close();
             }
         }

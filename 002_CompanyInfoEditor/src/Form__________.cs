@@ -691,7 +691,7 @@ namespace CompanyInfoEditor
         {
             // The index is taken before setDetail rebuilds the rows, so scroll and selection can
             // be restored afterwards.
-            int rowIndex = this.dataGridView.CurrentCell.RowIndex;
+            int rowIndex = (this.dataGridView.CurrentCell != null) ? this.dataGridView.CurrentCell.RowIndex : e.RowIndex;
             if ((this.dataGridView.Rows.Count != 0) && (e.RowIndex != -1))
             {
                 DataGridViewRow row = this.dataGridView.Rows[e.RowIndex];

@@ -35,8 +35,8 @@ namespace CompanyInfoEditor
 		};
 		private static readonly string[] 受注リスト = new string[]
 		{
-			"受注(申出側), 受注(受手側)",
-			"受注(受手側), 受注(申出側)"
+			"受注(申出側)",
+			"受注(受手側)"
 		};
 		private static readonly string[] 業況リスト = new string[]
 		{

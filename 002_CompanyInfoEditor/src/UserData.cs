@@ -21,7 +21,7 @@ namespace CompanyInfoEditor
     /// Ten katakana row ranges (ア..ワ) used as regex character classes, one per kana row, in table
     /// order.
     /// </summary>
-    public static readonly string[] PATTERN_TABLE = new string[] { "[ア-オ]", "[カ-コ]", "[サ-ソ]", "[タ-ト]", "[ナ-ノ]", "[ハ-ホ]", "[マ-モ]", "[ヤ-ヨ]", "[ラ-ロ]","[ワ-ヲ]"};
+    public static readonly string[] PATTERN_TABLE = new string[] { "[ア-オ]", "[カ-ゴ]", "[サ-ゾ]", "[タ-ド]", "[ナ-ノ]", "[ハ-ポ]", "[マ-モ]", "[ヤ-ヨ]", "[ラ-ロ]","[ワ-ン]"};
 
     public static readonly string REG_KEY = @"Software\Beldenia\Connection";
     public static readonly string KEY_DATA_SOURCE = "Data Source";
@@ -215,7 +215,9 @@ namespace CompanyInfoEditor
         string loginName = GetLoginName();
 
        // Both the Windows login name and the invitation number must match the same SM職員 row.
-       IQueryable<SM職員> query = _context.SM職員.Where(info => info.LoginName == loginName && info.招待No == str招待No);
+       IQueryable<SM職員> query = (str招待No == null)
+         ? _context.SM職員.Where(info => info.LoginName == loginName && info.招待No == null)
+         : _context.SM職員.Where(info => info.LoginName == loginName && info.招待No == str招待No);
 
         if(query.Count() != 0)
         {

@@ -157,7 +157,7 @@ namespace CompanyInfoEditor
         private void dataGridView_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // 現在のセルを取得
-            int idx行 = this.dataGridView.CurrentCell.RowIndex;
+            int idx行 = (this.dataGridView.CurrentCell != null) ? this.dataGridView.CurrentCell.RowIndex : e.RowIndex;
 
             //行ヘッダーダブルクリック時の誤動作防止
             if ((dataGridView.Rows.Count != 0) && (e.RowIndex != -1))

@@ -154,11 +154,11 @@ namespace CompanyInfoEditor
                         {
                             // The malformed line is reported, and reading continues with the next
                             // line.
-                            MessageBox.Show(err.Data.ToString(), "項目区切り文字エラー（" + labelDir.Text + ")");
+                            MessageBox.Show(err.Message, "項目区切り文字エラー（" + labelDir.Text + ")");
                         }
                         catch (Exception err)
                         {
-                            MessageBox.Show(err.Data.ToString(), "ファイル取り込みエラー（" + labelDir.Text + ")");
+                            MessageBox.Show(err.Message, "ファイル取り込みエラー（" + labelDir.Text + ")");
                             this.Close();
                         }
                     }
@@ -228,11 +228,11 @@ namespace CompanyInfoEditor
                     }
                     catch (MalformedLineException err)
                     {
-                        MessageBox.Show(err.Data.ToString(), "項目区切り文字エラー（" + labelDir.Text + ")");
+                        MessageBox.Show(err.Message, "項目区切り文字エラー（" + labelDir.Text + ")");
                     }
                     catch (Exception err)
                     {
-                        MessageBox.Show(err.Data.ToString(), "ファイル取り込みエラー（" + labelDir.Text + ")");
+                        MessageBox.Show(err.Message, "ファイル取り込みエラー（" + labelDir.Text + ")");
                         this.Close();
                     }
                     int DataCount = 0;
@@ -607,13 +607,13 @@ namespace CompanyInfoEditor
             {
                 // Reached when no file exists at openFileDialog.FileName, for example one removed
                 // after it was chosen.
-                MessageBox.Show(err.Data.ToString(), "取り込みファイル無し（" + labelDir.Text + ")");
+                MessageBox.Show(err.Message, "取り込みファイル無し（" + labelDir.Text + ")");
                 this.Close();
             }
 
             catch (Exception err)
             {
-                MessageBox.Show(err.Data.ToString(), "ファイル取り込みエラー（" + labelDir.Text + ")");
+                MessageBox.Show(err.Message, "ファイル取り込みエラー（" + labelDir.Text + ")");
                 this.Close();
             }
             //取り込みレコードがあるかどうかのチェック
@@ -678,7 +678,7 @@ namespace CompanyInfoEditor
                         }
                         catch (Exception err)
                         {
-                            MessageBox.Show(err.Data.ToString(), "SC基礎情報エラー");
+                            MessageBox.Show(err.Message, "SC基礎情報エラー");
                             return;
                         }
 
@@ -709,11 +709,11 @@ namespace CompanyInfoEditor
                             }
                             catch (MalformedLineException err)
                             {
-                                MessageBox.Show(err.Data.ToString(), "項目区切り文字エラー（" + labelDir.Text + ")");
+                                MessageBox.Show(err.Message, "項目区切り文字エラー（" + labelDir.Text + ")");
                             }
                             catch (Exception err)
                             {
-                                MessageBox.Show(err.Data.ToString(), "ファイル取り込みエラー（" + labelDir.Text + ")");
+                                MessageBox.Show(err.Message, "ファイル取り込みエラー（" + labelDir.Text + ")");
                                 this.Close();
                             }
                             int DataCount = 0;
@@ -1062,7 +1062,7 @@ namespace CompanyInfoEditor
                         }
                         catch (Exception err)
                         {
-                            MessageBox.Show(err.Data.ToString(), "SC基礎情報更新エラー");
+                            MessageBox.Show(err.Message, "SC基礎情報更新エラー");
                             return;
                         }
                         dc.SubmitChanges();
@@ -1075,7 +1075,7 @@ namespace CompanyInfoEditor
             {
                 // Exceptions from parsing, submission or the transaction end up here. Complete has
                 // not run at that point, so the whole import is rolled back.
-                MessageBox.Show(err.Data.ToString(), "企業基本情報一括更新エラー");
+                MessageBox.Show(err.Message, "企業基本情報一括更新エラー");
             }
         }
     }

@@ -182,11 +182,11 @@ namespace CompanyInfoEditor
                 }
                 catch (TransactionAbortedException ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "TransactionAbortedException Message: {0}");
+                    MessageBox.Show(ex.Message, "TransactionAbortedException Message: {0}");
                 }
                 catch (ApplicationException ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "ApplicationException Message: {0}");
+                    MessageBox.Show(ex.Message, "ApplicationException Message: {0}");
                 }
                 catch (SqlException)
                 {
@@ -195,7 +195,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "SS事業名中追加エラー");
+                    MessageBox.Show(ex.Message, "SS事業名中追加エラー");
                     return;
                 }
 
@@ -289,11 +289,11 @@ namespace CompanyInfoEditor
                 }
                 catch (TransactionAbortedException ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "TransactionAbortedException Message: {0}");
+                    MessageBox.Show(ex.Message, "TransactionAbortedException Message: {0}");
                 }
                 catch (ApplicationException ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "ApplicationException Message: {0}");
+                    MessageBox.Show(ex.Message, "ApplicationException Message: {0}");
                 }
                 catch (SqlException)
                 {
@@ -302,7 +302,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "SS事業名中追加エラー");
+                    MessageBox.Show(ex.Message, "SS事業名中追加エラー");
                     return;
                 }
 
@@ -453,11 +453,11 @@ namespace CompanyInfoEditor
             }
             catch (TransactionAbortedException ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "TransactionAbortedException Message: {0}");
+                MessageBox.Show(ex.Message, "TransactionAbortedException Message: {0}");
             }
             catch (ApplicationException ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "ApplicationException Message: {0}");
+                MessageBox.Show(ex.Message, "ApplicationException Message: {0}");
             }
             catch (SqlException)
             {
@@ -466,7 +466,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "SS事業名中更新エラー このデータに不具合が発生しましたので使用できません");
+                MessageBox.Show(ex.Message, "SS事業名中更新エラー このデータに不具合が発生しましたので使用できません");
                 return;
             }
 

@@ -297,7 +297,7 @@ namespace CompanyInfoEditor
                 {
                     // A failure in any list load or preset skips all remaining setup and closes
                     // the screen.
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                     this.Close();
                 }
             }
@@ -422,7 +422,7 @@ namespace CompanyInfoEditor
             {
                 // On a database error the tab still switches, and its lists keep their previous
                 // contents.
-                MessageBox.Show(ex.Data.ToString(), "DBエラー");
+                MessageBox.Show(ex.Message, "DBエラー");
             }
         }
 
@@ -465,7 +465,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                 }
             }
         }
@@ -495,7 +495,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                 }
             }
         }

@@ -288,7 +288,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception oe)
             {
-                MessageBox.Show(oe.Data.ToString(), "DBエラー");
+                MessageBox.Show(oe.Message, "DBエラー");
                 return str;
             }
             return str;
@@ -316,7 +316,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception oe)
             {
-                MessageBox.Show(oe.Data.ToString(), "DBエラー");
+                MessageBox.Show(oe.Message, "DBエラー");
                 return str;
             }
             return str;
@@ -344,7 +344,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception oe)
             {
-                MessageBox.Show(oe.Data.ToString(), "DBエラー");
+                MessageBox.Show(oe.Message, "DBエラー");
                 return str;
             }
             return str;
@@ -372,7 +372,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception oe)
             {
-                MessageBox.Show(oe.Data.ToString(), "DBエラー");
+                MessageBox.Show(oe.Message, "DBエラー");
                 return str;
             }
             return str;
@@ -405,7 +405,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception oe)
             {
-                MessageBox.Show(oe.Data.ToString(), "DBエラー");
+                MessageBox.Show(oe.Message, "DBエラー");
                 return str;
             }
             return str;
@@ -433,7 +433,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception oe)
             {
-                MessageBox.Show(oe.Data.ToString(), "DBエラー");
+                MessageBox.Show(oe.Message, "DBエラー");
                 return str;
             }
             return str;
@@ -473,7 +473,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception oe)
                     {
-                        MessageBox.Show(oe.Data.ToString(), "エラー");
+                        MessageBox.Show(oe.Message, "エラー");
                     }
                 }
             }
@@ -506,7 +506,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception oe)
                     {
-                        MessageBox.Show(oe.Data.ToString(), "エラー");
+                        MessageBox.Show(oe.Message, "エラー");
                     }
                 }
             }
@@ -536,7 +536,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception oe)
             {
-                MessageBox.Show(oe.Data.ToString(), "DBエラー");
+                MessageBox.Show(oe.Message, "DBエラー");
                 return str;
             }
             return str;
@@ -564,7 +564,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception oe)
             {
-                MessageBox.Show(oe.Data.ToString(), "DBエラー");
+                MessageBox.Show(oe.Message, "DBエラー");
                 return str;
             }
             return str;
@@ -592,7 +592,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception oe)
             {
-                MessageBox.Show(oe.Data.ToString(), "DBエラー");
+                MessageBox.Show(oe.Message, "DBエラー");
                 return str;
             }
             return str;
@@ -620,7 +620,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception oe)
             {
-                MessageBox.Show(oe.Data.ToString(), "DBエラー");
+                MessageBox.Show(oe.Message, "DBエラー");
                 return str;
             }
             return str;
@@ -648,7 +648,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception oe)
             {
-                MessageBox.Show(oe.Data.ToString(), "DBエラー");
+                MessageBox.Show(oe.Message, "DBエラー");
                 return str;
             }
             return str;

@@ -294,7 +294,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "検索時エラー");
+                MessageBox.Show(ex.Message, "検索時エラー");
             }
         }
 

@@ -177,7 +177,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                     this.Close();
                 }
             }
@@ -268,11 +268,11 @@ namespace CompanyInfoEditor
                 }
                 catch (System.Transactions.TransactionAbortedException ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "TransactionAbortedException Message: {0}");
+                    MessageBox.Show(ex.Message, "TransactionAbortedException Message: {0}");
                 }
                 catch (System.ApplicationException ex)
                 {//その他例外
-                    MessageBox.Show(ex.Data.ToString(), "ApplicationException Message: {0}");
+                    MessageBox.Show(ex.Message, "ApplicationException Message: {0}");
                 }
                 catch (System.Data.SqlClient.SqlException)
                 {//Submitの重複キーのエラー
@@ -281,7 +281,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "SS事業名小追加エラー");
+                    MessageBox.Show(ex.Message, "SS事業名小追加エラー");
                     return;
                 }
                 this.Close();
@@ -369,11 +369,11 @@ namespace CompanyInfoEditor
                 }
                 catch (System.Transactions.TransactionAbortedException ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "TransactionAbortedException Message: {0}");
+                    MessageBox.Show(ex.Message, "TransactionAbortedException Message: {0}");
                 }
                 catch (System.ApplicationException ex)
                 {//その他例外
-                    MessageBox.Show(ex.Data.ToString(), "ApplicationException Message: {0}");
+                    MessageBox.Show(ex.Message, "ApplicationException Message: {0}");
                 }
                 catch (System.Data.SqlClient.SqlException)
                 {
@@ -382,7 +382,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "SS事業名小追加エラー");
+                    MessageBox.Show(ex.Message, "SS事業名小追加エラー");
                     return;
                 }
                 this.Close();
@@ -532,11 +532,11 @@ namespace CompanyInfoEditor
             }
             catch (System.Transactions.TransactionAbortedException ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "TransactionAbortedException Message: {0}");
+                MessageBox.Show(ex.Message, "TransactionAbortedException Message: {0}");
             }
             catch (System.ApplicationException ex)
             {//その他例外
-                MessageBox.Show(ex.Data.ToString(), "ApplicationException Message: {0}");
+                MessageBox.Show(ex.Message, "ApplicationException Message: {0}");
             }
             catch (System.Data.SqlClient.SqlException)
             {
@@ -545,7 +545,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "SS事業名小更新エラー");
+                MessageBox.Show(ex.Message, "SS事業名小更新エラー");
                 return;
             }
             this.Close();

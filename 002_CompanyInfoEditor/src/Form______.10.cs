@@ -182,7 +182,7 @@ namespace CompanyInfoEditor
             {
                 // Any failure while loading the lists closes the screen, since the search
                 // conditions depend on them.
-                MessageBox.Show(ex.Data.ToString(), "エラー");
+                MessageBox.Show(ex.Message, "エラー");
                 this.Close();
                 return;
             }
@@ -271,7 +271,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "研究開発エラー");
+                    MessageBox.Show(ex.Message, "研究開発エラー");
                 }
                 //選択行再現
                 try
@@ -446,7 +446,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "検索時エラー");
+                MessageBox.Show(ex.Message, "検索時エラー");
             }
         }
         #endregion 一覧表示

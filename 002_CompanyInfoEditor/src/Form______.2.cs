@@ -75,7 +75,7 @@ namespace CompanyInfoEditor
             }
             catch (System.Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Data.ToString(), "エラー");
+                System.Windows.Forms.MessageBox.Show(ex.Message, "エラー");
 
                 // Any failure while filling closes the form.
                 Close();
@@ -545,7 +545,7 @@ namespace CompanyInfoEditor
                 }
                 catch (System.Exception ex)
                 {
-                    System.Windows.Forms.MessageBox.Show(ex.Data.ToString(), "エラー");
+                    System.Windows.Forms.MessageBox.Show(ex.Message, "エラー");
 
                 }
             }
@@ -948,7 +948,7 @@ namespace CompanyInfoEditor
             }
             catch (System.Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Data.ToString(), "DBエラー");
+                System.Windows.Forms.MessageBox.Show(ex.Message, "DBエラー");
 
                 return strResult;
             }
@@ -978,7 +978,7 @@ namespace CompanyInfoEditor
             }
             catch (System.Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Data.ToString(), "DBエラー");
+                System.Windows.Forms.MessageBox.Show(ex.Message, "DBエラー");
 
                 return strResult;
             }

@@ -113,7 +113,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Data.ToString(), "エラー");
+                MessageBox.Show(err.Message, "エラー");
                 // The form cannot work without its lookup lists, so it closes when any fill fails.
                 this.Close();
             }
@@ -184,7 +184,7 @@ namespace CompanyInfoEditor
              }
              catch (Exception err)
              {
-                 MessageBox.Show(err.Data.ToString(), "各種事業エラー");
+                 MessageBox.Show(err.Message, "各種事業エラー");
              }
             // Restoring the scroll position and selection can fail, e.g. when the reloaded list is
             // shorter than the saved index, so any error here is ignored.
@@ -538,7 +538,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Data.ToString(), "検索時エラー");
+                MessageBox.Show(err.Message, "検索時エラー");
             }
         }
 

@@ -384,7 +384,7 @@ namespace CompanyInfoEditor
             {
                 // Any failure while loading lists closes the form rather than leaving it
                 // half-initialised.
-                MessageBox.Show(d.Data.ToString(), "エラー");
+                MessageBox.Show(d.Message, "エラー");
                 this.Close();
             }
         }
@@ -539,7 +539,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "発注開拓エラー");
+                    MessageBox.Show(ex.Message, "発注開拓エラー");
                 }
 
                 //カーソル位置を戻す。
@@ -943,7 +943,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception e)
             {
-                MessageBox.Show(e.Data.ToString(), "検索時エラー");
+                MessageBox.Show(e.Message, "検索時エラー");
             }
         }
         #endregion 入力表示

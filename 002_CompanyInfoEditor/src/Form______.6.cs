@@ -123,7 +123,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex) {
                 // The form closes if any lookup fails to load.
-                MessageBox.Show(ex.Data.ToString(), "エラー");
+                MessageBox.Show(ex.Message, "エラー");
                 Close();
             }
         }
@@ -227,7 +227,7 @@ namespace CompanyInfoEditor
                     }
                 }
                 catch (Exception ex) {
-                    MessageBox.Show(ex.Data.ToString(), "窓口相談エラー");
+                    MessageBox.Show(ex.Message, "窓口相談エラー");
                 }
                 try {
                     dataGridView.Refresh();
@@ -559,7 +559,7 @@ namespace CompanyInfoEditor
                                     } catch (Exception ex) {
                                         // A failure here only leaves this row's 相談概要 incomplete;
                                         // the remaining rows are still added.
-                                        MessageBox.Show(ex.Data.ToString(), "[SS窓口相談概要]エラー");
+                                        MessageBox.Show(ex.Message, "[SS窓口相談概要]エラー");
                                     }
                                 }
                                 row.Cells[(int)セルID.備考].Value = info.窓口相談.備考;
@@ -569,7 +569,7 @@ namespace CompanyInfoEditor
                 }
             }
             catch (Exception ex) {
-                MessageBox.Show(ex.Data.ToString(),"検索時エラー");
+                MessageBox.Show(ex.Message,"検索時エラー");
             }
         }
 

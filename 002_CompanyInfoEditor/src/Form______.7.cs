@@ -146,7 +146,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                     Close();
                 }
             }
@@ -357,7 +357,7 @@ namespace CompanyInfoEditor
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show(ex.Data.ToString(), "エラー");
+                            MessageBox.Show(ex.Message, "エラー");
                             return;
                         }
                         // Reached only on success, since the catch returns. From here staffID
@@ -547,7 +547,7 @@ namespace CompanyInfoEditor
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show(ex.Data.ToString(), "エラー");
+                            MessageBox.Show(ex.Message, "エラー");
                             return;
                         }
                         this.textBoxEx職員ID.Text = w職員ID.ToString();
@@ -782,15 +782,15 @@ namespace CompanyInfoEditor
 
             catch (System.Transactions.TransactionAbortedException e)
             {
-                MessageBox.Show(e.Data.ToString(), "TransactionAbortedException Message: {0}");
+                MessageBox.Show(e.Message, "TransactionAbortedException Message: {0}");
             }
             catch (ApplicationException e)
             {
-                MessageBox.Show(e.Data.ToString(), "ApplicationException Message: {0}");
+                MessageBox.Show(e.Message, "ApplicationException Message: {0}");
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "メンバー登録エラー");
+                MessageBox.Show(ex.Message, "メンバー登録エラー");
                 return;
             }
         }
@@ -833,15 +833,15 @@ namespace CompanyInfoEditor
 
             catch (System.Transactions.TransactionAbortedException e)
             {
-                MessageBox.Show(e.Data.ToString(), "TransactionAbortedException Message: {0}");
+                MessageBox.Show(e.Message, "TransactionAbortedException Message: {0}");
             }
             catch (ApplicationException e)
             {
-                MessageBox.Show(e.Data.ToString(), "ApplicationException Message: {0}");
+                MessageBox.Show(e.Message, "ApplicationException Message: {0}");
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "メンバー登録エラー");
+                MessageBox.Show(ex.Message, "メンバー登録エラー");
                 return;
             }
 

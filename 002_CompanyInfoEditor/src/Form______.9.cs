@@ -253,7 +253,7 @@ namespace CompanyInfoEditor
 				}
 				catch (Exception ex)
 				{
-					MessageBox.Show(ex.Data.ToString(), "エラー");
+					MessageBox.Show(ex.Message, "エラー");
 					this.Close();
 				}
 			}
@@ -664,7 +664,7 @@ namespace CompanyInfoEditor
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Data.ToString(), "検索時エラー");
+				MessageBox.Show(ex.Message, "検索時エラー");
 			}
 		}
 		#endregion
@@ -782,7 +782,7 @@ namespace CompanyInfoEditor
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Data.ToString(), "エラー");
+				MessageBox.Show(ex.Message, "エラー");
 			}
 			try
 			{

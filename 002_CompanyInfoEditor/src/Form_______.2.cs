@@ -389,7 +389,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "エラー");
+                        MessageBox.Show(ex.Message, "エラー");
                     }
                 }
             }
@@ -413,7 +413,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                 }
             }
 

@@ -386,7 +386,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "エラー");
+                MessageBox.Show(ex.Message, "エラー");
                 Close();
             }
         }
@@ -552,7 +552,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "エラー");
+                        MessageBox.Show(ex.Message, "エラー");
                         return;
                     }
                     // Reached only after SubmitChanges has succeeded.
@@ -718,7 +718,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "エラー");
+                        MessageBox.Show(ex.Message, "エラー");
                     }
                 }
             }
@@ -744,7 +744,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "エラー");
+                        MessageBox.Show(ex.Message, "エラー");
                     }
                 }
             }
@@ -864,7 +864,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "エラー");
+                        MessageBox.Show(ex.Message, "エラー");
                     }
                 }
             }
@@ -891,7 +891,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "エラー");
+                        MessageBox.Show(ex.Message, "エラー");
                     }
                 }
             }
@@ -1293,15 +1293,15 @@ namespace CompanyInfoEditor
                 }
                 catch (System.Transactions.TransactionAbortedException ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "TransactionAbortedException Message: {0}");
+                    MessageBox.Show(ex.Message, "TransactionAbortedException Message: {0}");
                 }
                 catch (ApplicationException ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "ApplicationException Message: {0}");
+                    MessageBox.Show(ex.Message, "ApplicationException Message: {0}");
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "変更履歴情報更新エラー");
+                    MessageBox.Show(ex.Message, "変更履歴情報更新エラー");
                     EditMode(false, isNew);
                     return;
                 }
@@ -1615,15 +1615,15 @@ namespace CompanyInfoEditor
             {
                 // These two handlers leave edit mode on so the user can try again; any other
                 // exception returns to view mode.
-                MessageBox.Show(ex.Data.ToString(), "TransactionAbortedException Message: {0}");
+                MessageBox.Show(ex.Message, "TransactionAbortedException Message: {0}");
             }
             catch (ApplicationException ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "ApplicationException Message: {0}");
+                MessageBox.Show(ex.Message, "ApplicationException Message: {0}");
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "企業基本情報更新エラー");
+                MessageBox.Show(ex.Message, "企業基本情報更新エラー");
                 EditMode(false, isNew);
             }
         }

@@ -72,7 +72,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "DBエラー（SM職員）");
+                        MessageBox.Show(ex.Message, "DBエラー（SM職員）");
                         Close();
                         return;
                     }
@@ -101,7 +101,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "メールエラー");
+                MessageBox.Show(ex.Message, "メールエラー");
                 Close();
                 return;
             }
@@ -189,7 +189,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "削除エラー01");
+                        MessageBox.Show(ex.Message, "削除エラー01");
                         return;
                     }
                     try
@@ -201,7 +201,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "削除エラー02");
+                        MessageBox.Show(ex.Message, "削除エラー02");
                         return;
                     }
                 }
@@ -246,11 +246,11 @@ namespace CompanyInfoEditor
                     }
                     catch (System.ApplicationException er)
                     {
-                        MessageBox.Show(er.Data.ToString(), "ApplicationException Message: {0}");
+                        MessageBox.Show(er.Message, "ApplicationException Message: {0}");
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "メンバー削除エラー");
+                        MessageBox.Show(ex.Message, "メンバー削除エラー");
                         return;
                     }
 
@@ -279,7 +279,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "エラー");
+                MessageBox.Show(ex.Message, "エラー");
                 return;
             }
         }
@@ -335,7 +335,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                     return;
                 }
             }
@@ -355,7 +355,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "エラー");
+                MessageBox.Show(ex.Message, "エラー");
                 return;
             }
         }
@@ -597,7 +597,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "削除エラー01");
+                        MessageBox.Show(ex.Message, "削除エラー01");
                         return;
                     }
                     try
@@ -609,7 +609,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "削除エラー02");
+                        MessageBox.Show(ex.Message, "削除エラー02");
                         return;
                     }
                     _contextDB.Connection.Close();
@@ -689,11 +689,11 @@ namespace CompanyInfoEditor
                         }
                         catch (System.ApplicationException ex)
                         {
-                            MessageBox.Show(ex.Data.ToString(), "ApplicationException Message: {0}");
+                            MessageBox.Show(ex.Message, "ApplicationException Message: {0}");
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show(ex.Data.ToString(), "マスタメンバー更新エラー");
+                            MessageBox.Show(ex.Message, "マスタメンバー更新エラー");
                             return;
                         }
 
@@ -702,7 +702,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "情報エラー");
+                    MessageBox.Show(ex.Message, "情報エラー");
                     return;
                 }
                 // DB連携ここまで
@@ -785,7 +785,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "招待状送信エラー");
+                MessageBox.Show(ex.Message, "招待状送信エラー");
                 return false;
             }
 

@@ -155,7 +155,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                 }
             }
         }
@@ -250,7 +250,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "エラー");
+                MessageBox.Show(ex.Message, "エラー");
                 return false;
             }
             EditMode(false);
@@ -619,7 +619,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "イベント削除エラー");
+                        MessageBox.Show(ex.Message, "イベント削除エラー");
                         return;
                     }
 
@@ -684,7 +684,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                     this.Close();
                     return;
                 }
@@ -848,7 +848,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                 }
             }
         }
@@ -872,7 +872,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                 }
             }
         }
@@ -1125,7 +1125,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                     return;
                 }
             }
@@ -1317,15 +1317,15 @@ namespace CompanyInfoEditor
                 }
                 catch (System.Transactions.TransactionAbortedException ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "TransactionAbortedException Message: {0}");
+                    MessageBox.Show(ex.Message, "TransactionAbortedException Message: {0}");
                 }
                 catch (ApplicationException ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "ApplicationException Message: {0}");
+                    MessageBox.Show(ex.Message, "ApplicationException Message: {0}");
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "設備貸与等情報更新エラー");
+                    MessageBox.Show(ex.Message, "設備貸与等情報更新エラー");
                     return;
                 }
             }
@@ -1456,7 +1456,7 @@ namespace CompanyInfoEditor
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show(ex.Data.ToString(), "削除エラー01");
+                            MessageBox.Show(ex.Message, "削除エラー01");
                         }
                     }
                     {
@@ -1517,7 +1517,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "段取りノート（イベント案内）送信エラー");
+                MessageBox.Show(ex.Message, "段取りノート（イベント案内）送信エラー");
                 return false;
             }
             return true;
@@ -1676,7 +1676,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "イベント複写エラー");
+                    MessageBox.Show(ex.Message, "イベント複写エラー");
                     return;
                 }
             }

@@ -104,7 +104,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                     Close();
                 }
             }
@@ -157,7 +157,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "エラー");
+                        MessageBox.Show(ex.Message, "エラー");
                     }
                 }
             }
@@ -216,7 +216,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "エラー");
+                        MessageBox.Show(ex.Message, "エラー");
                     }
                 }
             }
@@ -240,7 +240,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                 }
             }
         }

@@ -145,7 +145,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception err)
                 {
-                    MessageBox.Show(err.Data.ToString(), "取引あっせんエラー");
+                    MessageBox.Show(err.Message, "取引あっせんエラー");
                 }
 
                 // The list can be shorter after the edit, so save may be past the last row.
@@ -301,7 +301,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception err)
                     {
-                        MessageBox.Show(err.Data.ToString(), "エラー");
+                        MessageBox.Show(err.Message, "エラー");
                     }
                 }
             }
@@ -332,7 +332,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception err)
                     {
-                        MessageBox.Show(err.Data.ToString(), "エラー");
+                        MessageBox.Show(err.Message, "エラー");
                     }
                 }
             }
@@ -564,7 +564,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Data.ToString(), "検索時エラー");
+                MessageBox.Show(err.Message, "検索時エラー");
             }
         }
 
@@ -770,7 +770,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Data.ToString(), "DBエラー");
+                MessageBox.Show(er.Message, "DBエラー");
                 return kigyou;
             }
             return kigyou;
@@ -799,7 +799,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Data.ToString(), "ST企業基本DBエラー");
+                MessageBox.Show(er.Message, "ST企業基本DBエラー");
                 return kigyou;
             }
             return kigyou;

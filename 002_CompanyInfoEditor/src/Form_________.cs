@@ -116,7 +116,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ee)
             {
-                MessageBox.Show(ee.Data.ToString(), "エラー");
+                MessageBox.Show(ee.Message, "エラー");
                 this.Close();
             }
         }
@@ -179,7 +179,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception ee)
                 {
-                    MessageBox.Show(ee.Data.ToString(), "イベント催事等エラー");
+                    MessageBox.Show(ee.Message, "イベント催事等エラー");
                 }
 
                 //表示されている最上部の行を取得(0は一行目)
@@ -503,7 +503,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ee)
             {
-                MessageBox.Show(ee.Data.ToString(), "検索時エラー");
+                MessageBox.Show(ee.Message, "検索時エラー");
             }
         }
     }

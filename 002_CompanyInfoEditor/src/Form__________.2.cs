@@ -113,7 +113,7 @@ namespace CompanyInfoEditor {
 
                 } catch (Exception ex) {
                     // A load failure closes the window instead of leaving it half filled.
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                     Close();
                 }
             }
@@ -170,7 +170,7 @@ namespace CompanyInfoEditor {
 
 
                 } catch (Exception ex) {
-                    MessageBox.Show(ex.Data.ToString(), "エラー");
+                    MessageBox.Show(ex.Message, "エラー");
                 }
             }
         }
@@ -223,7 +223,7 @@ namespace CompanyInfoEditor {
                         joho2.SubmitChanges();
                         scope.Complete();
                     } catch (Exception ex) {
-                        MessageBox.Show(ex.Data.ToString(), "エラー");
+                        MessageBox.Show(ex.Message, "エラー");
                     }
                 }
             }
@@ -247,7 +247,7 @@ namespace CompanyInfoEditor {
                     dataGridViewExリスト.Rows.Remove(row);
                 }
             } catch (Exception ex) {
-                MessageBox.Show(ex.Data.ToString(), "エラー");
+                MessageBox.Show(ex.Message, "エラー");
             }
         }
 

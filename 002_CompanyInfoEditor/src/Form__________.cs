@@ -655,7 +655,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception exception)
             {
-                MessageBox.Show(exception.Data.ToString(), "検索時エラー");
+                MessageBox.Show(exception.Message, "検索時エラー");
             }
         }
 
@@ -682,7 +682,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception exception)
             {
-                MessageBox.Show(exception.Data.ToString(), "エラー");
+                MessageBox.Show(exception.Message, "エラー");
                 this.Close();
             }
         }
@@ -706,7 +706,7 @@ namespace CompanyInfoEditor
                 }
                 catch (Exception exception)
                 {
-                    MessageBox.Show(exception.Data.ToString(), "エラー");
+                    MessageBox.Show(exception.Message, "エラー");
                 }
                 // After the reload the list may have fewer rows than rowIndex, so failures here
                 // are ignored.

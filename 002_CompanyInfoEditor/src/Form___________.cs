@@ -307,7 +307,7 @@ namespace CompanyInfoEditor
             }
             catch(Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(),"エラー");
+                MessageBox.Show(ex.Message,"エラー");
                 this.Close();
             }
         }
@@ -442,7 +442,7 @@ namespace CompanyInfoEditor
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Data.ToString(), "打合せエラー");
+                        MessageBox.Show(ex.Message, "打合せエラー");
                     }
                     // After the reload the grid may have fewer rows than i, so restoring the
                     // selection can throw. Errors here are ignored, which makes the reselection
@@ -804,7 +804,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Data.ToString(), "検索時エラー");
+                MessageBox.Show(ex.Message, "検索時エラー");
             }
         }
 

@@ -65,6 +65,11 @@ namespace CompanyInfoEditor.Tests
                 Assert.Equal(new[] { "クリア各種工業" }, 企業名());
 
                 Invoke(form, "buttonクリア_Click");
+                // クリアは種類の一覧を読み直し、同じ種類を重ねない
+                foreach (string 種類 in new[] { "comboBoxEx発注開拓_種類", "comboBoxEx窓口相談_種類" })
+                {
+                    Assert.Equal(TableData.GetStringTable(TableData.SKind.打合せ種類), F<ComboBoxEx>(form, 種類).Items.Cast<string>());
+                }
                 tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(p => p.Text == "その他事業");
                 F<TextBoxEx>(form, "textBoxExセンター以外_事業名").Text = "県補助金";
                 Invoke(form, "button抽出_Click");

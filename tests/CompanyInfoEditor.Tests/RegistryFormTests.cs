@@ -45,6 +45,13 @@ namespace CompanyInfoEditor.Tests
                     Assert.False(UserData.IsConnectionStringFromRegistryKey());
 
                     Ctl(form, "textBoxExデータベース").Text = "dandoriDB";
+                    // つながらない接続先は保存しない
+                    Ctl(form, "textBoxEx接続先").Text = "127.0.0.1,1";
+                    更新.Invoke(form, new object[] { null, EventArgs.Empty });
+                    Assert.False(form.Success);
+                    Assert.False(UserData.IsConnectionStringFromRegistryKey());
+
+                    Ctl(form, "textBoxEx接続先").Text = "dbserver.example";
                     更新.Invoke(form, new object[] { null, EventArgs.Empty });
                     Assert.True(form.Success);
                 }

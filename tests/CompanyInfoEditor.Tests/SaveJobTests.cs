@@ -644,6 +644,33 @@ namespace CompanyInfoEditor.Tests
         }
         #endregion
 
+        #region 職員処理編集
+        [Fact]
+        public void 職員処理編集_表示するを外して権限の更新を押すと職員の入力表示も保存される()
+        {
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                db.SM職員.DeleteAllOnSubmit(db.SM職員.Where(s => s.職員ID == 60));
+                db.SubmitChanges();
+                db.SM職員.InsertOnSubmit(new SM職員 { 職員ID = 60, 職員名 = "表示テスト", LoginName = "disp60", 表示順 = 1, 入力表示 = -1 });
+                db.SubmitChanges();
+            }
+            using (var 監視 = new メッセージ監視())
+            using (var form = new Form職員処理編集(60, "表示テスト", "disp60", "", "", "", 1, true))
+            {
+                form.Show();
+                // クリックと同じく CheckState を変える（Mono の CheckBox は Checked の代入では CheckStateChanged を出さない）
+                F<CheckBoxEx>(form, "checkBoxEx入力表示").CheckState = CheckState.Unchecked;
+                Click(form, "button更新_Click_1");
+                Assert.Empty(監視.閉じた);
+            }
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                Assert.Equal(0, db.SM職員.Single(s => s.職員ID == 60).入力表示);
+            }
+        }
+        #endregion
+
         #region 企業情報_設備編集／計測器編集
         /// <summary>保存済みの1行（コード1）に、設定行で選んだ1行を足して更新する（二つのフォームは同じ作り）</summary>
         public static IEnumerable<object[]> 主要設備計測器 => new[]

@@ -278,9 +278,9 @@ namespace CompanyInfoEditor.Tests
         /// 業種選択で業種を一つチェックして確定し、抽出すると、その業種の企業だけが残る
         /// </summary>
         [Theory]
-        [InlineData(typeof(Form顧客抽出条件), "button業種選択_Click")]
-        [InlineData(typeof(Form串刺し検索), "button業種選択_Click_1")]
-        public void 業種選択_選んだ業種の企業に絞って抽出する(Type _form, string _handler)
+        [InlineData(typeof(Form顧客抽出条件), "button業種選択_Click", "精密プレス")]
+        [InlineData(typeof(Form串刺し検索), "button業種選択_Click_1", null)]
+        public void 業種選択_選んだ業種の企業に絞って抽出する(Type _form, string _handler, string _特色)
         {
             using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
             {
@@ -288,7 +288,7 @@ namespace CompanyInfoEditor.Tests
                 {
                     db.ST企業基本.InsertAllOnSubmit(new[]
                     {
-                        new ST企業基本 { 企業ID = 8201, 企業名 = "業種プレス工業", 業種CD = "E2411" },
+                        new ST企業基本 { 企業ID = 8201, 企業名 = "業種プレス工業", 業種CD = "E2411", 特色 = "精密プレス" },
                         new ST企業基本 { 企業ID = 8202, 企業名 = "業種ソフト開発", 業種CD = "G3911" },
                     });
                     db.SubmitChanges();
@@ -318,6 +318,8 @@ namespace CompanyInfoEditor.Tests
             }
             Assert.Contains(cells, t => t.Contains("業種プレス工業"));
             Assert.DoesNotContain(cells, t => t.Contains("業種ソフト開発"));
+            // 顧客抽出条件の一覧には特色の列もある
+            if (_特色 != null) Assert.Contains(_特色, cells);
         }
 
         [Theory]
@@ -325,10 +327,22 @@ namespace CompanyInfoEditor.Tests
         [InlineData("顧客情報ToolStripMenuItem_Click", null)]
         public void 顧客検索_カナの一覧に用意した企業が出て選ぶと顧客情報に出る(string _handler, string _button)
         {
-            List<string> listed = null, shown = null;
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                if (!db.ST企業基本.Any(c => c.企業ID == 8211))
+                {
+                    db.ST企業基本.InsertOnSubmit(new ST企業基本 { 企業ID = 8211, 企業名 = "後藤カナ工業", 企業名ヨミガナ = "ゴトウカナコウギョウ", 経営状況No = 1 });
+                    db.SubmitChanges();
+                }
+            }
+            List<string> listed = null, shown = null, カ行 = null;
             var messages = 開く(typeof(Form検索), main => Invoke(main, _handler, _button == null ? null : F<Button>(main, _button), EventArgs.Empty), f =>
             {
                 var kana = F<ListView>(f, "listViewカナ");
+                // カ行のタブには濁音（ゴ）で始まる企業も出る
+                F<TabControl>(f, "tabコントロールカナ").SelectedIndex = 1;
+                カ行 = kana.Items.Cast<ListViewItem>().Select(i => i.Text.Trim()).ToList();
+                F<TabControl>(f, "tabコントロールカナ").SelectedIndex = 0;
                 listed = kana.Items.Cast<ListViewItem>().Select(i => i.Text.Trim()).ToList();
                 kana.Items.Cast<ListViewItem>().First(i => i.Text.Trim() == 企業名).Selected = true;
                 Form顧客情報 info = Application.OpenForms.OfType<Form顧客情報>().Single();
@@ -337,6 +351,7 @@ namespace CompanyInfoEditor.Tests
             });
             Assert.Empty(messages);
             Assert.Contains(企業名, listed);
+            Assert.Contains("後藤カナ工業", カ行);
             Assert.Contains(企業名, shown);
         }
 

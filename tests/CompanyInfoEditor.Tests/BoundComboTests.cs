@@ -9,7 +9,7 @@ using Xunit;
 namespace CompanyInfoEditor.Tests
 {
     /// <summary>
-    /// issue 22: Mono の一覧に結び付いたコンボボックス（埋めた直後は選択なし、選択を外すと先頭行へ戻る）でも、
+    /// Mono の一覧に結び付いたコンボボックス（埋めた直後は選択なし、選択を外すと先頭行へ戻る）でも、
     /// 新規イベントが表示のままの事業名で保存され、一覧のクリアが事業名の条件を残さない
     /// </summary>
     [Collection("db")]
@@ -62,7 +62,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 27.1: 事業名中だけを選ぶと（Mono は事業名に新しい一覧の先頭行を出すが選ばない）、新規でも編集でも
+        /// 事業名中だけを選ぶと（Mono は事業名に新しい一覧の先頭行を出すが選ばない）、新規でも編集でも
         /// 出ている事業名の番号で保存され、一覧に無い手入力の事業名は 999999 とその文字で保存される
         /// </summary>
         [Fact]
@@ -110,7 +110,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 27.2: 一覧と目標一覧は開いたとき事業名中に何も出さない（抽出の条件にしない事業名を見せない）
+        /// 一覧と目標一覧は開いたとき事業名中に何も出さない（抽出の条件にしない事業名を見せない）
         /// </summary>
         [Theory]
         [InlineData(typeof(Formイベント催事等一覧), "comboBoxEx事業名中")]
@@ -192,7 +192,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 31.1: 開いたとき空の結び付いたコンボを一覧の最後の行にしてからクリアすると、どれも空に戻る
+        /// 開いたとき空の結び付いたコンボを一覧の最後の行にしてからクリアすると、どれも空に戻る
         /// （Mono は後ろの行から外したコンボに先頭行を選ばせ、それが抽出の条件に残っていた）
         /// </summary>
         [Theory]
@@ -224,7 +224,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 31.2: 事業名中だけを選ぶと（Mono は事業名に一覧の先頭行を出すが選ばない）、出ている事業名の記録が出る
+        /// 事業名中だけを選ぶと（Mono は事業名に一覧の先頭行を出すが選ばない）、出ている事業名の記録が出る
         /// </summary>
         [Theory]
         [InlineData(typeof(Formイベント催事等一覧))]

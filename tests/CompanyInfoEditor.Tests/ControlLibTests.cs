@@ -140,7 +140,7 @@ namespace CompanyInfoEditor.Tests
             return picker;
         }
 
-        /// <summary>issue 23.1, 23.3: 編集できる日付欄は数字と上下キーで日付が変わり、読み取り専用では変わらずカレンダーも開かない</summary>
+        /// <summary>編集できる日付欄は数字と上下キーで日付が変わり、読み取り専用では変わらずカレンダーも開かない</summary>
         [Fact]
         public void DateTimePickerEx_TakesTypedDigitsAndUpDownUnlessReadOnly()
         {
@@ -166,7 +166,7 @@ namespace CompanyInfoEditor.Tests
             }
         }
 
-        /// <summary>issue 23.2: Delete で消した日付欄にカレンダーで日を選ぶと、その日付が値になる</summary>
+        /// <summary>Delete で消した日付欄にカレンダーで日を選ぶと、その日付が値になる</summary>
         [Fact]
         public void DateTimePickerEx_DayPickedAfterDeleteBecomesTheValue()
         {
@@ -183,7 +183,7 @@ namespace CompanyInfoEditor.Tests
             }
         }
 
-        /// <summary>issue 28.1: 空の日付欄でカレンダーから消す前と同じ日を選ぶと（Mono は値を変えず CloseUp も出さない）、その日付が値になる</summary>
+        /// <summary>空の日付欄でカレンダーから消す前と同じ日を選ぶと（Mono は値を変えず CloseUp も出さない）、その日付が値になる</summary>
         [Fact]
         public void DateTimePickerEx_SameDayPickedFromTheCalendarWhileEmptyBecomesTheValue()
         {
@@ -258,7 +258,7 @@ namespace CompanyInfoEditor.Tests
             Assert.True(combo.Press(Keys.Down, '\0'));
             Assert.True(combo.Press(Keys.V, 'v'));
             Assert.False(combo.Press(Keys.Tab, '\t'));
-            // issue 23.3: 下キーでもクリックでも選択は変わらず、一覧も開かない
+            // 下キーでもクリックでも選択は変わらず、一覧も開かない
             combo.Click();
             Assert.Equal(0, combo.SelectedIndex);
             Assert.False(combo.DroppedDown);
@@ -269,7 +269,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 31.1: 一覧に結び付いたコンボを後ろの行から外すと、何も選ばれず、一覧は先頭行に戻る
+        /// 一覧に結び付いたコンボを後ろの行から外すと、何も選ばれず、一覧は先頭行に戻る
         /// </summary>
         [Fact]
         public void BoundComboBox_ClearedOnALaterRowSelectsNothing()

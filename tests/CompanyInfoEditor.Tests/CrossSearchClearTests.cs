@@ -8,7 +8,7 @@ using Xunit;
 namespace CompanyInfoEditor.Tests
 {
     /// <summary>
-    /// issue 22.3: 総合検索（Form串刺し検索）のクリアが、選んであった条件を残さない
+    /// 総合検索（Form串刺し検索）のクリアが、選んであった条件を残さない
     /// </summary>
     [Collection("db")]
     public class CrossSearchClearTests
@@ -80,7 +80,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 27.2: タブを初めて開いたときも、別のタブで選んでからクリアして戻ったときも、事業名中に何も出さない
+        /// タブを初めて開いたときも、別のタブで選んでからクリアして戻ったときも、事業名中に何も出さない
         /// （出ていれば抽出の条件になる）
         /// </summary>
         [Fact]
@@ -113,7 +113,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 35: 発注開拓・窓口相談のタブで選んだ相談区分は、別の打合せのタブを開いてからクリアしても残らない
+        /// 発注開拓・窓口相談のタブで選んだ相談区分は、別の打合せのタブを開いてからクリアしても残らない
         /// （どのタブでも空で、条件にならない）
         /// </summary>
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 namespace CompanyInfoEditor.Tests
 {
     /// <summary>
-    /// issue 9: FormEditText, Formメモ枠, Formグループ職員リスト を呼び出し元と同じ使い方で動かす
+    /// FormEditText, Formメモ枠, Formグループ職員リスト を呼び出し元と同じ使い方で動かす
     /// </summary>
     public class DialogTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace CompanyInfoEditor.Tests
 {
     /// <summary>
-    /// issue 8: 一覧フォームの Excel 出力（Excel の代わり stubs/Microsoft.Office.Interop.Excel が NPOI で書く）
+    /// 一覧フォームの Excel 出力（Excel の代わり stubs/Microsoft.Office.Interop.Excel が NPOI で書く）
     /// </summary>
     [Collection("db")]
     public class ExcelExportTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace CompanyInfoEditor.Tests
 {
     /// <summary>
-    /// issue 12: 職員の招待メールがローカルの SMTP サーバ（run-tests.sh が起動する aiosmtpd、出力は SMTP_LOG）に届く
+    /// 職員の招待メールがローカルの SMTP サーバ（run-tests.sh が起動する aiosmtpd、出力は SMTP_LOG）に届く
     /// </summary>
     [Collection("db")]
     public class MailTests
@@ -39,7 +39,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 18: メンバー登録で送った招待No（英小文字・数字・記号 !#@;- から作られる）を、接続設定の画面の承認が受け付ける
+        /// メンバー登録で送った招待No（英小文字・数字・記号 !#@;- から作られる）を、接続設定の画面の承認が受け付ける
         /// </summary>
         [Fact]
         public void 職員メンテナンス_送った招待Noを接続設定の承認が受け付ける()

@@ -55,7 +55,7 @@ namespace CompanyInfoEditor.Tests
     }
 
     /// <summary>
-    /// issue 12: 段取りノート（主画面）の各ボタン・メニュー・近況のダブルクリックが、それぞれの画面をデータ付きで開く
+    /// 段取りノート（主画面）の各ボタン・メニュー・近況のダブルクリックが、それぞれの画面をデータ付きで開く
     /// </summary>
     [Collection("db")]
     public class MainFormScreensTests : IClassFixture<MainFormScreensData>

@@ -35,7 +35,7 @@ namespace CompanyInfoEditor.Tests
     }
 
     /// <summary>
-    /// issue 10: 設備貸与・取引マッチング・研究開発・各種事業の記録フォーム
+    /// 設備貸与・取引マッチング・研究開発・各種事業の記録フォーム
     /// </summary>
     public class RecordForms1Tests : IClassFixture<RecordForms1Fixture>
     {

@@ -36,7 +36,7 @@ namespace CompanyInfoEditor.Tests
     }
 
     /// <summary>
-    /// issue 11: センター以外事業・企業等打合せ・顧客開拓・窓口相談の記録フォームと復命書
+    /// センター以外事業・企業等打合せ・顧客開拓・窓口相談の記録フォームと復命書
     /// </summary>
     public class RecordForms2Tests : IClassFixture<RecordForms2Fixture>
     {
@@ -187,7 +187,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 28.2: Delete で消した必須の日付は、更新で例外にならずその欄のエラーとして拒まれ、何も保存されない
+        /// Delete で消した必須の日付は、更新で例外にならずその欄のエラーとして拒まれ、何も保存されない
         /// </summary>
         [Theory]
         [InlineData(typeof(Form顧客打合せ記録), "dateTimePickerEx打合日時から")]
@@ -216,7 +216,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 27.1: 事業名中だけを選んで（Mono は事業名に新しい一覧の先頭行を出すが選ばない）保存すると、出ている事業名の番号で保存される
+        /// 事業名中だけを選んで（Mono は事業名に新しい一覧の先頭行を出すが選ばない）保存すると、出ている事業名の番号で保存される
         /// </summary>
         [Theory]
         [InlineData(typeof(Form顧客打合せ記録), 3)]
@@ -249,7 +249,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 27.3: 新規で事業名を選ばないと、先頭行の文字は出ず、事業名の入力チェックで拒まれる
+        /// 新規で事業名を選ばないと、先頭行の文字は出ず、事業名の入力チェックで拒まれる
         /// </summary>
         [Fact]
         public void センター以外事業情報_選んでいない事業名を拒む()

@@ -9,7 +9,7 @@ using Xunit;
 namespace CompanyInfoEditor.Tests
 {
     /// <summary>
-    /// issue 24: 窓口相談記録の相談概要（閲覧と変更履歴）と、事業名一覧（目的）の削除後の一覧
+    /// 窓口相談記録の相談概要（閲覧と変更履歴）と、事業名一覧（目的）の削除後の一覧
     /// </summary>
     [Collection("db")]
     public class RecordScreensTests

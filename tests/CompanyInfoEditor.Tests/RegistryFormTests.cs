@@ -10,7 +10,7 @@ using Xunit;
 namespace CompanyInfoEditor.Tests
 {
     /// <summary>
-    /// issue 12: 初回起動（レジストリ設定なし）に Program.Main が開く Formレジストリ編集
+    /// 初回起動（レジストリ設定なし）に Program.Main が開く Formレジストリ編集
     /// </summary>
     [Collection("db")]
     public class RegistryFormTests
@@ -80,7 +80,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 18: 初回起動の Program.Main で利用申請を押すと、申請メールが届きプログラムはエラーなく終わる
+        /// 初回起動の Program.Main で利用申請を押すと、申請メールが届きプログラムはエラーなく終わる
         /// </summary>
         [Fact]
         public void 初回起動_利用申請はメールを送りプログラムを終える()

@@ -335,13 +335,13 @@ namespace CompanyInfoEditor.Tests
                     search.Close();
                 });
                 search.ShowDialog();
-                // issue 32.2: 一覧を閉じると横の顧客情報も閉じる（Mono は持ち主が閉じても持たれた画面を残す）
+                // 一覧を閉じると横の顧客情報も閉じる（Mono は持ち主が閉じても持たれた画面を残す）
                 Assert.False(info.Visible);
             }
             Assert.True(操作できる);
         }
 
-        /// <summary>issue 22.4: 空の経営状況で最初の項目を選んだ編集も保存され履歴に残る</summary>
+        /// <summary>空の経営状況で最初の項目を選んだ編集も保存され履歴に残る</summary>
         [Fact]
         public void 顧客基本情報１_空のコンボで最初の項目を選ぶと保存され履歴に残る()
         {
@@ -415,7 +415,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 18: 内容なしで追加した事業名中を、事業名一覧から開いて変更し、一覧の削除で消す
+        /// 内容なしで追加した事業名中を、事業名一覧から開いて変更し、一覧の削除で消す
         /// </summary>
         [Fact]
         public void 事業名一覧_内容なしで追加した事業名中を変更し削除する()
@@ -496,7 +496,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 18: 二つ目の事業名中の下の事業名小を、事業名一覧2から開いて変更しても事業名中はそのまま
+        /// 二つ目の事業名中の下の事業名小を、事業名一覧2から開いて変更しても事業名中はそのまま
         /// </summary>
         [Fact]
         public void 事業名一覧2_二つ目の事業名中の事業名小を編集しても事業名中が変わらない()
@@ -590,7 +590,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 18: 職員メンテナンスの新規作成（職員処理編集）で登録した職員が、グループの職員リストに出てグループに入る
+        /// 職員メンテナンスの新規作成（職員処理編集）で登録した職員が、グループの職員リストに出てグループに入る
         /// </summary>
         [Fact]
         public void グループ登録詳細_プログラムで登録した職員を職員リストから選んでグループに入れる()
@@ -782,7 +782,7 @@ namespace CompanyInfoEditor.Tests
         }
 
         /// <summary>
-        /// issue 36.1: 終了で「データ更新」「閉じて」のどちらにも いいえ と答えると、下に開いている一覧も閉じない
+        /// 終了で「データ更新」「閉じて」のどちらにも いいえ と答えると、下に開いている一覧も閉じない
         /// </summary>
         [Fact]
         public void イベント催事等詳細_終了を取り消すとどの画面も閉じない()

@@ -213,7 +213,7 @@ namespace CompanyInfoEditor
                             // selected, the detail combo is deselected and the stored text is
                             // shown instead. 更新 and 複写 write the same marker when no list item is
                             // selected.
-                            if (mI.イベント.事業名小No == 999999)
+                            if (mI.イベント.事業名小No == 記録フォーム共通.手入力事業名小No)
                             {
                                 comboBoxEx事業名中.SelectedValue = mI.イベント.事業名中No;
                                 comboBoxEx事業名.SelectedIndex = -1;
@@ -911,7 +911,7 @@ namespace CompanyInfoEditor
                                 if (comboBoxEx事業名.SelectedIndex == -1)
                                 {
                                     fI.事業名中No = (int)comboBoxEx事業名中.SelectedValue;
-                                    fI.事業名小No = 999999;
+                                    fI.事業名小No = 記録フォーム共通.手入力事業名小No;
                                     fI.事業名 = comboBoxEx事業名.Text;
                                 }
                                 else
@@ -941,7 +941,7 @@ namespace CompanyInfoEditor
                                     else
                                     {
                                         fI.事業名中No = (int)comboBoxEx事業名中.SelectedValue;
-                                        fI.事業名小No = 999999;
+                                        fI.事業名小No = 記録フォーム共通.手入力事業名小No;
                                         fI.事業名 = comboBoxEx事業名.Text;
                                     }
                                     comboBoxEx事業名.ClearModifyFlag();
@@ -1057,11 +1057,11 @@ namespace CompanyInfoEditor
                         if (comboBoxEx事業名.SelectedIndex == -1)
                         {
                             info.事業名中No = (int)comboBoxEx事業名中.SelectedValue;
-                            info.事業名小No = 999999;
+                            info.事業名小No = 記録フォーム共通.手入力事業名小No;
                             info.事業名 = comboBoxEx事業名.Text;
                             // Here cng_jigyouno records 999999 for a hand-typed name, while the
                             // update path records the medium category number.
-                            cng_jigyouno = 999999;
+                            cng_jigyouno = 記録フォーム共通.手入力事業名小No;
                         }
                         else
                         {
@@ -1612,9 +1612,9 @@ namespace CompanyInfoEditor
                         if (comboBoxEx事業名.SelectedIndex == -1)
                         {
                             info.事業名中No = (int)comboBoxEx事業名中.SelectedValue;
-                            info.事業名小No = 999999;
+                            info.事業名小No = 記録フォーム共通.手入力事業名小No;
                             info.事業名 = comboBoxEx事業名.Text;
-                            cng_jigyouno = 999999;
+                            cng_jigyouno = 記録フォーム共通.手入力事業名小No;
                         }
                         else
                         {

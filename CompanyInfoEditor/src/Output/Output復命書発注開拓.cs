@@ -135,7 +135,7 @@ namespace CompanyInfoEditor.Output
                 OutputHelper.SetValueToCell(sheet, baseInfo.復命書回議, 回魏);
             }
             // 事業名小No 999999 は手入力の事業名
-            String 事業名 = (r.事業名小No == 999999 || rec.事業名小M == null) ? r.事業名 : rec.事業名小M.事業名小;
+            String 事業名 = (r.事業名小No == 記録フォーム共通.手入力事業名小No || rec.事業名小M == null) ? r.事業名 : rec.事業名小M.事業名小;
             OutputHelper.SetValueToCell(sheet, 日付(r.復命年月日), 復命概要[(int)復命概要ID.復命年月日]);
             OutputHelper.SetValueToCell(sheet, r.訪問日時から.ToString("yyyy/MM/dd HH:mm") + "～" + r.訪問日時まで.ToString("HH:mm"), 復命概要[(int)復命概要ID.訪問日時]);
             OutputHelper.SetValueToCell(sheet, rec.打合せ情報接触区分値 ?? r.打合区分, 復命概要[(int)復命概要ID.接触区分]);

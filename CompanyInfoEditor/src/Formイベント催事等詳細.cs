@@ -607,11 +607,11 @@ namespace CompanyInfoEditor
                         }
                         joho2.SubmitChanges();
 
-                        var fourInfo2 = joho2.STイベント.Where(info => info.イベントID == eid);
+                        var infos = joho2.STイベント.Where(info => info.イベントID == eid);
                         {
                             // First() throws when the event row is already gone. The catch then
                             // shows a message and keeps the form open.
-                            STイベント fI = fourInfo2.First();
+                            STイベント fI = infos.First();
 
                             joho2.STイベント.DeleteOnSubmit(fI);
                             joho2.SubmitChanges();
@@ -995,8 +995,8 @@ namespace CompanyInfoEditor
                             //delete & insert
                             if (dataGridViewExリスト.ModifyFlag)
                             {
-                                var fourInfo2 = joho2.STイベント参画企業.Where(i1 => i1.イベントID == newEID);
-                                foreach (STイベント参画企業 fI2 in fourInfo2)
+                                var infos = joho2.STイベント参画企業.Where(i1 => i1.イベントID == newEID);
+                                foreach (STイベント参画企業 fI2 in infos)
                                 {
                                     joho2.STイベント参画企業.DeleteOnSubmit(fI2);
                                 }

@@ -480,12 +480,12 @@ namespace CompanyInfoEditor
                             {
                                 // プロテクト値を取得する
                                 // レジストリからプロテクト値を取得
-                                Microsoft.Win32.RegistryKey hklm = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(UserData.REG_KEY);
-                                strAdress = hklm.GetValue(UserData.KEY_DATA_SOURCE) as string;
-                                strNamed = hklm.GetValue(UserData.KEY_INITIAL_CATALOG) as string;
-                                strLogin = hklm.GetValue(UserData.KEY_USER_ID) as string;
-                                strProtect = hklm.GetValue(UserData.KEY_PASSWORD) as string;
-                                hklm.Close();
+                                Microsoft.Win32.RegistryKey oRegKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(UserData.REG_KEY);
+                                strAdress = oRegKey.GetValue(UserData.KEY_DATA_SOURCE) as string;
+                                strNamed = oRegKey.GetValue(UserData.KEY_INITIAL_CATALOG) as string;
+                                strLogin = oRegKey.GetValue(UserData.KEY_USER_ID) as string;
+                                strProtect = oRegKey.GetValue(UserData.KEY_PASSWORD) as string;
+                                oRegKey.Close();
                                 // 配列_配列前の部分を取得する
                                 char[] charSeparators = { '.' };
                                 // Only the part before the first '.' is used in the invitation

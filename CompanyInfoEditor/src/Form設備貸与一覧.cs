@@ -764,7 +764,7 @@ namespace CompanyInfoEditor
 			// The row is captured before setDetail reloads the grid, so scroll and selection can
 			// be restored afterwards; if the reload returns fewer rows, the second try swallows
 			// the index error.
-			int keiku = this.dataGridView設備貸与一覧.CurrentCell.RowIndex;
+			int currow = this.dataGridView設備貸与一覧.CurrentCell.RowIndex;
 			if (this.dataGridView設備貸与一覧.Rows.Count == 0 || e.RowIndex == -1)
 				return;
 				DataGridViewRow row = this.dataGridView設備貸与一覧.Rows[e.RowIndex];
@@ -789,11 +789,11 @@ namespace CompanyInfoEditor
 				// ビューを最新に更新。
 				dataGridView設備貸与一覧.Refresh();
 			// 指定行へスクロール
-			this.dataGridView設備貸与一覧.FirstDisplayedScrollingRowIndex = keiku;
+			this.dataGridView設備貸与一覧.FirstDisplayedScrollingRowIndex = currow;
 			// 先頭行を選択から外す
 			this.dataGridView設備貸与一覧.Rows[0].Selected = false;
 			// 指定行を選択
-			this.dataGridView設備貸与一覧.Rows[keiku].Selected = true;
+			this.dataGridView設備貸与一覧.Rows[currow].Selected = true;
 			}
 			catch (Exception)
 			{

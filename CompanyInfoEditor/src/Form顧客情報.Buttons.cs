@@ -62,13 +62,13 @@ namespace CompanyInfoEditor
         private void button編集_Click(object sender, EventArgs e)
         {
             metho = "EDIT";
-            var wwfm = new Form顧客基本情報１(id,metho);	// 顧客基本情報１具象インスタンス
+            var form顧客基本情報１ = new Form顧客基本情報１(id,metho);	// 顧客基本情報１具象インスタンス
             // The form runs through UserData.ExecuteAuthDialog, using the Read bit for 企業基本情報. The
             // screen is refreshed only when that call returns true.
-            if (UserData.ExecuteAuthDialog(wwfm, UserData.処理ID.企業基本情報, UserData.権限Bit.Read))
+            if (UserData.ExecuteAuthDialog(form顧客基本情報１, UserData.処理ID.企業基本情報, UserData.権限Bit.Read))
             {
                 // 編集画面で削除した場合はデータソースにバインドされたコントロールをクリアして再描画する
-                if (wwfm.IsDelete)
+                if (form顧客基本情報１.IsDelete)
                 {
                     // After a delete in the edit form, the bound controls are cleared first, so no
                     // values from the deleted record stay on screen.

@@ -545,9 +545,9 @@ namespace CompanyInfoEditor
             wkSheet = (Microsoft.Office.Interop.Excel._Worksheet)wkShinsei.ActiveSheet;
             wkSheet.Name = "打合せ一覧";
 
-            int iflag = 0;
+            int iCol = 0;
 
-            // The three key columns are skipped and iflag counts only written columns, so the
+            // The three key columns are skipped and iCol counts only written columns, so the
             // Excel columns have no gaps. For example, 19 grid columns become 16 sheet columns.
             // Other hidden columns, such as 種類, are still written.
             for (int i = 0; i < dataGridView.Columns.Count; i++)
@@ -559,8 +559,8 @@ namespace CompanyInfoEditor
                     case (int)セルID.種類No:
                         break;
                     default:
-                        iflag++;
-                        wkSheet.Cells[1, iflag] = dataGridView.Columns[i].HeaderText;
+                        iCol++;
+                        wkSheet.Cells[1, iCol] = dataGridView.Columns[i].HeaderText;
                         break;
                 }
             }
@@ -569,7 +569,7 @@ namespace CompanyInfoEditor
             // + 2.
             for (int i = 0; i < dataGridView.Rows.Count; i++)
             {
-                iflag = 0;
+                iCol = 0;
                 for (int j = 0; j < dataGridView.Columns.Count; j++)
                 {
                     switch (j)
@@ -579,19 +579,19 @@ namespace CompanyInfoEditor
                         case (int)セルID.種類No:
                             break;
                         case (int)セルID.年度:
-                            iflag++;
+                            iCol++;
                             if (dataGridView.Rows[i].Cells[j].Value != null)
                             {
                                 // The cell holds a DateTime. The ToString and Parse round trip
                                 // yields the same era string the grid displays.
-                                wkSheet.Cells[i + 2, iflag] = Utility.ToEraAsString(DateTime.Parse(dataGridView.Rows[i].Cells[j].Value.ToString()));
+                                wkSheet.Cells[i + 2, iCol] = Utility.ToEraAsString(DateTime.Parse(dataGridView.Rows[i].Cells[j].Value.ToString()));
                             }
                             break;
                         default:
-                            iflag++;
+                            iCol++;
                             if (dataGridView.Rows[i].Cells[j].Value != null)
                             {
-                                wkSheet.Cells[i + 2, iflag] = dataGridView.Rows[i].Cells[j].Value.ToString();
+                                wkSheet.Cells[i + 2, iCol] = dataGridView.Rows[i].Cells[j].Value.ToString();
                             }
                             break;
                     }

@@ -279,7 +279,7 @@ namespace CompanyInfoEditor {
             short n = (short)list.Cells[(int)セルID.中分類].Value;
             // 計測器名称のみ空にする
             setting.Cells[(int)セルID.計測器名称].Value = null;
-            this.sS企業情報計測器TableAdapter1.Fill(this.dataSet企業情報_計測器編集_計測器名称.SS企業情報計測器, (short)n);
+            this.sS企業情報計測器TableAdapter1.Fill(this.dataSet企業情報_計測器編集_計測器名称.SS企業情報計測器, n);
             // 中分類
             setting.Cells[(int)セルID.中分類名].Value = list.Cells[(int)セルID.中分類].Value;
             // 計測器名称

@@ -294,7 +294,7 @@ namespace CompanyInfoEditor
                         }
                         else
                         {
-                            ST企業基本 item = (ST企業基本)info.First();
+                            ST企業基本 item = info.First();
                             // The display name is prefix, name and suffix joined with no spaces.
                             textBoxEx発注側企業名.Text = item.法人組織名前 + item.企業名 + item.法人組織名後;
                         }
@@ -326,7 +326,7 @@ namespace CompanyInfoEditor
                         }
                         else
                         {
-                            ST企業基本 item = (ST企業基本)info.First();
+                            ST企業基本 item = info.First();
                             textBoxEx受注側企業名.Text = item.法人組織名前 + item.企業名 + item.法人組織名後;
                         }
                     }
@@ -765,7 +765,7 @@ namespace CompanyInfoEditor
                     return kigyou = string.Empty;
                 }
 
-                SS取引あっせんきっかけ node = (SS取引あっせんきっかけ)info.First();
+                SS取引あっせんきっかけ node = info.First();
                 kigyou = node.きっかけ;
             }
             catch (Exception er)
@@ -794,7 +794,7 @@ namespace CompanyInfoEditor
                     return kigyou = string.Empty;
                 }
 
-                ST企業基本 node = (ST企業基本)info.First();
+                ST企業基本 node = info.First();
                 kigyou = node.法人組織名前 + node.企業名 + node.法人組織名後;
             }
             catch (Exception er)

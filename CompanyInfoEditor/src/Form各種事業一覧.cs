@@ -193,8 +193,8 @@ namespace CompanyInfoEditor
                 
                 this.dataGridView.Refresh();
                 dataGridView.FirstDisplayedScrollingRowIndex = index;
-                ((DataGridView)this.dataGridView).Rows[0].Selected = false;
-                ((DataGridView)this.dataGridView).Rows[index].Selected = true;
+                this.dataGridView.Rows[0].Selected = false;
+                this.dataGridView.Rows[index].Selected = true;
 
             }
             catch(Exception )

@@ -364,7 +364,7 @@ public string strParam1
                         comboBoxEx入力グループ.SelectedValue = wGroupID ?? 0;
                         // The year is stored only when the login is registered for it. Otherwise
                         // UserData.InputYear keeps its previous value.
-                        UserData.InputYear = (Int16)c入力年度;
+                        UserData.InputYear = c入力年度;
                     }
                     else
                     {

@@ -526,7 +526,7 @@ namespace CompanyInfoEditor
             sfd.CheckPathExists = true;
 
             Microsoft.Office.Interop.Excel.Application _excelApp = new Microsoft.Office.Interop.Excel.Application();
-            Workbook _workbook = (Workbook)(_excelApp.Workbooks.Add());
+            Workbook _workbook = _excelApp.Workbooks.Add();
             Worksheet _worksheet = null;
 
             // Excel is shown before filling, so the user watches the cells being written.

@@ -1592,7 +1592,7 @@ namespace CompanyInfoEditor
                             // The parent row is only queued here and is sent by the final
                             // SubmitChanges, after the child lists.
                             db.ST企業基本.InsertOnSubmit(body);
-                            updateID = (int)body.企業ID;
+                            updateID = body.企業ID;
 							cng_id = body.企業ID;		//20190509追加
 							cng_kind = "新規";			//20190509追加
                         }

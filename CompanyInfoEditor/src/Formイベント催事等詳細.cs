@@ -1484,8 +1484,6 @@ namespace CompanyInfoEditor
         /// </summary>
         private bool send_mail(String _mailAdress, String _mailText, bool _bolProgram)
         {
-            String mailText = _mailText;
-            String mailAdress = _mailAdress;
             String strDir = labelDir.Text;
             try
             {
@@ -1493,8 +1491,8 @@ namespace CompanyInfoEditor
                 //メール送信者
                 //		表示名<メールアドレス>
                 MailMessage m = new MailMessage("段取りノート<no-reply@mail-sender.example>"
-                    , mailAdress
-                    , textBoxExイベント名.Text + " DandoriNote（イベント案内）", mailText);
+                    , _mailAdress
+                    , textBoxExイベント名.Text + " DandoriNote（イベント案内）", _mailText);
 
                 //SmtpClientのインスタンスを作成
                 SmtpClient sc = new SmtpClient();

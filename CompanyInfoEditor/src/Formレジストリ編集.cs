@@ -396,14 +396,13 @@ namespace CompanyInfoEditor {
 
         private bool send_mail(string _mailAdress,string _mailText)
         {
-            string strMessage = _mailText;  // strMessage
             string strMailAdress = _mailAdress;
 
             try
             {
                 System.Net.Mail.MailMessage Msg;
                 Msg = new System.Net.Mail.MailMessage(strMailAdress,   @"info@mail.example",
-                                                      @"段取りノート利用申請書", strMessage);
+                                                      @"段取りノート利用申請書", _mailText);
                 Msg.CC.Add(strMailAdress);
 
                 System.Net.Mail.SmtpClient SmtpClient = new System.Net.Mail.SmtpClient();

@@ -413,10 +413,7 @@ namespace CompanyInfoEditor
 
         private void button新規_Click(object sender, EventArgs e)
         {
-            int id = this.id;
-
-
-            Form 権限付起動 = new Form各種事業情報(id);
+            Form 権限付起動 = new Form各種事業情報(this.id);
 
             // The list reloads only when ExecuteAuthDialog returns true.
             if (UserData.ExecuteAuthDialog(権限付起動, UserData.処理ID.企業情報_各種支援事業, UserData.権限Bit.Write))

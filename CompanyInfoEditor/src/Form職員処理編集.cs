@@ -179,11 +179,10 @@ namespace CompanyInfoEditor
             this.listBox処理.Items.Add(pin);
 
             DataClassesJoho2DataContext dataContextM = UserData.GetJoho2Context();
-            short wStaffID = this.staffID;
             String defauptPermition = "";
             // The list box is the full record of permissions, so every add rewrites all rows for
             // the member. For a member still at -1, rows would be written under ID -1.
-            if (!update_処理許可(dataContextM, this.staffID, wStaffID, this.listBox処理, defauptPermition))
+            if (!update_処理許可(dataContextM, this.staffID, this.staffID, this.listBox処理, defauptPermition))
             {
                 MessageBox.Show("SM処理許可テーブル追加に不具合発生", "エラー");
             }
@@ -593,11 +592,10 @@ namespace CompanyInfoEditor
                 }
 
                 DataClassesJoho2DataContext dataContextM = UserData.GetJoho2Context();
-                short wStaffID = this.staffID;
                 // Nothing is selected after the loop, so this value is never stored; the items
                 // left keep the permissions they already hold.
                 String permition = "000";
-                if (!update_処理許可(dataContextM, this.staffID, wStaffID, this.listBox処理, permition))
+                if (!update_処理許可(dataContextM, this.staffID, this.staffID, this.listBox処理, permition))
                 {
                     MessageBox.Show("SM処理許可テーブル追加に不具合発生", "エラー");
                 }

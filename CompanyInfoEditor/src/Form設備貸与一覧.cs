@@ -381,8 +381,7 @@ namespace CompanyInfoEditor
 			{
 				if (e.Value is DateTime)
 				{
-					DateTime date = (DateTime)e.Value;
-					e.Value = Utility.ToEraAsString(date);
+					e.Value = Utility.ToEraAsString((DateTime)e.Value);
 					e.FormattingApplied = true;
 				}
 			}

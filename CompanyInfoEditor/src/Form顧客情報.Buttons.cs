@@ -190,10 +190,8 @@ namespace CompanyInfoEditor
             // with the data.
             for (rowCnt = 0; rowCnt < _datagrideview.Columns.Count; rowCnt++)
             {
-                string _dataGridViewName = _sheetName;
-
                 // A sheet name not listed here, including an empty name, exports every column.
-                switch (_dataGridViewName)
+                switch (_sheetName)
                 {
                     case "設備貸与等":
                         switch (rowCnt)
@@ -323,8 +321,7 @@ namespace CompanyInfoEditor
                 outcolCnt = 0;
                 for (colCnt = 0; colCnt < _datagrideview.Columns.Count; colCnt++)
                 {
-                    string _dataGridViewName = _sheetName;
-                    switch (_dataGridViewName)
+                    switch (_sheetName)
                     {
                         case "設備貸与等":
                             switch (colCnt)

@@ -48,6 +48,30 @@ namespace CompanyInfoEditor.Tests
                     key.SetValue(UserData.KEY_invitation, DbFixture.InvitationNo);
                 }
             }
+
+            // 招待No の無いレジストリでは、招待No の無い職員の行が見つかる
+            using (var db = UserData.GetJoho2Context())
+            {
+                db.SM職員.InsertOnSubmit(new SM職員 { 職員ID = 61, 職員名 = "招待なし", LoginName = Environment.UserName, 表示順 = 1 });
+                db.SubmitChanges();
+            }
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(UserData.REG_KEY, true))
+            {
+                key.DeleteValue(UserData.KEY_invitation);
+                try
+                {
+                    Assert.Equal(61, UserData.GetLoginID());
+                }
+                finally
+                {
+                    key.SetValue(UserData.KEY_invitation, DbFixture.InvitationNo);
+                    using (var db = UserData.GetJoho2Context())
+                    {
+                        db.SM職員.DeleteOnSubmit(db.SM職員.Single(s => s.職員ID == 61));
+                        db.SubmitChanges();
+                    }
+                }
+            }
         }
 
         [Fact]

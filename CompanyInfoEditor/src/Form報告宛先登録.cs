@@ -12,7 +12,6 @@ namespace CompanyInfoEditor
 
         private bool editMode;
         private bool isNew;
-        private bool updateOk;
 
         private short id = 1;
 
@@ -203,8 +202,7 @@ namespace CompanyInfoEditor
             //エラーがなければ更新処理
             if (cnt == 0)
             {
-                更新();
-                if (!updateOk)
+                if (!更新())
                 {
                     return;
                 }
@@ -214,11 +212,10 @@ namespace CompanyInfoEditor
         }
 
         /// <summary>
-        /// 更新処理
+        /// 更新処理。保存できたら true、エラーを知らせたら false
         /// </summary>
-        private void 更新()
+        private bool 更新()
         {
-            updateOk = false;
             //TABLEを取得
             try
             {
@@ -257,7 +254,7 @@ namespace CompanyInfoEditor
                     }
 
                     context.SubmitChanges();
-                    updateOk = true;
+                    return true;
                 }
             }
             catch (ApplicationException ex)
@@ -268,6 +265,7 @@ namespace CompanyInfoEditor
             {
                 MessageBox.Show(ex.Message, "基礎情報エラー");
             }
+            return false;
         }
 
         private void Form報告宛先登録_KeyDown(object sender, KeyEventArgs e)

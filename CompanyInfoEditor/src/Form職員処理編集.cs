@@ -418,17 +418,9 @@ namespace CompanyInfoEditor
                                 SM職員 inf職員 = new SM職員();
                                 inf職員.職員ID = w職員ID;
                                 inf職員.職員名 = this.textBoxEx職員名.Text;
-                                inf職員.入力表示 = -1;
+                                inf職員.入力表示 = checkBoxEx入力表示.Checked ? (short)-1 : (short)0;
                                 inf職員.更新日時 = DateTime.Now;
                                 inf職員.LoginName = this.textBoxExログイン名.Text;
-                                if (checkBoxEx入力表示.Checked == true)
-                                {
-                                    inf職員.入力表示 = -1;
-                                }
-                                else
-                                {
-                                    inf職員.入力表示 = 0;
-                                }
                                 inf職員.表示順 = short.Parse(this.textBoxEx表示順.Text);
                                 //add ADD_BEGIN 2020/5/30 招待機能追加
                                 inf職員.招待No = this.textBoxEx招待No.Text;

@@ -1542,7 +1542,7 @@ namespace CompanyInfoEditor
                                 body.登録日 = System.DateTime.Parse(textBoxEx登録日.Text);
                             }
 
-                            var queryS = db.ST企業主要設備.Where(info => info.企業ID == id);
+                            var queryS = db.ST企業主要設備.Where(info => info.企業ID == body.企業ID);
                             foreach (var info in queryS)
                             {
                                 db.ST企業主要設備.DeleteOnSubmit(info);
@@ -1553,7 +1553,7 @@ namespace CompanyInfoEditor
                             {
                                 DataGridViewRow list行 = dataGridViewEx主要設備_リスト.Rows[k];
                                 ST企業主要設備 sBody = new ST企業主要設備();
-                                sBody.企業ID = id;
+                                sBody.企業ID = body.企業ID;
                                 sBody.行No = k;
                                 sBody.設備コード = Utility.ToInt(list行.Cells[5].Value).Value;
                                 sBody.表示順 = 0;
@@ -1564,7 +1564,7 @@ namespace CompanyInfoEditor
                             }
                             db.SubmitChanges();
 
-                            var queryK = db.ST企業主要計測器.Where(info => info.企業ID == id);
+                            var queryK = db.ST企業主要計測器.Where(info => info.企業ID == body.企業ID);
                             foreach (var info in queryK)
                             {
                                 db.ST企業主要計測器.DeleteOnSubmit(info);
@@ -1575,7 +1575,7 @@ namespace CompanyInfoEditor
                             {
                                 DataGridViewRow list行 = dataGridViewEx主要計測器_リスト.Rows[k];
                                 ST企業主要計測器 kBody = new ST企業主要計測器();
-                                kBody.企業ID = id;
+                                kBody.企業ID = body.企業ID;
                                 kBody.行No = k;
                                 kBody.計測器コード = Utility.ToInt(list行.Cells[5].Value).Value;
                                 kBody.表示順 = 0;

@@ -1377,62 +1377,52 @@ namespace CompanyInfoEditor
                                 if (textBoxEx取引銀行.ModifyFlag)
                                 {
                                     row.取引銀行 = textBoxEx取引銀行.Text;
-                                    textBoxEx取引銀行.ClearModifyFlag();
 									cng_text += ",取引銀行";//20190509追加
                                 }
                                 if (textBoxEx主要取引先.ModifyFlag)
                                 {
                                     row.主要取引先 = textBoxEx主要取引先.Text;
-                                    textBoxEx主要取引先.ClearModifyFlag();
 									cng_text += ",主要取引先";//20190509追加
                                 }
                                 if (textBoxEx生産品目.ModifyFlag)
                                 {
                                     row.生産品目 = textBoxEx生産品目.Text;
-                                    textBoxEx生産品目.ClearModifyFlag();
 									cng_text += ",生産品目";//20190509追加
                                 }
                                 if (textBoxEx設計者.ModifyFlag)
                                 {
                                     row.設計者 = textBoxEx設計者.Text;
-                                    textBoxEx設計者.ClearModifyFlag();
 									cng_text += ",設計者";//20190509追加
                                 }
                                 if (textBoxEx実績.ModifyFlag)
                                 {
                                     row.実績 = textBoxEx実績.Text;
-                                    textBoxEx実績.ClearModifyFlag();
 									cng_text += ",実績";//20190509追加
                                 }
                                 if (textBoxEx特色.ModifyFlag)
                                 {
                                     row.特色 = textBoxEx特色.Text;
-                                    textBoxEx特色.ClearModifyFlag();
 									cng_text += ",特色";//20190509追加
                                 }
                                 if (textBoxEx認証登録.ModifyFlag)
                                 {
                                     row.認証登録 = textBoxEx認証登録.Text;
-                                    textBoxEx認証登録.ClearModifyFlag();
 									cng_text += ",認証登録";//20190509追加
                                 }
                                 if (textBoxEx生産能力.ModifyFlag)
                                 {
                                     row.生産能力 = textBoxEx生産能力.Text;
-                                    textBoxEx生産能力.ClearModifyFlag();
 									cng_text += ",生産能力";//20190509追加
                                 }
                                 if (textBoxEx加工内容.ModifyFlag)
                                 {
                                     row.加工内容 = textBoxEx加工内容.Text;
-                                    textBoxEx加工内容.ClearModifyFlag();
 									cng_text += ",加工内容";//20190509追加
                                 }
                                 if (textBoxEx登録日.ModifyFlag)
                                 {
                                     // An emptied date field sets the column to null.
                                     row.登録日 = textBoxEx登録日.Text != "" ? System.DateTime.Parse(textBoxEx登録日.Text) : (DateTime?)null;
-                                    textBoxEx登録日.ClearModifyFlag();
 									cng_text += ",登録日";//20190509追加
                                 }
                                 // The list is saved whole. All stored rows for the company are
@@ -1467,7 +1457,6 @@ namespace CompanyInfoEditor
                                         db.ST企業主要設備.InsertOnSubmit(body);
                                     }
                                     db.SubmitChanges();
-                                    dataGridViewEx主要設備_リスト.ClearModifyFlag();
 									cng_text += ",主要設備";//20190509追加
                                 }
 
@@ -1494,7 +1483,6 @@ namespace CompanyInfoEditor
                                         db.ST企業主要計測器.InsertOnSubmit(body);
                                     }
                                     db.SubmitChanges();
-                                    dataGridViewEx主要計測器_リスト.ClearModifyFlag();
 									cng_text += ",主要計測器";//20190509追加
                                 }
 
@@ -1601,6 +1589,13 @@ namespace CompanyInfoEditor
                         // disposes it.
                         scope1.Complete();
                     }
+                }
+                // 変更フラグは保存が確定してから戻す（失敗した保存をやり直すときも変更した欄を書く）
+                if (!isNew)
+                {
+                    ControlUtility.ClearMofifyFlagOfControlOnForm(this);
+                    dataGridViewEx主要設備_リスト.ClearModifyFlag();
+                    dataGridViewEx主要計測器_リスト.ClearModifyFlag();
                 }
                 // Runs outside the scope, so the saved record stays committed even if the history
                 // write fails.

@@ -1169,7 +1169,8 @@ namespace CompanyInfoEditor
         /// Prompts only while the status is 新規 or 編集. Choosing not to save and then confirming
         /// changes the status before calling Close again, so the re-entered handler skips the
         /// prompts; asked from 終了, Application.Exit closes the form instead. Choosing to save runs
-        /// the same checks as 更新 and saves only if all of them pass.
+        /// the same checks as 更新 and saves only if all of them pass; if they fail or the save does, the
+        /// form stays open.
         /// </summary>
         private void Formイベント催事等詳細_Closing(object sender, FormClosingEventArgs e)
         {
@@ -1225,6 +1226,8 @@ namespace CompanyInfoEditor
                     {
                         更新(null);
                     }
+                    // 保存できなかったときは閉じない（入力を残す）
+                    if (labelStatus.Text != "閲覧") e.Cancel = true;
                 }
             }
 

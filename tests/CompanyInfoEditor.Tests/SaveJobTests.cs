@@ -802,6 +802,26 @@ namespace CompanyInfoEditor.Tests
                 Assert.Equal("新規", F<Label>(form, "labelStatus").Text);
             }
         }
+
+        /// <summary>
+        /// 閉じるときに「データ更新」に はい と答えても、入力の確認（参画企業の追加忘れ）で保存できなければ閉じずに入力を残す
+        /// </summary>
+        [Fact]
+        public void イベント催事等詳細_閉じるときの保存が入力の確認で止まると閉じない()
+        {
+            using (var 監視 = new メッセージ監視 { はいと答える = true })
+            using (var form = new Formイベント催事等詳細())
+            {
+                form.Show();
+                F<TextBoxEx>(form, "textBoxExイベント名").Text = "企業を追加し忘れた催事";
+                F<TextBoxEx>(form, "textBoxEx支援相手側担当者").Text = "佐藤";
+                form.Close();
+
+                Assert.False(form.IsDisposed);
+                Assert.Equal("企業が追加されていません", F<ErrorProvider>(form, "errorProvider").GetError(F<DataGridView>(form, "dataGridViewEx設定")));
+                Assert.Equal("企業を追加し忘れた催事", F<TextBoxEx>(form, "textBoxExイベント名").Text);
+            }
+        }
         #endregion
 
         #region CSV取り込み

@@ -179,8 +179,8 @@ namespace CompanyInfoEditor
                                         _context.SM処理許可.DeleteOnSubmit(v);
                                         _context.SubmitChanges();
                                     }
-                                    //行を削除
-                                    this.dataGridView職員.Rows.Remove(dr);
+                                    //行を削除（Mono の DataGridView は行を外すだけで、バインドした表の行を消さない）
+                                    this.sM職員BindingSource.Remove(dr.DataBoundItem);
                                 }
                                 else
                                 { return; }

@@ -159,9 +159,9 @@ namespace CompanyInfoEditor
                                 //確認メッセージ
                                 DialogResult res = MessageBox.Show("削除してもよろしいですか？", "質問",
                                     MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);
-                                // Answering No returns at once. Permission rows already submitted
-                                // stay deleted. Grid rows removed earlier in this loop are not
-                                // saved by the Update below, and no master rows are deleted.
+                                // Answering No drops this row's key and stops asking. The rows
+                                // confirmed before it are saved by the Update below, and their
+                                // keys go on to the master loop.
                                 if (res == DialogResult.Yes)
                                 {
                                     //「はい」が選択された時
@@ -183,7 +183,7 @@ namespace CompanyInfoEditor
                                     this.sM職員BindingSource.Remove(dr.DataBoundItem);
                                 }
                                 else
-                                { return; }
+                                { myList.RemoveAt(myList.Count - 1); break; }
                             }
                         }
                     }

@@ -671,6 +671,46 @@ namespace CompanyInfoEditor.Tests
         }
         #endregion
 
+        #region 職員メンテナンス
+        /// <summary>
+        /// 二人を選んで削除し、一人目に はい、二人目に いいえ と答えると、一人目は権限と一緒に消え、二人目は残る
+        /// </summary>
+        [Fact]
+        public void 職員メンテナンス_二人を選んで一人目だけ削除を認めると一人目の職員と権限が消える()
+        {
+            short[] ids = { 64, 65 };
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                foreach (short id in ids)
+                {
+                    db.SM職員.InsertOnSubmit(new SM職員 { 職員ID = id, 職員名 = "削除テスト" + id, LoginName = "del" + id, 表示順 = 1, 入力表示 = -1 });
+                    db.SM処理許可.InsertOnSubmit(new SM処理許可 { 職員ID = id, 処理ID = 1000, 処理許可 = "RW" });
+                }
+                db.SubmitChanges();
+            }
+            using (var 監視 = new メッセージ監視 { はいと答える = true, いいえと答える = 1 })
+            using (var form = new Form職員メンテナンス())
+            {
+                form.Show();
+                var grid = F<DataGridView>(form, "dataGridView職員");
+                grid.ClearSelection();
+                foreach (DataGridViewRow r in grid.Rows.Cast<DataGridViewRow>().Where(r => ids.Contains(Convert.ToInt16(r.Cells[0].Value))))
+                {
+                    r.Selected = true;
+                }
+                Click(form, "button削除_Click");
+                Assert.Equal(new[] { "質問: 削除してもよろしいですか？" }, 監視.閉じた);
+            }
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                // 残った一人だけが職員にも権限にもいる
+                short[] 職員 = db.SM職員.Where(s => ids.Contains(s.職員ID)).Select(s => s.職員ID).ToArray();
+                Assert.Single(職員);
+                Assert.Equal(職員, db.SM処理許可.Where(s => ids.Contains(s.職員ID)).Select(s => s.職員ID).ToArray());
+            }
+        }
+        #endregion
+
         #region 企業情報_設備編集／計測器編集
         /// <summary>保存済みの1行（コード1）に、設定行で選んだ1行を足して更新する（二つのフォームは同じ作り）</summary>
         public static IEnumerable<object[]> 主要設備計測器 => new[]

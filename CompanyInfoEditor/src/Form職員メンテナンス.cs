@@ -739,6 +739,8 @@ namespace CompanyInfoEditor
 
             strWork = _mailText;
             strMailAdress = _mailAdress;
+            // 送信に失敗しても添付ファイルを閉じる（次の宛先でファイルを消してダウンロードし直すため）
+            System.Net.Mail.MailMessage crMessage = null;
 
             try
             {
@@ -759,7 +761,7 @@ namespace CompanyInfoEditor
                 }
 
                 // 送信者メールアドレス　送信先メールアドレス　題名　本文
-                System.Net.Mail.MailMessage crMessage = new System.Net.Mail.MailMessage("info@vendor.example", strMailAdress, "段取りノート招待状", strWork);
+                crMessage = new System.Net.Mail.MailMessage("info@vendor.example", strMailAdress, "段取りノート招待状", strWork);
 
                 System.Net.Mail.SmtpClient smtpc = new System.Net.Mail.SmtpClient();
 
@@ -785,6 +787,7 @@ namespace CompanyInfoEditor
             }
             catch (Exception ex)
             {
+                crMessage?.Dispose();
                 MessageBox.Show(ex.Message, "招待状送信エラー");
                 return false;
             }

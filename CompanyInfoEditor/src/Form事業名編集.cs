@@ -144,26 +144,23 @@ namespace CompanyInfoEditor
                             data.表示順 = Int32.Parse(textBoxEx表示順.Text);
                             data.事業名中 = textBoxEx事業名中.Text;
 
-                            // 変更なければ入力しない
+                            // 変更がなくても表示している日付を入れる
                             if (dateTimePickerEx開始日.ModifyFlag == true)
                             {
-                                // This runs only when the user changed the picker. An untouched
-                                // picker stores the current time here, not the default shown on
-                                // the form.
                                 data.開始日 = ((dateTimePickerEx開始日.Value as DateTime?) ?? DateTime.Now);
                             }
                             else
                             {
-                                data.開始日 = DateTime.Now;
+                                data.開始日 = ((dateTimePickerEx開始日.Value as DateTime?) ?? DateTime.Now);
                             }
-                            // 変更なければ入力しない
+                            // 変更がなくても表示している日付を入れる
                             if (dateTimePickerEx終了日.ModifyFlag == true)
                             {
                                 data.終了日 = ((dateTimePickerEx終了日.Value as DateTime?) ?? DateTime.Now);
                             }
                             else
                             {
-                                data.終了日 = DateTime.Now;
+                                data.終了日 = ((dateTimePickerEx終了日.Value as DateTime?) ?? DateTime.Now);
                             }
                             // 変更なければ入力しない
                             if (textBoxEx内容.ModifyFlag == true)

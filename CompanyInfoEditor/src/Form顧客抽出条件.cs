@@ -24,6 +24,9 @@ namespace CompanyInfoEditor
         private System.Collections.Generic.HashSet<string> inqProdcItem;
         private System.Collections.Generic.HashSet<string> inqCertify;          // 認証登録
         private System.Collections.Generic.HashSet<string> inqProdcCapa;        // 生産能力
+        private System.Collections.Generic.HashSet<string> inqProcess;          // 加工内容
+        private System.Collections.Generic.HashSet<string> inqDesigner;         // 設計者
+        private System.Collections.Generic.HashSet<string> inqResult;           // 実績
 
         public SqlQueryFactory.企業検索Filter Filter { get { return filter; } }
 
@@ -38,6 +41,9 @@ namespace CompanyInfoEditor
             inqProdcItem = new System.Collections.Generic.HashSet<string>();
             inqCertify = new System.Collections.Generic.HashSet<string>();
             inqProdcCapa = new System.Collections.Generic.HashSet<string>();
+            inqProcess = new System.Collections.Generic.HashSet<string>();
+            inqDesigner = new System.Collections.Generic.HashSet<string>();
+            inqResult = new System.Collections.Generic.HashSet<string>();
 
         }
 
@@ -304,14 +310,20 @@ namespace CompanyInfoEditor
 
                         if (inqProdcCapa.Count != 0) this.filter.生産能力 = inqProdcCapa;
 
-                        if (this.textBoxEx加工内容.Text.Length != 0) this.filter.加工内容 = System.String.Concat("%", this.textBoxEx加工内容.Text, "%");
-                        if (this.textBoxEx加工内容2.Text.Length != 0) this.filter.加工内容 = System.String.Concat("%", this.textBoxEx加工内容2.Text, "%");
+                        inqProcess.Clear();
+                        if (this.textBoxEx加工内容.Text.Length != 0) inqProcess.Add(System.String.Concat("%", this.textBoxEx加工内容.Text, "%"));
+                        if (this.textBoxEx加工内容2.Text.Length != 0) inqProcess.Add(System.String.Concat("%", this.textBoxEx加工内容2.Text, "%"));
+                        if (inqProcess.Count != 0) this.filter.加工内容 = inqProcess;
 
-                        if (this.textBoxEx設計者.Text.Length != 0) this.filter.設計者 = System.String.Concat("%", this.textBoxEx設計者.Text, "%");
-                        if (this.textBoxEx設計者2.Text.Length != 0) this.filter.設計者 = System.String.Concat("%", this.textBoxEx設計者2.Text, "%");
+                        inqDesigner.Clear();
+                        if (this.textBoxEx設計者.Text.Length != 0) inqDesigner.Add(System.String.Concat("%", this.textBoxEx設計者.Text, "%"));
+                        if (this.textBoxEx設計者2.Text.Length != 0) inqDesigner.Add(System.String.Concat("%", this.textBoxEx設計者2.Text, "%"));
+                        if (inqDesigner.Count != 0) this.filter.設計者 = inqDesigner;
 
-                        if (this.textBoxEx実績.Text.Length != 0) this.filter.実績 = System.String.Concat("%", this.textBoxEx実績.Text, "%");
-                        if (this.textBoxEx実績2.Text.Length != 0) this.filter.実績 = System.String.Concat("%", this.textBoxEx実績2.Text, "%");
+                        inqResult.Clear();
+                        if (this.textBoxEx実績.Text.Length != 0) inqResult.Add(System.String.Concat("%", this.textBoxEx実績.Text, "%"));
+                        if (this.textBoxEx実績2.Text.Length != 0) inqResult.Add(System.String.Concat("%", this.textBoxEx実績2.Text, "%"));
+                        if (inqResult.Count != 0) this.filter.実績 = inqResult;
 
                         if (this.comboBoxEx主要設備1.SelectedIndex != -1) this.filter.設備コード = System.Convert.ToInt32(this.comboBoxEx主要設備1.SelectedValue);
                         if (this.comboBoxEx主要計測器.SelectedIndex != -1) this.filter.計測器コード = System.Convert.ToInt32(this.comboBoxEx主要計測器.SelectedValue);

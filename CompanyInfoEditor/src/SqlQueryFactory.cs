@@ -123,7 +123,7 @@ namespace CompanyInfoEditor
             /// <summary>
             /// 加工内容, 設計者, 実績
             /// </summary>
-            string 加工内容_, 設計者_, 実績_;
+            HashSet<string> 加工内容_, 設計者_, 実績_;
 
             /// <summary>
             /// AND/OR条件
@@ -490,7 +490,7 @@ namespace CompanyInfoEditor
             /// <summary>
             /// 加工内容
             /// </summary>
-            public string 加工内容
+            public HashSet<string> 加工内容
             {
                 get { return 加工内容_; }
                 set { 加工内容_ = value; isFilter = true; }
@@ -499,7 +499,7 @@ namespace CompanyInfoEditor
             /// <summary>
             /// 設計者
             /// </summary>
-            public string 設計者
+            public HashSet<string> 設計者
             {
                 get { return 設計者_; }
                 set { 設計者_ = value; isFilter = true; }
@@ -508,7 +508,7 @@ namespace CompanyInfoEditor
             /// <summary>
             /// 実績
             /// </summary>
-            public string 実績
+            public HashSet<string> 実績
             {
                 get { return 実績_; }
                 set { 実績_ = value; isFilter = true; }
@@ -1033,7 +1033,6 @@ namespace CompanyInfoEditor
                 { "電話番号1", _filter.電話番号1 }, { "Ｅメール", _filter.Ｅメール }, { "代表者職氏名", _filter.代表者職氏名 },
                 { "取引銀行", _filter.取引銀行 }, { "主要取引先", _filter.主要取引先 }, { "特色", _filter.特色 },
                 { "備考", _filter.備考 }, { "その他会員", _filter.その他会員 }, { "経営状況", _filter.経営状況その他 },
-                { "加工内容", _filter.加工内容 }, { "設計者", _filter.設計者 }, { "実績", _filter.実績 },
             };
             foreach (var like in likes)
             {
@@ -1047,6 +1046,7 @@ namespace CompanyInfoEditor
             var sets = new Dictionary<string, HashSet<string>>
             {
                 { "住所1", _filter.住所1 }, { "生産品目", _filter.生産品目 }, { "認証登録", _filter.認証登録 }, { "生産能力", _filter.生産能力 },
+                { "加工内容", _filter.加工内容 }, { "設計者", _filter.設計者 }, { "実績", _filter.実績 },
             };
             foreach (var set in sets)
             {

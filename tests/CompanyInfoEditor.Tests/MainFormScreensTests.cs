@@ -322,6 +322,37 @@ namespace CompanyInfoEditor.Tests
             if (_特色 != null) Assert.Contains(_特色, cells);
         }
 
+        /// <summary>
+        /// 加工内容の二つの欄に別々の語を入れて抽出すると、どちらかを含む企業がどちらも出る
+        /// </summary>
+        [Fact]
+        public void 顧客抽出条件_加工内容の二つの欄のどちらかを含む企業を抽出する()
+        {
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                db.ST企業基本.InsertAllOnSubmit(new[]
+                {
+                    new ST企業基本 { 企業ID = 8221, 企業名 = "加工旋盤工業", 加工内容 = "ＮＣ旋盤加工" },
+                    new ST企業基本 { 企業ID = 8222, 企業名 = "加工溶接工業", 加工内容 = "ＴＩＧ溶接" },
+                    new ST企業基本 { 企業ID = 8223, 企業名 = "加工塗装工業", 加工内容 = "焼付塗装" },
+                });
+                db.SubmitChanges();
+            }
+
+            List<string> cells;
+            using (var form = new Form顧客抽出条件())
+            {
+                form.Show();
+                F<TextBoxEx>(form, "textBoxEx加工内容").Text = "旋盤";
+                F<TextBoxEx>(form, "textBoxEx加工内容2").Text = "溶接";
+                Invoke(form, "button抽出_Click", null, EventArgs.Empty);
+                cells = Cells(form);
+            }
+            Assert.Contains("加工旋盤工業", cells);
+            Assert.Contains("加工溶接工業", cells);
+            Assert.DoesNotContain("加工塗装工業", cells);
+        }
+
         [Theory]
         [InlineData("button_Click", "button企業情報")]
         [InlineData("顧客情報ToolStripMenuItem_Click", null)]

@@ -271,7 +271,6 @@ namespace CompanyInfoEditor
                                     }
                                     strSql += "職員名 = {" + sqlParams.Count + "}";
                                     sqlParams.Add(this.textBoxEx職員名.Text);
-                                    this.textBoxEx職員名.ClearModifyFlag();
                                 }
                                 if (this.textBoxExログイン名.ModifyFlag)
                                 {
@@ -281,7 +280,6 @@ namespace CompanyInfoEditor
                                     }
                                     strSql += "LoginName = {" + sqlParams.Count + "}";
                                     sqlParams.Add(this.textBoxExログイン名.Text);
-                                    this.textBoxExログイン名.ClearModifyFlag();
                                 }
                                 if (this.checkBoxEx入力表示.ModifyFlag)
                                 {
@@ -300,7 +298,6 @@ namespace CompanyInfoEditor
                                     {
                                         strSql += "入力表示 = " + 0;
                                     }
-                                    this.checkBoxEx入力表示.ClearModifyFlag();
                                 }
                                 if (this.textBoxEx表示順.ModifyFlag)
                                 {
@@ -310,7 +307,6 @@ namespace CompanyInfoEditor
                                     }
                                     strSql += "表示順 = {" + sqlParams.Count + "}";
                                     sqlParams.Add(short.Parse(this.textBoxEx表示順.Text));
-                                    this.textBoxEx表示順.ClearModifyFlag();
                                 }
                                 //add ADD_BEGIN 2020/5/30 招待機能追加
                                 if (this.textBoxEx招待No.ModifyFlag)
@@ -321,7 +317,6 @@ namespace CompanyInfoEditor
                                     }
                                     strSql += "招待No = {" + sqlParams.Count + "}";
                                     sqlParams.Add(this.textBoxEx招待No.Text);
-                                    this.textBoxEx招待No.ClearModifyFlag();
                                 }
                                 if (this.textBoxExメールアドレス.ModifyFlag)
                                 {
@@ -331,7 +326,6 @@ namespace CompanyInfoEditor
                                     }
                                     strSql += "メールアドレス = {" + sqlParams.Count + "}";
                                     sqlParams.Add(this.textBoxExメールアドレス.Text);
-                                    this.textBoxExメールアドレス.ClearModifyFlag();
                                 }
                                 //add ADD_END 2020/5/30 招待機能追加
                                 if (strSql != null)
@@ -359,6 +353,8 @@ namespace CompanyInfoEditor
                             MessageBox.Show(ex.Message, "エラー");
                             return;
                         }
+                        // 変更フラグは保存できてから戻す（失敗した保存をやり直すときも変更した欄を書く）
+                        if (this.staffID != -1) ControlUtility.ClearMofifyFlagOfControlOnForm(this);
                         // Reached only on success, since the catch returns. From here staffID
                         // holds the saved ID, so later saves update rather than insert.
                         this.textBoxEx職員ID.Text = w職員ID.ToString();
@@ -446,7 +442,6 @@ namespace CompanyInfoEditor
                                     }
                                     strSql += "職員名 = {" + sqlParams.Count + "}";
                                     sqlParams.Add(this.textBoxEx職員名.Text);
-                                    this.textBoxEx職員名.ClearModifyFlag();
                                 }
                                 if (this.textBoxExログイン名.ModifyFlag)
                                 {
@@ -456,7 +451,6 @@ namespace CompanyInfoEditor
                                     }
                                     strSql += "LoginName = {" + sqlParams.Count + "}";
                                     sqlParams.Add(this.textBoxExログイン名.Text);
-                                    this.textBoxExログイン名.ClearModifyFlag();
                                 }
                                 if (this.checkBoxEx入力表示.ModifyFlag)
                                 {
@@ -466,7 +460,6 @@ namespace CompanyInfoEditor
                                     }
                                     strSql += "入力表示 = {" + sqlParams.Count + "}";
                                     sqlParams.Add(checkBoxEx入力表示.Checked ? (short)-1 : (short)0);
-                                    this.checkBoxEx入力表示.ClearModifyFlag();
                                 }
                                 if (this.textBoxEx表示順.ModifyFlag)
                                 {
@@ -476,7 +469,6 @@ namespace CompanyInfoEditor
                                     }
                                     strSql += "表示順 = {" + sqlParams.Count + "}";
                                     sqlParams.Add(short.Parse(this.textBoxEx表示順.Text));
-                                    this.textBoxEx表示順.ClearModifyFlag();
                                 }
                                 //add ADD_BEGIN 2020/5/30 招待機能追加
                                 if (this.textBoxEx招待No.ModifyFlag)
@@ -487,7 +479,6 @@ namespace CompanyInfoEditor
                                     }
                                     strSql += "招待No = {" + sqlParams.Count + "}";
                                     sqlParams.Add(this.textBoxEx招待No.Text);
-                                    this.textBoxEx招待No.ClearModifyFlag();
                                 }
                                 if (this.textBoxExメールアドレス.ModifyFlag)
                                 {
@@ -497,7 +488,6 @@ namespace CompanyInfoEditor
                                     }
                                     strSql += "メールアドレス = {" + sqlParams.Count + "}";
                                     sqlParams.Add(this.textBoxExメールアドレス.Text);
-                                    this.textBoxExメールアドレス.ClearModifyFlag();
                                 }
                                 //add ADD_END 2020/5/30 招待機能追加
                                 if (strSql != null)
@@ -541,6 +531,8 @@ namespace CompanyInfoEditor
                             MessageBox.Show(ex.Message, "エラー");
                             return;
                         }
+                        // 変更フラグは保存できてから戻す（失敗した保存をやり直すときも変更した欄を書く）
+                        if (this.staffID != -1) ControlUtility.ClearMofifyFlagOfControlOnForm(this);
                         this.textBoxEx職員ID.Text = w職員ID.ToString();
                         this.staffID = w職員ID;
                         // Reloads inside the transaction before Complete, so the list shows the

@@ -669,6 +669,38 @@ namespace CompanyInfoEditor.Tests
                 Assert.Equal(0, db.SM職員.Single(s => s.職員ID == 60).入力表示);
             }
         }
+
+        /// <summary>
+        /// 職員名を直し表示順を空けて更新すると表示順で止まり、表示順を入れて更新し直すと職員名も保存される
+        /// </summary>
+        [Theory]
+        [InlineData("button更新職員_Click", (short)66)]
+        [InlineData("button更新_Click_1", (short)67)]
+        public void 職員処理編集_止まった更新をやり直すと先に直した欄も保存される(string _handler, short _id)
+        {
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                db.SM職員.InsertOnSubmit(new SM職員 { 職員ID = _id, 職員名 = "旧い名前", LoginName = "retry" + _id, 表示順 = 1, 入力表示 = -1 });
+                db.SubmitChanges();
+            }
+            using (var 監視 = new メッセージ監視())
+            using (var form = new Form職員処理編集(_id, "旧い名前", "retry" + _id, "", "", "", 1, true))
+            {
+                form.Show();
+                F<TextBoxEx>(form, "textBoxEx職員名").Text = "新しい名前";
+                F<TextBoxEx>(form, "textBoxEx表示順").Text = "";
+                Click(form, _handler);
+                Assert.Single(監視.閉じた);
+                F<TextBoxEx>(form, "textBoxEx表示順").Text = "2";
+                Click(form, _handler);
+            }
+            using (DataClassesJoho2DataContext db = UserData.GetJoho2Context())
+            {
+                SM職員 row = db.SM職員.Single(s => s.職員ID == _id);
+                Assert.Equal("新しい名前", row.職員名);
+                Assert.Equal((short)2, row.表示順);
+            }
+        }
         #endregion
 
         #region 職員メンテナンス

@@ -186,22 +186,19 @@ namespace CompanyInfoEditor
                             {
                                 SMグループ data = results.First();
 
-                                // Only edited fields are written back, and each flag is cleared
-                                // once its value is copied.
+                                // Only edited fields are written back. The flags are cleared
+                                // after the commit below.
                                 if (textBoxEx年度.ModifyFlag)
                                 {
                                     data.年度 = Utility.ToShort(textBoxEx年度.Text).Value;
-                                    textBoxEx年度.ClearModifyFlag();
                                 }
                                 if (textBoxEx表示順.ModifyFlag)
                                 {
                                     data.表示順 = Utility.ToShort(textBoxEx表示順.Text).Value;
-                                    textBoxEx表示順.ClearModifyFlag();
                                 }
                                 if (textBoxExグループ名.ModifyFlag)
                                 {
                                     data.グループ名 = textBoxExグループ名.Text;
-                                    textBoxExグループ名.ClearModifyFlag();
                                 }
                                 labelMessage.Text = "グループ更新済み";
                             }
@@ -234,6 +231,8 @@ namespace CompanyInfoEditor
                         MessageBox.Show(err.Message, "エラー");
                         return;
                     }
+                    // 変更フラグは保存できてから戻す（失敗した保存をやり直すときも変更した欄を書く）
+                    if (groupID != -1) ControlUtility.ClearMofifyFlagOfControlOnForm(this);
                     // Reached only after the commit. From here on groupID holds the real ID, so a
                     // later save updates the group instead of inserting another.
                     groupID = newID;

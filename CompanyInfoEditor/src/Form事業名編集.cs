@@ -145,23 +145,9 @@ namespace CompanyInfoEditor
                             data.事業名中 = textBoxEx事業名中.Text;
 
                             // 変更がなくても表示している日付を入れる
-                            if (dateTimePickerEx開始日.ModifyFlag == true)
-                            {
-                                data.開始日 = ((dateTimePickerEx開始日.Value as DateTime?) ?? DateTime.Now);
-                            }
-                            else
-                            {
-                                data.開始日 = ((dateTimePickerEx開始日.Value as DateTime?) ?? DateTime.Now);
-                            }
+                            data.開始日 = ((dateTimePickerEx開始日.Value as DateTime?) ?? DateTime.Now);
                             // 変更がなくても表示している日付を入れる
-                            if (dateTimePickerEx終了日.ModifyFlag == true)
-                            {
-                                data.終了日 = ((dateTimePickerEx終了日.Value as DateTime?) ?? DateTime.Now);
-                            }
-                            else
-                            {
-                                data.終了日 = ((dateTimePickerEx終了日.Value as DateTime?) ?? DateTime.Now);
-                            }
+                            data.終了日 = ((dateTimePickerEx終了日.Value as DateTime?) ?? DateTime.Now);
                             // 変更なければ入力しない
                             if (textBoxEx内容.ModifyFlag == true)
                             {

@@ -150,21 +150,21 @@ namespace CompanyInfoEditor
                             if (!dr.IsNewRow)
                             {
                                 string staffID = dr.Cells[0].Value.ToString();
-                                // The key is the staff ID padded to five digits, followed by the
-                                // text of column 3. For example, ID 42 with "abc" gives
-                                // "00042abc". The master loop below splits it again at position 5,
-                                // which holds for any non-negative short.
-                                myList.Add(short.Parse(dr.Cells[0].Value.ToString()).ToString("D5") + dr.Cells[3].Value.ToString());
 
                                 //確認メッセージ
                                 DialogResult res = MessageBox.Show("削除してもよろしいですか？", "質問",
                                     MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);
-                                // Answering No drops this row's key and stops asking. The rows
-                                // confirmed before it are saved by the Update below, and their
-                                // keys go on to the master loop.
+                                // Answering No stops asking. The rows confirmed before it are
+                                // saved by the Update below, and their keys go on to the master
+                                // loop.
                                 if (res == DialogResult.Yes)
                                 {
                                     //「はい」が選択された時
+                                    // The key is the staff ID padded to five digits, followed by the
+                                    // text of column 3. For example, ID 42 with "abc" gives
+                                    // "00042abc". The master loop below splits it again at position 5,
+                                    // which holds for any non-negative short.
+                                    myList.Add(short.Parse(dr.Cells[0].Value.ToString()).ToString("D5") + dr.Cells[3].Value.ToString());
 
                                     //処理許可テーブルを削除
                                     var query1 = from info in _context.SM処理許可
@@ -183,7 +183,7 @@ namespace CompanyInfoEditor
                                     this.sM職員BindingSource.Remove(dr.DataBoundItem);
                                 }
                                 else
-                                { myList.RemoveAt(myList.Count - 1); break; }
+                                { break; }
                             }
                         }
                     }
